@@ -1,0 +1,286 @@
+namespace TalmeNo.OPForm
+{
+    partial class ReportRFM
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要修改
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ReportRFM));
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.tsbMemberDetails = new System.Windows.Forms.ToolStrip();
+            this.tsbSearch = new System.Windows.Forms.ToolStripButton();
+            this.tsbExport = new System.Windows.Forms.ToolStripButton();
+            this.tsbRefesh = new System.Windows.Forms.ToolStripButton();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.pageBar1 = new TalmeNo.Common.Control.PageBar();
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.lvRecords = new TalmeNo.Common.Util.ListViewEx();
+            this.ID = new System.Windows.Forms.ColumnHeader();
+            this.会员号 = new System.Windows.Forms.ColumnHeader();
+            this.会员姓名 = new System.Windows.Forms.ColumnHeader();
+            this.会员级别 = new System.Windows.Forms.ColumnHeader();
+            this.登记店面 = new System.Windows.Forms.ColumnHeader();
+            this.最后消费时间 = new System.Windows.Forms.ColumnHeader();
+            this.距最后消费时间天数 = new System.Windows.Forms.ColumnHeader();
+            this.总消费次数 = new System.Windows.Forms.ColumnHeader();
+            this.总消费金额 = new System.Windows.Forms.ColumnHeader();
+            this.近度R值 = new System.Windows.Forms.ColumnHeader();
+            this.频度F值 = new System.Windows.Forms.ColumnHeader();
+            this.额度M值 = new System.Windows.Forms.ColumnHeader();
+            this.imglstForRowHeight = new System.Windows.Forms.ImageList(this.components);
+            this.panel1.SuspendLayout();
+            this.tsbMemberDetails.SuspendLayout();
+            this.panel2.SuspendLayout();
+            this.panel3.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panel1
+            // 
+            this.panel1.Controls.Add(this.tsbMemberDetails);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel1.Location = new System.Drawing.Point(0, 0);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(810, 34);
+            this.panel1.TabIndex = 0;
+            // 
+            // tsbMemberDetails
+            // 
+            this.tsbMemberDetails.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tsbMemberDetails.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsbSearch,
+            this.tsbExport,
+            this.tsbRefesh});
+            this.tsbMemberDetails.Location = new System.Drawing.Point(0, 0);
+            this.tsbMemberDetails.Name = "tsbMemberDetails";
+            this.tsbMemberDetails.Size = new System.Drawing.Size(810, 34);
+            this.tsbMemberDetails.TabIndex = 1;
+            this.tsbMemberDetails.Text = "toolStrip1";
+            // 
+            // tsbSearch
+            // 
+            this.tsbSearch.Image = ((System.Drawing.Image)(resources.GetObject("tsbSearch.Image")));
+            this.tsbSearch.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbSearch.Name = "tsbSearch";
+            this.tsbSearch.Size = new System.Drawing.Size(52, 31);
+            this.tsbSearch.Text = "查询";
+            this.tsbSearch.Click += new System.EventHandler(this.tsbSearch_Click);
+            // 
+            // tsbExport
+            // 
+            this.tsbExport.Image = ((System.Drawing.Image)(resources.GetObject("tsbExport.Image")));
+            this.tsbExport.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbExport.Name = "tsbExport";
+            this.tsbExport.Size = new System.Drawing.Size(52, 31);
+            this.tsbExport.Text = "导出";
+            this.tsbExport.Click += new System.EventHandler(this.tsbExport_Click);
+            // 
+            // tsbRefesh
+            // 
+            this.tsbRefesh.Image = ((System.Drawing.Image)(resources.GetObject("tsbRefesh.Image")));
+            this.tsbRefesh.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbRefesh.Name = "tsbRefesh";
+            this.tsbRefesh.Size = new System.Drawing.Size(52, 31);
+            this.tsbRefesh.Text = "刷新";
+            this.tsbRefesh.Click += new System.EventHandler(this.tsbRefesh_Click);
+            // 
+            // panel2
+            // 
+            this.panel2.Controls.Add(this.pageBar1);
+            this.panel2.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panel2.Location = new System.Drawing.Point(0, 302);
+            this.panel2.Name = "panel2";
+            this.panel2.Size = new System.Drawing.Size(810, 25);
+            this.panel2.TabIndex = 1;
+            // 
+            // pageBar1
+            // 
+            this.pageBar1.CurrentPos = 0;
+            this.pageBar1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pageBar1.Location = new System.Drawing.Point(0, 0);
+            this.pageBar1.Name = "pageBar1";
+            this.pageBar1.RecordsCount = null;
+            this.pageBar1.Size = new System.Drawing.Size(810, 25);
+            this.pageBar1.SkipCount = 0;
+            this.pageBar1.TabIndex = 0;
+            this.pageBar1.TotalSize = 0;
+            // 
+            // panel3
+            // 
+            this.panel3.Controls.Add(this.lvRecords);
+            this.panel3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel3.Location = new System.Drawing.Point(0, 34);
+            this.panel3.Name = "panel3";
+            this.panel3.Size = new System.Drawing.Size(810, 268);
+            this.panel3.TabIndex = 2;
+            // 
+            // lvRecords
+            // 
+            this.lvRecords.AllowEditColumnNo = "";
+            // 
+            // 
+            // 
+            this.lvRecords.Border.Class = "ListViewBorder";
+            this.lvRecords.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.lvRecords.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.ID,
+            this.会员号,
+            this.会员姓名,
+            this.会员级别,
+            this.登记店面,
+            this.最后消费时间,
+            this.距最后消费时间天数,
+            this.总消费次数,
+            this.总消费金额,
+            this.近度R值,
+            this.频度F值,
+            this.额度M值});
+            this.lvRecords.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lvRecords.FullRowSelect = true;
+            this.lvRecords.GridLines = true;
+            this.lvRecords.Location = new System.Drawing.Point(0, 0);
+            this.lvRecords.Name = "lvRecords";
+            this.lvRecords.Size = new System.Drawing.Size(810, 268);
+            this.lvRecords.StateImageList = this.imglstForRowHeight;
+            this.lvRecords.TabIndex = 5;
+            this.lvRecords.UseCompatibleStateImageBehavior = false;
+            this.lvRecords.View = System.Windows.Forms.View.Details;
+            // 
+            // ID
+            // 
+            this.ID.Text = "ID";
+            this.ID.Width = 0;
+            // 
+            // 会员号
+            // 
+            this.会员号.Text = "会员号";
+            this.会员号.Width = 80;
+            // 
+            // 会员姓名
+            // 
+            this.会员姓名.Text = "会员姓名";
+            this.会员姓名.Width = 80;
+            // 
+            // 会员级别
+            // 
+            this.会员级别.Text = "会员级别";
+            this.会员级别.Width = 80;
+            // 
+            // 登记店面
+            // 
+            this.登记店面.Text = "登记店面";
+            this.登记店面.Width = 80;
+            // 
+            // 最后消费时间
+            // 
+            this.最后消费时间.Text = "最后消费时间";
+            this.最后消费时间.Width = 89;
+            // 
+            // 距最后消费时间天数
+            // 
+            this.距最后消费时间天数.Text = "距最后消费时间天数";
+            this.距最后消费时间天数.Width = 126;
+            // 
+            // 总消费次数
+            // 
+            this.总消费次数.Text = "总消费次数";
+            this.总消费次数.Width = 80;
+            // 
+            // 总消费金额
+            // 
+            this.总消费金额.Text = "总消费金额";
+            this.总消费金额.Width = 80;
+            // 
+            // 近度R值
+            // 
+            this.近度R值.Text = "近度R值";
+            this.近度R值.Width = 80;
+            // 
+            // 频度F值
+            // 
+            this.频度F值.Text = "频度F值";
+            this.频度F值.Width = 80;
+            // 
+            // 额度M值
+            // 
+            this.额度M值.Text = "额度M值";
+            this.额度M值.Width = 80;
+            // 
+            // imglstForRowHeight
+            // 
+            this.imglstForRowHeight.ColorDepth = System.Windows.Forms.ColorDepth.Depth8Bit;
+            this.imglstForRowHeight.ImageSize = new System.Drawing.Size(20, 20);
+            this.imglstForRowHeight.TransparentColor = System.Drawing.Color.Transparent;
+            // 
+            // ReportRFM
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.BackColor = System.Drawing.Color.White;
+            this.ClientSize = new System.Drawing.Size(810, 327);
+            this.Controls.Add(this.panel3);
+            this.Controls.Add(this.panel2);
+            this.Controls.Add(this.panel1);
+            this.DoubleBuffered = true;
+            this.EnableGlass = false;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Name = "ReportRFM";
+            this.Text = "会员RFM分析";
+            this.panel1.ResumeLayout(false);
+            this.panel1.PerformLayout();
+            this.tsbMemberDetails.ResumeLayout(false);
+            this.tsbMemberDetails.PerformLayout();
+            this.panel2.ResumeLayout(false);
+            this.panel3.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.Panel panel3;
+        private TalmeNo.Common.Control.PageBar pageBar1;
+        private TalmeNo.Common.Util.ListViewEx lvRecords;
+        private System.Windows.Forms.ColumnHeader ID;
+        private System.Windows.Forms.ImageList imglstForRowHeight;
+        private System.Windows.Forms.ColumnHeader 会员号;
+        private System.Windows.Forms.ColumnHeader 会员姓名;
+        private System.Windows.Forms.ColumnHeader 会员级别;
+        private System.Windows.Forms.ColumnHeader 登记店面;
+        private System.Windows.Forms.ColumnHeader 最后消费时间;
+        private System.Windows.Forms.ColumnHeader 距最后消费时间天数;
+        private System.Windows.Forms.ColumnHeader 总消费次数;
+        private System.Windows.Forms.ColumnHeader 总消费金额;
+        private System.Windows.Forms.ColumnHeader 近度R值;
+        private System.Windows.Forms.ColumnHeader 频度F值;
+        private System.Windows.Forms.ColumnHeader 额度M值;
+        private System.Windows.Forms.ToolStrip tsbMemberDetails;
+        private System.Windows.Forms.ToolStripButton tsbSearch;
+        private System.Windows.Forms.ToolStripButton tsbExport;
+        private System.Windows.Forms.ToolStripButton tsbRefesh;
+    }
+}
