@@ -54,7 +54,7 @@ namespace TalmeNo.OPForm
         /// Comma-joined extend column names, each followed by a comma, for example "a,b,".
         /// </summary>
         private string field = string.Empty;
-        public TabControl tabControl1;
+        public System.Windows.Forms.TabControl tabControl1;
         public TabPage tabPage1;
         private TabPage tabPage2;
         public GroupBox groupBox1;

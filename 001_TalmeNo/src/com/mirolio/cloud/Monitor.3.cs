@@ -7,9 +7,6 @@ namespace TalmeNo.com.mirolio.cloud {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="MonitorHttpBinding", Namespace="http://webservice.weixin.com")]
     public partial class Monitor : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
@@ -469,9 +466,9 @@ namespace TalmeNo.com.mirolio.cloud {
         }
         
         private void OnMER_WXSET_WSTEMPLATELIB_CMSOperationCompleted(object arg) {
-            if ((this.MER_WXSET_WSTEMPLATELIB_CMSCompleted != null)) {
+            if ((this.be != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MER_WXSET_WSTEMPLATELIB_CMSCompleted(this, new MER_WXSET_WSTEMPLATELIB_CMSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.be(this, new MER_WXSET_WSTEMPLATELIB_CMSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
