@@ -273,6 +273,7 @@ namespace TalmeNo.OPForm
                             customForm.SaveMerchantInfoFromServer(mar);
                             customForm.SaveClientInfoFromServer(mar);
                             customForm.SaveStoreInfoFromServer(mar);
+                            customForm.SaveUserInfoFromServer(mar);
                             OPCommon.ReplaceMerName(customForm.merchantName);
                             OPStaticVar.RefreshMerchantClientId();
      

@@ -12,7 +12,7 @@ namespace TalmeNo.Common.DB.Service
     /// Merid of the object they are given before running the mapped statement, so the caller's
     /// object is changed and any Merid it carried is replaced.
     /// </summary>
-    public class MemberRegistService : BaseService
+    public class MemberRegistService : BaseService, TalmeNo.Common.DB.IService.IMemberRegistService
     {
         /// <summary>
         /// 增加会员。

@@ -143,7 +143,7 @@ namespace TalmeNo.Common.DB.Service
             {
                 // Only the date part is kept, so 14:35 on a given day becomes midnight of that
                 // day.
-                parameterObject.Adddate = new DateTime?(orderDate.Value.Date);
+                parameterObject.Adddate = orderDate.Value.Date;
             }
             return base.SqlMap.QueryForObject("GetCanRefundMerOrderCountByMemberCode", parameterObject);
         }
@@ -164,7 +164,7 @@ namespace TalmeNo.Common.DB.Service
             }
             if (orderDate.HasValue)
             {
-                parameterObject.Adddate = new DateTime?(orderDate.Value.Date);
+                parameterObject.Adddate = orderDate.Value.Date;
             }
             return base.SqlMap.QueryForList<MerOrder>("GetCanRefundMerOrderByMemberCode", parameterObject, skip, OPStaticVar.RecordsNumPerPage);
         }

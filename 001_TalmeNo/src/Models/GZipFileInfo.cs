@@ -1,0 +1,9 @@
+namespace TalmeNo.Models
+{
+    /// <summary>
+    /// 压缩结果中的单个文件
+    /// </summary>
+    public class GZipFileInfo
+    {
+    }
+}
