@@ -10,6 +10,10 @@ namespace DevComponents.DotNetBar
 {
     public class TabItem : Component
     {
+        private TabControlPanel attachedControl;
+        private string name;
+        private string text;
+
         public TabItem(IContainer container)
         {
             if (container != null)
@@ -18,10 +22,36 @@ namespace DevComponents.DotNetBar
             }
         }
 
-        public TabControlPanel AttachedControl { get; set; }
+        public TabControlPanel AttachedControl
+        {
+            get { return attachedControl; }
+            set { attachedControl = value; OnChanged(); }
+        }
+
         public bool CloseButtonVisible { get; set; }
-        public string Name { get; set; }
-        public string Text { get; set; }
+
+        public string Name
+        {
+            get { return name; }
+            set { name = value; OnChanged(); }
+        }
+
+        public string Text
+        {
+            get { return text; }
+            set { text = value; OnChanged(); }
+        }
+
+        // Tells the tab control holding the item to redraw.
+        internal event EventHandler Changed;
+
+        private void OnChanged()
+        {
+            if (Changed != null)
+            {
+                Changed(this, EventArgs.Empty);
+            }
+        }
     }
 
     public class TabControlPanel : Panel
@@ -75,15 +105,30 @@ namespace DevComponents.DotNetBar
 
         protected override void OnInsertComplete(int index, object value)
         {
+            ((TabItem)value).Changed += ItemChanged;
             changed();
         }
 
         protected override void OnRemoveComplete(int index, object value)
         {
+            ((TabItem)value).Changed -= ItemChanged;
             changed();
         }
 
+        protected override void OnClear()
+        {
+            foreach (TabItem tab in InnerList)
+            {
+                tab.Changed -= ItemChanged;
+            }
+        }
+
         protected override void OnClearComplete()
+        {
+            changed();
+        }
+
+        private void ItemChanged(object sender, EventArgs e)
         {
             changed();
         }
