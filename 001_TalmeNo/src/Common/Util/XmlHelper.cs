@@ -276,7 +276,7 @@ namespace TalmeNo.Common.Util
         /// <typeparam name="T"></typeparam>
         /// <param name="xmlcontent"></param>
         /// <returns></returns>
-        public Dictionary<string, object> TurnXmlToList<T>(string xmlcontent)
+        public XmlListResult TurnXmlToList<T>(string xmlcontent)
         {
             if (string.IsNullOrEmpty(xmlcontent))
             {
@@ -371,7 +371,7 @@ namespace TalmeNo.Common.Util
                         break;
                     }
                 }
-                return new Dictionary<string, object>() 
+                return new XmlListResult() 
                 {
                     {"list",lis},
                     {"totalnumber",totalnumber.ToString()},
@@ -499,6 +499,14 @@ namespace TalmeNo.Common.Util
             }
         }
 
+
+        /// <summary>
+        /// 将xml字符串转换为实体（动态密钥解密）
+        /// </summary>
+        public T TurnXmlToClass<T>(string xmlcontent)
+        {
+            return TurnXmlToClass<T>(xmlcontent, 1);
+        }
 
         /// <summary>
         /// 将xml字符串转换为实体
