@@ -20,7 +20,8 @@ namespace TalmeNo.Common.Util
     {
         private MerClientRecordService _service;
         private static DataSynHelper _instance;
-        private string server = "http://203.0.113.26:50007";
+        //数据同步地址：取 zenrorel.exe.config 的 appSettings DataSynUrl，未配置时用默认值
+        private string server = System.Configuration.ConfigurationManager.AppSettings["DataSynUrl"] ?? "http://203.0.113.26:50007";
         #region  
         //上传计数器
         private int uploadIndex;

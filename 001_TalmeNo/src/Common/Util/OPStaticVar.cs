@@ -98,7 +98,8 @@ namespace TalmeNo.Common.Util
 
         public static string CanCustomFee = string.Empty;
 
-        public static string ServiceOnlineUrl = "http://service.example/";
+        //后台服务地址：取 zenrorel.exe.config 的 appSettings ServiceOnlineUrl，未配置时用默认值
+        public static string ServiceOnlineUrl = System.Configuration.ConfigurationManager.AppSettings["ServiceOnlineUrl"] ?? "http://service.example/";
 
         /// <summary>
         /// 刷新更新商户客户端商户号／终端号／主店铺代码缓存
