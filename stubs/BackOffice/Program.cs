@@ -1,0 +1,21 @@
+// Stand-in for the maker's back office: a small in-memory server for the client's *.do and SOAP calls.
+using System;
+using System.Threading;
+
+namespace BackOffice
+{
+    internal static class Program
+    {
+        /// <summary>
+        /// BackOffice.exe [端口]，默认 18080，只监听 127.0.0.1
+        /// </summary>
+        private static void Main(string[] args)
+        {
+            int port = args.Length > 0 ? int.Parse(args[0]) : 18080;
+            BackOfficeServer server = new BackOfficeServer(port);
+            server.Start();
+            Console.WriteLine("BackOffice（后台替身）已启动：http://127.0.0.1:" + port + "/ ，Ctrl+C 退出");
+            Thread.Sleep(Timeout.Infinite);
+        }
+    }
+}
