@@ -31,12 +31,13 @@ namespace BackOffice
         private readonly Dictionary<string, Func<string[], string>> soapMethods = new Dictionary<string, Func<string[], string>>();
         private readonly Dictionary<string, string> clientKeys = new Dictionary<string, string>();
 
-        public RecordStore Store = new RecordStore();
+        public RecordStore Store { get; private set; }
         public int Port { get; private set; }
 
         public BackOfficeServer(int port)
         {
             Port = port;
+            Store = new RecordStore();
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
             Endpoints.RegisterAll(this);
         }
