@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using DevComponents.DotNetBar;
-using TalmeNo.Common.DB.Ibatis;
 using TalmeNo.Common.DB.Service;
 using TalmeNo.Common.Log;
 using TalmeNo.Common.Util;

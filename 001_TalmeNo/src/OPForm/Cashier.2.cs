@@ -12,12 +12,10 @@ using System.Web;
 using DevComponents.DotNetBar;
 using TalmeNo.Common;
 using TalmeNo.Common.DB;
-using TalmeNo.Common.DB.DBException;
 using TalmeNo.Common.DB.Service;
 using TalmeNo.Common.Log;
 using TalmeNo.Common.Util;
 using TalmeNo.Models;
-using TalmeNo.Common.ClubMIS;
 
 namespace TalmeNo.OPForm
 {

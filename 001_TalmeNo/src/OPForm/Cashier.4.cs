@@ -3,7 +3,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using TalmeNo.Common.Util;
-using TalmeNo.Common.Logger;
 using System.ServiceProcess;
 using ThoughtWorks.QRCode.Codec;
 using TalmeNo.Models;

@@ -6,8 +6,6 @@ using DevComponents.DotNetBar;
 using TalmeNo.Common.Util;
 using TalmeNo.Models;
 using System.IO.Ports;
-using TalmeNo.SerialPortCommunication.Models;
-using TalmeNo.SerialPortCommunication.Sender;
 using TalmeNo.Common.DB.Service;
 using System.Windows.Forms;
 using System.Reflection;

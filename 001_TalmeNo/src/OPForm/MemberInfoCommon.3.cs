@@ -5,14 +5,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using TalmeNo.Common;
-using TalmeNo.DAO;
-using TalmeNo.BLL;
-using NFC.Reader;
-using Magic2.Reader;
-using TalmeNo.Model;
 using DevComponents.DotNetBar.Controls;
-using TalmeNo.Common.Printing;
-using TalmeNo.OPForm.NewReport;
 using TalmeNo.Common.Control;
 using System.Web;
 using System.Drawing;

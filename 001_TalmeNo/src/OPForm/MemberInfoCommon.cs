@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using TalmeNo.Common.DB.DAL;
 using TalmeNo.Models;
 using TalmeNo.Common.DB.Service;
 using TalmeNo.Common.Util;

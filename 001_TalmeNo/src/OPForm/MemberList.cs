@@ -10,13 +10,8 @@ using System.Threading;
 using System.Text.RegularExpressions;
 
 using TalmeNo.Common.Util;
-using TalmeNo.Common.Security;
 using TalmeNo.Common.Log;
-using TalmeNo.Common.Config;
 using TalmeNo.Models;
-using TalmeNo.Common.Security;
-using TalmeNo.Common.References;
-using TalmeNo.Common.URL;
 using TalmeNo;
 using TalmeNo.Common.DB.Service;
 using DevComponents.DotNetBar;

@@ -9,18 +9,14 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using System.Reflection;
 using TalmeNo.Common.Util;
-using TalmeNo.OPForm.Helper;
 
 using TalmeNo.Common.Log;
 using DevComponents.Editors;
-using TalmeNo.Hardwares;
-using TalmeNo.Hardwares.Interfaces;
 using System.Xml;
 using Microsoft.VisualBasic;
 using System.Management;
 using System.Threading;
 using TalmeNo.Models;
-using TalmeNo.Common.Service;
 using DevComponents.DotNetBar.Metro;
 using System.Linq;
 using System.Timers;

@@ -8,7 +8,6 @@ using TalmeNo.Common.Util;
 using TalmeNo.Models;
 using TalmeNo.Common.Control;
 using TalmeNo.Common.DB.Service;
-using TalmeNo.Common.BLL;
 namespace TalmeNo.OPForm
 {
     public partial class Refund : Office2007Form

@@ -7,8 +7,6 @@ using TalmeNo.Models;
 using TalmeNo.Common.DB.Service;
 using TalmeNo.Common.Log;
 using TalmeNo.Common.Control;
-using TalmeNo.Presentation;
-using TalmeNo.Presentation.ConfigForm;
 
 namespace TalmeNo.OPForm
 {

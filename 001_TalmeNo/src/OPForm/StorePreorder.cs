@@ -9,10 +9,8 @@ using TalmeNo;
 using TalmeNo.Models;
 using IBatisNet.DataMapper;
 using ThoughtWorks.QRCode.Codec;
-using TalmeNo.Common.ExportImportHelper;
 using TalmeNo.com.mirolio.cloud;
 using TalmeNo.Common.DB.Service;
-using TalmeNo.Common.Drawing;
 using DevComponents.DotNetBar;
 
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using TalmeNo.Common.Data;
 using TalmeNo.Common.Util;
 using TalmeNo.Common.Control;
 using TalmeNo.Common.DB;

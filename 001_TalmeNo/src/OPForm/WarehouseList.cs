@@ -9,14 +9,7 @@ using System.Web.Services;
 using TalmeNo.Common.Log;
 using TalmeNo.Common.Util;
 using TalmeNo.Models;
-using TalmeNo.BLL;
-using TalmeNo.OPForm.Report;
-using TalmeNo.Common.Enum;
 using TalmeNo.Common.Control;
-using TalmeNo.Common.Config;
-using TalmeNo.OPForm.Main;
-using TalmeNo.OPForm.WebOperation;
-using TalmeNo.OPForm.Dialog;
 
 namespace TalmeNo.OPForm
 {

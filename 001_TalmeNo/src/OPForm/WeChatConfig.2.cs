@@ -1,23 +1,17 @@
 using DevComponents.DotNetBar;
-using Cyviro.Common.Beans.Request;
 using System.Collections.Generic;
 using System;
 using System.Drawing;
 using System.Net.Mail;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using TalmeNo.Common.BLL;
 using TalmeNo.Common.DB.Service;
 using TalmeNo.Common.Log;
 using TalmeNo.Common.Util;
-using TalmeNo.DB;
 using TalmeNo.Models;
-using TalmeNo.Power;
 using System.Diagnostics;
 using DevComponents.DotNetBar.Rendering;
-using TalmeNo.OPForm.ComplexMsg;
 using System.Web.Security;
-using TalmeNo.Common.OPForm.ComplexMsg;
 using TalmeNo.Common.Control;
 using System.Drawing.Drawing2D;
 

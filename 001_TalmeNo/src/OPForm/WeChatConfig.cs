@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using TalmeNo.Common.DB.Service;
-using TalmeNo.Common.Json;
 using TalmeNo.Common.Util;
 using TalmeNo.com.mirolio.cloud;
 using TalmeNo.Common;

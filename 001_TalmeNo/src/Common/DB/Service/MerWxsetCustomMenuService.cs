@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data.OleDb;
-using TalmeNo.Common.Interface;
 using TalmeNo.Common.Util;
 using TalmeNo.Models;
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Data.OleDb;
-using TalmeNo.Common.Interface;
 using TalmeNo.Common.Util;
 using TalmeNo.Models;
 using IBatisNet.DataMapper;

@@ -1,5 +1,4 @@
 using System.Data.OleDb;
-using TalmeNo.Common.Interface;
 using TalmeNo.Common.Util;
 using TalmeNo.Models;
 using IBatisNet.DataMapper;
