@@ -46,9 +46,9 @@ namespace TalmeNo.Common.Util
             // 700 is the bold weight; 400 is normal.
             columnTitleFont.Boldweight = 700;
             ICellStyle columnTitleStyle = workbook.CreateCellStyle();
-            columnTitleStyle.Alignment = NPOI.SS.UserModel.HorizontalAlignment.CENTER;// 左右居中 
-            columnTitleStyle.BorderBottom = BorderStyle.MEDIUM; ;// 底部边框
-            columnTitleStyle.BottomBorderColor = HSSFColor.BLACK.index;
+            columnTitleStyle.Alignment = NPOI.SS.UserModel.HorizontalAlignment.Center;// 左右居中 
+            columnTitleStyle.BorderBottom = BorderStyle.Medium; ;// 底部边框
+            columnTitleStyle.BottomBorderColor = HSSFColor.Black.Index;
             columnTitleStyle.SetFont(columnTitleFont);
             // The 20-point default applies to every row created on the sheet, header and data
             // alike.
