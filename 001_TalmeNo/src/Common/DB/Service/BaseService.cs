@@ -26,10 +26,10 @@ namespace TalmeNo.Common.DB.Service
                 DomSqlMapBuilder domBuilder = new DomSqlMapBuilder();
 
                 NameValueCollection props = new NameValueCollection();
-                props.Add("provider", "OleDb1.1");
+                props.Add("provider", "SQLite");
                 // The Jet database file is looked up in the application's startup folder, so
                 // moving the executable means moving this file with it.
-                props.Add("connectionString", string.Format("Provider=Microsoft.Jet.OLEDB.4.0;Data Source={0}\\mslib32.dll", Application.StartupPath));
+                props.Add("connectionString", string.Format("Data Source={0}/mslib32.dll;FailIfMissing=True", Application.StartupPath));
 
 
                 // Mapping XML files are loaded as embedded resources under this namespace prefix,

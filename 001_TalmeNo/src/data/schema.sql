@@ -1,0 +1,204 @@
+-- Local database mslib32.dll (SQLite): the tables the statement maps in SqlXML use, and the rows
+-- the program ships with. The build creates the file from this script when it is absent.
+-- Dates are stored as text 'yyyy-MM-dd HH:mm:ss'. Reference rows ship with Merid NULL and are
+-- claimed by the merchant on first run (Update...Merid statements).
+
+CREATE TABLE merchant (Id INTEGER PRIMARY KEY AUTOINCREMENT, Merchantid TEXT, Termid TEXT, Cname TEXT,
+  Ename TEXT, Manager TEXT, Telephone TEXT, Adddate TEXT, Temp1 TEXT);
+
+CREATE TABLE mer_client (Id INTEGER PRIMARY KEY AUTOINCREMENT, Clientcode TEXT, Merid TEXT, Clientname TEXT,
+  Macaddress TEXT, Storecode TEXT, Status TEXT DEFAULT '0', Adddate TEXT, Authcode TEXT, Premisssioncode TEXT,
+  Authstartdate TEXT, Authenddate TEXT, Totalnum INTEGER, Remainnum INTEGER);
+
+CREATE TABLE mer_storefront (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Storecode TEXT, Merid TEXT,
+  Username TEXT, Storename TEXT, Contacts TEXT, Creator TEXT, Phone TEXT, Province TEXT, City TEXT, Bairro TEXT,
+  Postcode TEXT, Proishidden TEXT, Image TEXT, Address TEXT, Note TEXT, Status TEXT DEFAULT '0', Enabletype TEXT,
+  MemGradeCredit TEXT, MemGradeDiscount TEXT, Procredit TEXT, Prodiscount TEXT, Timerules TEXT, Singlerules TEXT,
+  MemBirthdayCreditCoef TEXT, MemBirthdayDiscountCoef TEXT, StoreCreditCoef TEXT, StoreDiscountCoef TEXT,
+  Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, SPicture BLOB, Parentid TEXT, Cmsmerid TEXT, Flag TEXT,
+  Cname TEXT);
+
+CREATE TABLE mer_userinfo (Id INTEGER PRIMARY KEY AUTOINCREMENT, Clientaccess TEXT, Orgid INTEGER, Merid TEXT,
+  Username TEXT, Creator TEXT, Password TEXT, Truename TEXT, Phone TEXT, Mobile TEXT, Profession TEXT, Address TEXT,
+  Postcode TEXT, Adddate TEXT, Note TEXT, Status TEXT DEFAULT '0', Storecode TEXT, Rolecode TEXT, Licensekey TEXT,
+  Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Flag TEXT);
+
+CREATE TABLE login_log (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, LoginType TEXT,
+  Username TEXT, LoginDate TEXT, Note TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT);
+
+-- Menu: groups have Parentid '0' and Thetype '1'; their entries have Parentid = group code,
+-- Thetype '2' and Actions = the form class OPMain opens ("OPAbout" opens as a dialog).
+CREATE TABLE mer_promission (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Rolecode TEXT,
+  Promissioncode TEXT, Title TEXT, Description TEXT, Actions TEXT, Thetype TEXT, Orderby INTEGER, Parentid TEXT,
+  Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT);
+
+-- Codes (menu codes and event codes) granted to a role; synced from the back office.
+CREATE TABLE mer_role_promission (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Rolecode TEXT,
+  Promissioncode TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Storecode TEXT);
+
+-- Guarded actions: Eventname is the handler OPCommon.PromissionValidate is called from, on the
+-- form named by the Actions of permission Promissioncode; a role may run it when it holds Eventcode.
+CREATE TABLE mer_promission_event (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT,
+  Eventcode TEXT, Eventname TEXT, Promissioncode TEXT, Orderid INTEGER, Adddate TEXT, Note TEXT, Modifydate TEXT,
+  Uploaddate TEXT, Clientuniquekey TEXT);
+
+CREATE TABLE mer_reports (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Reportcode TEXT, Merid TEXT,
+  Storecode TEXT, Reportname TEXT, Reportcategory TEXT, Parentid TEXT, Action TEXT, Orderby INTEGER, Adddate TEXT,
+  Note TEXT, Status TEXT DEFAULT '0', Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Typemthod TEXT);
+
+CREATE TABLE shortcut_info (Id INTEGER PRIMARY KEY AUTOINCREMENT, Shortcut TEXT, Flag TEXT, Note TEXT,
+  Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT);
+
+CREATE TABLE mer_user_shortcut (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Username TEXT,
+  Functionname TEXT, Formname TEXT, Shortcut TEXT, Shortcutid INTEGER, Note TEXT, OrderId INTEGER, Adddate TEXT,
+  Status TEXT DEFAULT '0', Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Rolecode TEXT);
+
+CREATE TABLE link_cn (Id INTEGER PRIMARY KEY AUTOINCREMENT, Parentid INTEGER, Name TEXT, Remark TEXT,
+  Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT);
+
+CREATE TABLE mer_member_level (Id INTEGER PRIMARY KEY AUTOINCREMENT, Flag TEXT, Orgid INTEGER, Merid TEXT,
+  Levelcode TEXT, Levelname TEXT, Valdate TEXT, Dicount REAL, Credit REAL, Lowvalue REAL, Lowcomsum REAL,
+  Firstvalue REAL, Firstcredit REAL, Sellcash REAL, Referrercredit REAL, Meberrule TEXT, Adddate TEXT, Note TEXT,
+  Status TEXT DEFAULT '0', Enablescorepay TEXT, Scoreperyuan REAL, Totalscore REAL, Enableextentvalidity TEXT,
+  Enableupgrade TEXT, Enabledowngrade TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Storecode TEXT);
+
+CREATE TABLE mer_gift_sort (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Sortcode TEXT,
+  Sortname TEXT, Description TEXT, Adddate TEXT, Note TEXT, Status TEXT DEFAULT '0', Modifydate TEXT,
+  Uploaddate TEXT, Clientuniquekey TEXT, Storecode TEXT, Flag TEXT);
+
+CREATE TABLE mer_consuming_sort (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Sortname TEXT,
+  Description TEXT, Adddate TEXT, Note TEXT, Status TEXT DEFAULT '0', Sortcode TEXT, Modifydate TEXT,
+  Uploaddate TEXT, Clientuniquekey TEXT, Parentcode TEXT, Storecode TEXT);
+
+CREATE TABLE mer_staff_post (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Postcode TEXT,
+  Postname TEXT, Postorder INTEGER, Adddate TEXT, Note TEXT, Status TEXT DEFAULT '0', Modifydate TEXT,
+  Uploaddate TEXT, Clientuniquekey TEXT);
+
+-- Left menu ------------------------------------------------------------------------------------
+INSERT INTO mer_promission (Promissioncode, Title, Actions, Thetype, Orderby, Parentid) VALUES
+ ('QX118', '会员管理', 'Members', '1', 1, '0'),
+ ('QX133', '业务管理', 'Business', '1', 2, '0'),
+ ('QX152', '积分管理', 'Points', '1', 3, '0'),
+ ('QX107', '产品管理', 'Products', '1', 4, '0'),
+ ('QX183', '员工管理', 'Staff', '1', 5, '0'),
+ ('QX386', '进销存管理', 'Stock', '1', 6, '0'),
+ ('QX181', '统计报表', 'Reports', '1', 7, '0'),
+ ('QX383', '商家管理', 'Merchant', '1', 8, '0'),
+ ('QX134', '用户管理', 'Users', '1', 9, '0'),
+ ('QX103', '系统设置', 'System', '1', 10, '0'),
+ ('QX101', '会员登记', 'MemberRegistry', '2', 1, 'QX118'),
+ ('QX169', '会员列表', 'MemberList', '2', 2, 'QX118'),
+ ('QX191', '会员信息', 'MemberInfoCommon', '2', 3, 'QX118'),
+ ('QX190', '会员充值', 'MemberRecharge', '2', 4, 'QX118'),
+ ('QX119', '会员级别', 'LevelList', '2', 5, 'QX118'),
+ ('QX396', '会员信息扩展', 'MemberInfoExtendList', '2', 6, 'QX118'),
+ ('QX186', '消费收银', 'ConsumCash', '2', 1, 'QX133'),
+ ('QX397', '快速消费', 'QuicklyPay', '2', 2, 'QX133'),
+ ('QX187', 'IC卡业务', 'ICCardConsume', '2', 3, 'QX133'),
+ ('QX185', '增加计次', 'CountAdd', '2', 4, 'QX133'),
+ ('QX188', '计次消费', 'CountConsum', '2', 5, 'QX133'),
+ ('QX189', '计时消费', 'TimeConsum', '2', 6, 'QX133'),
+ ('QX132', '消费记录', 'ConSumRecordList', '2', 7, 'QX133'),
+ ('QX345', '消费退货', 'Refund', '2', 8, 'QX133'),
+ ('QX398', '快速退款', 'QuickRefund', '2', 9, 'QX133'),
+ ('QX399', '订单管理', 'NewUnconfirmedOrderList', '2', 10, 'QX133'),
+ ('QX385', '预定列表', 'StorePreorderList', '2', 11, 'QX133'),
+ ('QX401', '优惠券核销', 'CouponVerify', '2', 12, 'QX133'),
+ ('QX170', '积分兑换', 'CreditRecord', '2', 1, 'QX152'),
+ ('QX153', '兑换记录', 'ExchangeRecordList', '2', 2, 'QX152'),
+ ('QX157', '礼品列表', 'GiftList', '2', 3, 'QX152'),
+ ('QX161', '礼品类别', 'GiftSortList', '2', 4, 'QX152'),
+ ('QX108', '产品列表', 'ProductList', '2', 1, 'QX107'),
+ ('QX111', '产品类别', 'ProductSortList', '2', 2, 'QX107'),
+ ('QX115', '套餐设置', 'PackageList', '2', 3, 'QX107'),
+ ('QX184', '员工列表', 'StaffList', '2', 1, 'QX183'),
+ ('QX179', '提成设置', 'CommisionSet', '2', 2, 'QX183'),
+ ('QX387', '供应商管理', 'SupplierList', '2', 1, 'QX386'),
+ ('QX388', '客户管理', 'CustomList', '2', 2, 'QX386'),
+ ('QX389', '仓库管理', 'WarehouseList', '2', 3, 'QX386'),
+ ('QX390', '采购入库', 'PurchaseOrderList', '2', 4, 'QX386'),
+ ('QX393', '采购退货', 'PurchaseReturnList', '2', 5, 'QX386'),
+ ('QX391', '销售出库', 'SaleOutboundList', '2', 6, 'QX386'),
+ ('QX394', '销售退货', 'SaleReturnList', '2', 7, 'QX386'),
+ ('QX392', '盘点', 'InventoryList', '2', 8, 'QX386'),
+ ('QX400', '盘点历史', 'InventoryRecordList', '2', 9, 'QX386'),
+ ('QX182', '查看报表', 'Reports', '2', 1, 'QX181'),
+ ('QX377', '申请制卡', 'ApplyForCard', '2', 1, 'QX383'),
+ ('QX378', '制卡申请列表', 'CardApplyList', '2', 2, 'QX383'),
+ ('QX379', '卡片入库', 'CardStorageList', '2', 3, 'QX383'),
+ ('QX172', '用户列表', 'UserList', '2', 1, 'QX134'),
+ ('QX138', '权限设置', 'RoleList', '2', 2, 'QX134'),
+ ('QX141', '店面设置', 'StoreSet', '2', 1, 'QX103'),
+ ('QX346', '微信配置', 'WeChatConfig', '2', 2, 'QX103'),
+ ('QX165', '客户端设置', 'LogOut', '2', 3, 'QX103'),
+ ('QX327', '关于我们', 'OPAbout', '2', 4, 'QX103');
+
+-- Guarded actions (OPCommon.PromissionValidate(form, handler)) ----------------------------------
+INSERT INTO mer_promission_event (Eventcode, Eventname, Promissioncode, Orderid, Note) VALUES
+ ('QX10101', 'tsbSave_Click', 'QX101', 1, '保存会员'),
+ ('QX16901', 'tsbView_Click', 'QX169', 1, '查看会员'),
+ ('QX16902', 'lveMemberList_DoubleClick', 'QX169', 2, '查看会员'),
+ ('QX16903', 'tsbDelete_Click', 'QX169', 3, '删除会员'),
+ ('QX16904', 'tsbLock_Click', 'QX169', 4, '锁定会员'),
+ ('QX16905', 'tsbUnLock_Click', 'QX169', 5, '解锁会员'),
+ ('QX19101', 'tsbSave_Click', 'QX191', 1, '保存会员信息'),
+ ('QX19102', 'tsbSaleCard_Click', 'QX191', 2, '售卡'),
+ ('QX19103', 'tsbBindCard_Click', 'QX191', 3, '绑定卡'),
+ ('QX19104', 'tsbRemoveBind_Click', 'QX191', 4, '解除绑定'),
+ ('QX19105', 'tsbChangeCard_Click', 'QX191', 5, '换卡'),
+ ('QX19106', 'tsbUpdateCardpwd_Click', 'QX191', 6, '修改卡密码'),
+ ('QX19107', 'tsbRptloss_Click', 'QX191', 7, '挂失'),
+ ('QX19108', 'tsbFindLoss_Click', 'QX191', 8, '解挂'),
+ ('QX19109', 'tsbLogoff_Click', 'QX191', 9, '注销卡'),
+ ('QX19001', 'btnRecharge_Click', 'QX190', 1, '充值'),
+ ('QX19002', 'btnPrint_Click', 'QX190', 2, '打印小票'),
+ ('QX18601', 'btnBill_Click', 'QX186', 1, '结账'),
+ ('QX18602', 'btnLock_Click', 'QX186', 2, '挂单'),
+ ('QX18603', 'btnUnclock_Click', 'QX186', 3, '取单'),
+ ('QX18604', 'btnRePrint_Click', 'QX186', 4, '重打小票'),
+ ('QX18501', 'btnRechargeCount_Click', 'QX185', 1, '增加计次'),
+ ('QX18502', 'btnPrint_Click', 'QX185', 2, '打印小票'),
+ ('QX18801', 'btnDeductCount_Click', 'QX188', 1, '扣次'),
+ ('QX18901', 'tsbIn_Click', 'QX189', 1, '计时开始'),
+ ('QX18902', 'tsbOut_Click', 'QX189', 2, '计时结束'),
+ ('QX13201', 'tsbRefund_Click', 'QX132', 1, '退款'),
+ ('QX34501', 'btnRefund_Click', 'QX345', 1, '退货'),
+ ('QX34502', 'btnRefundAll_Click', 'QX345', 2, '整单退货'),
+ ('QX34503', 'btnRePrint_Click', 'QX345', 3, '重打小票'),
+ ('QX17201', 'tsbNewUser_Click', 'QX172', 1, '新增用户'),
+ ('QX17202', 'tsbEditUser_Click', 'QX172', 2, '修改用户'),
+ ('QX17203', 'lvUserList_DoubleClick', 'QX172', 3, '修改用户'),
+ ('QX17204', 'toolStripButton6_Click', 'QX172', 4, '删除用户'),
+ ('QX17205', 'tsbLock_Click', 'QX172', 5, '锁定用户'),
+ ('QX17206', 'tsbUnlock_Click', 'QX172', 6, '解锁用户'),
+ ('QX13801', 'addButton_Click', 'QX138', 1, '新增角色'),
+ ('QX13802', 'editButton_Click', 'QX138', 2, '修改角色'),
+ ('QX13803', 'deleteButton_Click', 'QX138', 3, '删除角色'),
+ ('QX14101', 'tsbNewStore_Click', 'QX141', 1, '新增店面'),
+ ('QX14102', 'tsbEditStore_Click', 'QX141', 2, '修改店面'),
+ ('QX14103', 'lvStorefrontList_DoubleClick', 'QX141', 3, '修改店面'),
+ ('QX14104', 'tsbDeleteStore_Click', 'QX141', 4, '删除店面');
+
+-- Report tree (Reports form); Action = the report form ---------------------------------------
+INSERT INTO mer_reports (Reportcode, Reportname, Reportcategory, Parentid, Action, Orderby) VALUES
+ ('RPT01', '营业报表', '0', '0', '', 1),
+ ('RPT0101', '收入统计报表', '1', 'RPT01', 'ReportIncomeStatistics', 1),
+ ('RPT0102', '退货统计报表', '1', 'RPT01', 'ReportProductionReturn', 2),
+ ('RPT02', '会员报表', '0', '0', '', 2),
+ ('RPT0201', '会员详细查看', '1', 'RPT02', 'ReportMemberDetails', 1),
+ ('RPT0202', '会员充值记录表', '1', 'RPT02', 'ReportMemberRechargeRecords', 2),
+ ('RPT0203', '会员计次统计报表', '1', 'RPT02', 'ReportMemberCount', 3),
+ ('RPT0204', '会员RFM分析', '1', 'RPT02', 'ReportRFM', 4);
+
+-- Keys a shortcut tile may use (OPMain matches KeyEventArgs.KeyData.ToString()) ---------------
+INSERT INTO shortcut_info (Shortcut, Flag, Note) VALUES
+ ('F1', '0', ''), ('F2', '0', ''), ('F3', '0', ''), ('F4', '0', ''), ('F5', '0', ''), ('F6', '0', ''),
+ ('F7', '0', ''), ('F8', '0', ''), ('F9', '0', ''), ('F10', '0', ''), ('F11', '0', ''), ('F12', '0', '');
+
+-- Regions: provinces (Parentid 0) > cities > districts -----------------------------------------
+INSERT INTO link_cn (Id, Parentid, Name) VALUES
+ (1, 0, '北京市'), (2, 0, '上海市'), (3, 0, '广东省'), (4, 0, '浙江省'),
+ (101, 1, '北京市'), (201, 2, '上海市'), (301, 3, '广州市'), (302, 3, '深圳市'), (401, 4, '杭州市'),
+ (10101, 101, '东城区'), (10102, 101, '西城区'), (10103, 101, '朝阳区'), (10104, 101, '海淀区'),
+ (20101, 201, '黄浦区'), (20102, 201, '浦东新区'), (30101, 301, '天河区'), (30102, 301, '越秀区'),
+ (30201, 302, '福田区'), (30202, 302, '南山区'), (40101, 401, '西湖区'), (40102, 401, '上城区');
