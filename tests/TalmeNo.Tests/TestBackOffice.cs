@@ -1,9 +1,7 @@
 using System;
-using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Runtime.CompilerServices;
-using System.Windows.Forms;
 using BackOffice;
 using TalmeNo.Common.Util;
 using Xunit;
@@ -26,21 +24,9 @@ namespace TalmeNo.Tests
 
         public TestBackOffice()
         {
-            // OPStaticVar's static fields read MISCfg.ini from the start folder (the test host's
-            // folder here), at the path the code builds; a missing file stops them.
-            string misConfig = Application.StartupPath + @"\MISCfg.ini";
-            bool created = !File.Exists(misConfig);
-            if (created)
-            {
-                File.WriteAllText(misConfig, "MERCHANT_NAME=test\r\n");
-            }
             Server = new BackOfficeServer(FreePort());
             Server.Start();
             PointClientAt(Server.Port);
-            if (created)
-            {
-                File.Delete(misConfig);
-            }
         }
 
         public void Dispose()
@@ -48,7 +34,8 @@ namespace TalmeNo.Tests
             Server.Dispose();
         }
 
-        // Kept apart so OPStaticVar is first touched after MISCfg.ini exists.
+        // Kept apart: Mono may run OPStaticVar's initializer when it compiles a method that uses
+        // it, and that must come after TestDb has set the start folder.
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void PointClientAt(int port)
         {
