@@ -53,6 +53,10 @@ CREATE TABLE mer_user_shortcut (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTE
   Functionname TEXT, Formname TEXT, Shortcut TEXT, Shortcutid INTEGER, Note TEXT, OrderId INTEGER, Adddate TEXT,
   Status TEXT DEFAULT '0', Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Rolecode TEXT);
 
+CREATE TABLE mer_wxset_guanggao (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Code TEXT, Titlte TEXT,
+  Description TEXT, Adddate TEXT, Pictureurl TEXT, Status TEXT DEFAULT '0', Rorder INTEGER, Content TEXT, Extent1 TEXT,
+  Extent2 TEXT, Extent3 TEXT, Flag TEXT, Modifydate TEXT, Gtype TEXT, Uploaddate TEXT);
+
 CREATE TABLE link_cn (Id INTEGER PRIMARY KEY AUTOINCREMENT, Parentid INTEGER, Name TEXT, Remark TEXT,
   Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT);
 

@@ -1,21 +1,69 @@
 using System;
+using System.IO;
 using System.Runtime.InteropServices;
 
 namespace TalmeNo.Common.Util
 {
     /// <summary>
     /// 动态加载非托管dll
+    /// On Windows through kernel32; elsewhere (Mono) through libdl, looking in the start folder
+    /// first and ignoring the case of the name, as Windows does.
     /// </summary>
     internal static class NativeMethods
     {
-        [DllImport("kernel32.dll", CharSet = CharSet.Ansi, SetLastError = true)]
-        public static extern nint LoadLibrary(string lpFileName);
+        private const int RTLD_NOW = 2;
 
-        [DllImport("kernel32.dll", CharSet = CharSet.Ansi, SetLastError = true)]
-        public static extern nint GetProcAddress(nint hModule, string lpProcName);
+        public static nint LoadLibrary(string lpFileName)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+            {
+                return Kernel32LoadLibrary(lpFileName);
+            }
+            foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory))
+            {
+                if (string.Equals(Path.GetFileName(file), lpFileName, StringComparison.OrdinalIgnoreCase))
+                {
+                    return dlopen(file, RTLD_NOW);
+                }
+            }
+            return dlopen(lpFileName, RTLD_NOW);
+        }
 
-        [DllImport("kernel32.dll", SetLastError = true)]
-        public static extern bool FreeLibrary(nint hModule);
+        public static nint GetProcAddress(nint hModule, string lpProcName)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+            {
+                return Kernel32GetProcAddress(hModule, lpProcName);
+            }
+            return hModule == 0 ? 0 : dlsym(hModule, lpProcName);
+        }
+
+        public static bool FreeLibrary(nint hModule)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+            {
+                return Kernel32FreeLibrary(hModule);
+            }
+            return hModule != 0 && dlclose(hModule) == 0;
+        }
+
+        [DllImport("kernel32.dll", EntryPoint = "LoadLibrary", CharSet = CharSet.Ansi, SetLastError = true)]
+        private static extern nint Kernel32LoadLibrary(string lpFileName);
+
+        [DllImport("kernel32.dll", EntryPoint = "GetProcAddress", CharSet = CharSet.Ansi, SetLastError = true)]
+        private static extern nint Kernel32GetProcAddress(nint hModule, string lpProcName);
+
+        [DllImport("kernel32.dll", EntryPoint = "FreeLibrary", SetLastError = true)]
+        private static extern bool Kernel32FreeLibrary(nint hModule);
+
+        [DllImport("libdl.so.2")]
+        private static extern nint dlopen(string fileName, int flags);
+
+        [DllImport("libdl.so.2")]
+        private static extern nint dlsym(nint handle, string symbol);
+
+        [DllImport("libdl.so.2")]
+        private static extern int dlclose(nint handle);
     }
 
     /// <summary>

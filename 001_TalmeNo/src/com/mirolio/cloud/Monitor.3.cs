@@ -7,7 +7,6 @@ namespace TalmeNo.com.mirolio.cloud {
     using System.Xml.Serialization;
     
     
-    [System.Web.Services.WebServiceBindingAttribute(Name="MonitorHttpBinding", Namespace="http://webservice.weixin.com")]
     public partial class Monitor : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public void MER_PREORDER_DOWNLOADAsync(string in0, string in1, string in2, object userState) {
