@@ -1,0 +1,68 @@
+using System.Linq;
+using System.Web.Security;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using TalmeNo.Common.DB.Service;
+using TalmeNo.Common.Util;
+using TalmeNo.Models;
+using TalmeNo.OPForm;
+using Xunit;
+
+namespace TalmeNo.Tests
+{
+    [Collection("db")]
+    public class LoginAndMainTests
+    {
+        public LoginAndMainTests()
+        {
+            TestDb.Fresh();
+            OPStaticVar.LoginUserInfo = null;
+        }
+
+        private static void AddUser(string username, string password, string rolecode)
+        {
+            MerUserInfo user = new MerUserInfo { Username = username, Password = FormsAuthentication.HashPasswordForStoringInConfigFile(password, "MD5"), Rolecode = rolecode, Storecode = "S1", Status = "0" };
+            new MerUserInfoServices().InsertMerUserInfoINIT(user);
+        }
+
+        [Fact]
+        public void LoginRefusesAWrongPasswordAndOpensTheMainWindowOnTheRightOne()
+        {
+            AddUser("admin", "123456", "admin");
+            OPLogin login = new OPLogin(null);
+            login.Show();
+            Ui.Find<TextBox>(login, "txtUsername").Text = "admin";
+            Ui.Find<TextBox>(login, "txtPassword").Text = "654321";
+
+            Assert.Equal(new[] { "用户名或密码错误！" }, Ui.MessageBoxes(() => Ui.Find<Button>(login, "btnLogin").PerformClick()));
+            Assert.Null(OPStaticVar.LoginUserInfo);
+            Assert.Equal("", Ui.Find<TextBox>(login, "txtPassword").Text);
+
+            Ui.Find<TextBox>(login, "txtPassword").Text = "123456";
+            Assert.Empty(Ui.MessageBoxes(() => Ui.Find<Button>(login, "btnLogin").PerformClick()));
+            Assert.Equal("admin", OPStaticVar.LoginUserInfo.Username);
+            Assert.True(OPStaticVar.OPMainInstance.Visible);
+            Assert.True(login.IsDisposed);
+        }
+
+        [Fact]
+        public void MainWindowShowsTheRoleMenuAndOpensAFormInATab()
+        {
+            foreach (string code in new[] { "QX181", "QX182" })
+            {
+                new MerPromissionService().InsertRoleLinkPromission(new MerRolePromission { Merid = OPStaticVar.MerID, Rolecode = "cashier", Promissioncode = code });
+            }
+            OPStaticVar.LoginUserInfo = new MerUserInfo { Username = "clerk", Rolecode = "cashier", Storecode = "S1" };
+
+            OPMain main = new OPMain();
+            main.Show();
+            SideBar menu = Ui.Find<SideBar>(main, "sbMainMenu");
+            Assert.Equal(new[] { "统计报表" }, menu.Panels.Cast<SideBarPanelItem>().Select(p => p.Text));
+
+            Ui.Find<Button>(main, "Reports").PerformClick();
+            SuperTabItem tab = main.stcMain.SelectedTab;
+            Assert.Equal("Reports", tab.Name);
+            Assert.IsType<Reports>(Assert.Single(tab.AttachedControl.Controls.OfType<Form>()));
+        }
+    }
+}
