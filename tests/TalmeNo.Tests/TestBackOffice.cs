@@ -4,19 +4,12 @@ using System.Net.Sockets;
 using System.Runtime.CompilerServices;
 using BackOffice;
 using TalmeNo.Common.Util;
-using Xunit;
 
 namespace TalmeNo.Tests
 {
-    [CollectionDefinition("BackOffice")]
-    public class BackOfficeCollection : ICollectionFixture<TestBackOffice>
-    {
-    }
-
     /// <summary>
     /// Starts the BackOffice stand-in in-process on a free port and points
-    /// OPStaticVar.ServiceOnlineUrl at it, once for the "BackOffice" collection
-    /// (the URL and the dynamic key are static, so these tests do not run in parallel).
+    /// OPStaticVar.ServiceOnlineUrl at it, once for a test class.
     /// </summary>
     public class TestBackOffice : IDisposable
     {

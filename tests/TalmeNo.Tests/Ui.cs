@@ -9,8 +9,11 @@ namespace TalmeNo.Tests
     /// <summary>Drives the program's forms as a user would, without a message box hanging a test.</summary>
     public static class Ui
     {
-        /// <summary>Runs action; every message box it raises is closed at once and its text kept.</summary>
-        public static List<string> MessageBoxes(Action action)
+        /// <summary>
+        /// Runs action; every message box it raises is closed at once and its text kept. Any other
+        /// window that is open meanwhile is handed to onWindow, which can fill it in and close it.
+        /// </summary>
+        public static List<string> MessageBoxes(Action action, Action<Form> onWindow = null)
         {
             List<string> texts = new List<string>();
             Timer timer = new Timer { Interval = 50 };
@@ -20,6 +23,10 @@ namespace TalmeNo.Tests
                 {
                     texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
                     box.Close();
+                }
+                foreach (Form window in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name != "MessageBoxForm").ToList())
+                {
+                    onWindow?.Invoke(window);
                 }
             };
             timer.Start();
