@@ -10,10 +10,11 @@ using Xunit;
 
 namespace TalmeNo.Tests
 {
+    /// <summary>Behind the licence: the login and the main window (their pollers talk to the back office).</summary>
     [Collection("db")]
-    public class LoginAndMainTests
+    public class LoginAndMainTests : IClassFixture<TestBackOffice>
     {
-        public LoginAndMainTests()
+        public LoginAndMainTests(TestBackOffice backOffice)
         {
             TestDb.Fresh();
             OPStaticVar.LoginUserInfo = null;
