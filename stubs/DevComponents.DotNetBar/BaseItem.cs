@@ -7,8 +7,9 @@ using System.Drawing;
 namespace DevComponents.DotNetBar
 {
     /// <summary>
-    /// An item shown by a container control (SideBar, SuperTabControl). A change of an item, or
-    /// of its sub-items, is reported to the collection holding it so the container can redraw.
+    /// An item shown by a container control (SideBar, SuperTabControl, TabControl). A change of an
+    /// item, or of its sub-items, is reported to the collection holding it so the container can
+    /// redraw.
     /// </summary>
     public class BaseItem : Component
     {

@@ -8,11 +8,12 @@ using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
 {
-    public class TabItem : Component
+    /// <summary>
+    /// A tab of DotNetBar's own tab control; as an item, a change of it redraws the control.
+    /// </summary>
+    public class TabItem : BaseItem
     {
         private TabControlPanel attachedControl;
-        private string name;
-        private string text;
 
         public TabItem(IContainer container)
         {
@@ -29,29 +30,6 @@ namespace DevComponents.DotNetBar
         }
 
         public bool CloseButtonVisible { get; set; }
-
-        public string Name
-        {
-            get { return name; }
-            set { name = value; OnChanged(); }
-        }
-
-        public string Text
-        {
-            get { return text; }
-            set { text = value; OnChanged(); }
-        }
-
-        // Tells the tab control holding the item to redraw.
-        internal event EventHandler Changed;
-
-        private void OnChanged()
-        {
-            if (Changed != null)
-            {
-                Changed(this, EventArgs.Empty);
-            }
-        }
     }
 
     public class TabControlPanel : Panel
@@ -84,56 +62,6 @@ namespace DevComponents.DotNetBar
         public delegate void SelectedTabIndexChangingEventHandler(object sender, TabStripTabChangingEventArgs e);
     }
 
-    public class TabsCollection : CollectionBase
-    {
-        private readonly Action changed;
-
-        internal TabsCollection(Action changed)
-        {
-            this.changed = changed;
-        }
-
-        public TabItem this[int index]
-        {
-            get { return (TabItem)List[index]; }
-        }
-
-        public int Add(TabItem tab)
-        {
-            return List.Add(tab);
-        }
-
-        protected override void OnInsertComplete(int index, object value)
-        {
-            ((TabItem)value).Changed += ItemChanged;
-            changed();
-        }
-
-        protected override void OnRemoveComplete(int index, object value)
-        {
-            ((TabItem)value).Changed -= ItemChanged;
-            changed();
-        }
-
-        protected override void OnClear()
-        {
-            foreach (TabItem tab in InnerList)
-            {
-                tab.Changed -= ItemChanged;
-            }
-        }
-
-        protected override void OnClearComplete()
-        {
-            changed();
-        }
-
-        private void ItemChanged(object sender, EventArgs e)
-        {
-            changed();
-        }
-    }
-
     /// <summary>
     /// DotNetBar's own tab control: a row of tab headers on top and the attached panel of the
     /// selected tab below it.
@@ -142,7 +70,7 @@ namespace DevComponents.DotNetBar
     {
         private const int StripHeight = 26;
 
-        private readonly TabsCollection tabs;
+        private readonly SubItemsCollection tabs;
         private readonly TabColorScheme colorScheme = new TabColorScheme();
         private readonly Panel strip;
         private readonly Dictionary<TabItem, Button> headers = new Dictionary<TabItem, Button>();
@@ -150,7 +78,7 @@ namespace DevComponents.DotNetBar
 
         public TabControl()
         {
-            tabs = new TabsCollection(RefreshView);
+            tabs = new SubItemsCollection(RefreshView);
             strip = new Panel();
             strip.Layout += StripLayout;
             Controls.Add(strip);
@@ -167,7 +95,7 @@ namespace DevComponents.DotNetBar
             get { return colorScheme; }
         }
 
-        public TabsCollection Tabs
+        public SubItemsCollection Tabs
         {
             get { return tabs; }
         }
@@ -187,8 +115,8 @@ namespace DevComponents.DotNetBar
                     selectedTabIndex = value;
                     return;
                 }
-                TabItem oldTab = selectedTabIndex >= 0 && selectedTabIndex < tabs.Count ? tabs[selectedTabIndex] : null;
-                TabStripTabChangingEventArgs args = new TabStripTabChangingEventArgs(oldTab, tabs[value]);
+                TabItem oldTab = selectedTabIndex >= 0 && selectedTabIndex < tabs.Count ? (TabItem)tabs[selectedTabIndex] : null;
+                TabStripTabChangingEventArgs args = new TabStripTabChangingEventArgs(oldTab, (TabItem)tabs[value]);
                 if (SelectedTabIndexChanging != null)
                 {
                     SelectedTabIndexChanging(this, args);
@@ -221,7 +149,7 @@ namespace DevComponents.DotNetBar
             strip.Controls.Clear();
             for (int i = 0; i < tabs.Count; i++)
             {
-                TabItem tab = tabs[i];
+                TabItem tab = (TabItem)tabs[i];
                 bool selected = i == selectedTabIndex;
                 Button header;
                 if (!headers.TryGetValue(tab, out header))
@@ -257,7 +185,7 @@ namespace DevComponents.DotNetBar
 
         private void HeaderClick(object sender, EventArgs e)
         {
-            SelectedTabIndex = ((IList)tabs).IndexOf(((Control)sender).Tag);
+            SelectedTabIndex = tabs.IndexOf((TabItem)((Control)sender).Tag);
         }
 
         protected override void OnLayout(LayoutEventArgs levent)
