@@ -583,7 +583,7 @@ namespace TalmeNo.OPForm
             {
                 mName = _mem.Membercode;
             }
-            string lastscore = _mem != null ? _mem.Sumscore : "";
+            string lastscore = _mem != null ? _mem.Sumscore.ToString() : "";
             double amt = _amount != null ? Convert.ToDouble(_amount) : 0.0;
             string score = _score;
             string termid = OPStaticVar.TermID; //设备终端号
