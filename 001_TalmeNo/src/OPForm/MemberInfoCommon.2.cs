@@ -10,7 +10,9 @@ using System.Web;
 using System.Reflection;
 using System.Web.Services.Protocols;
 using System.Collections;
-using System.Data.OleDb;
+using OleDbConnection = Mono.Data.Sqlite.SqliteConnection;
+using OleDbCommand = Mono.Data.Sqlite.SqliteCommand;
+using OleDbDataAdapter = Mono.Data.Sqlite.SqliteDataAdapter;
 using TalmeNo.Common.Log;
 using TalmeNo.Common;
 using DevComponents.DotNetBar;
@@ -115,9 +117,9 @@ namespace TalmeNo.OPForm
                 da = new OleDbDataAdapter(strQuery, myConn);
                 // Concatenating with "" turns the values into strings, and the string column
                 // comparison depends on that.
-                da.SelectCommand.Parameters.AddWithValue("?", "" + OPStaticVar.MerID);
-                da.SelectCommand.Parameters.AddWithValue("?", "" + OPStaticVar.UniqueKey);
-                da.SelectCommand.Parameters.AddWithValue("?", membercode ?? "");
+                da.SelectCommand.Parameters.AddWithValue("", "" + OPStaticVar.MerID);
+                da.SelectCommand.Parameters.AddWithValue("", "" + OPStaticVar.UniqueKey);
+                da.SelectCommand.Parameters.AddWithValue("", membercode ?? "");
                 da.Fill(ds);
                 for (int j = 0; j < fieldList.Count; j++)
                 {
@@ -437,7 +439,7 @@ namespace TalmeNo.OPForm
                 OleDbCommand myCmd = new OleDbCommand(strUdpate.ToString(), myConn);
                 foreach (string value in values)
                 {
-                    myCmd.Parameters.AddWithValue("?", value);
+                    myCmd.Parameters.AddWithValue("", value);
                 }
                 myCmd.ExecuteNonQuery();
             }

@@ -10,7 +10,8 @@ namespace TalmeNo.OPForm
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
-    using System.Data.OleDb;
+    using OleDbConnection = Mono.Data.Sqlite.SqliteConnection;
+    using OleDbCommand = Mono.Data.Sqlite.SqliteCommand;
     using System.Drawing;
     using System.Reflection;
     using System.Text;
