@@ -343,6 +343,7 @@ namespace TalmeNo.OPForm
 							{
 								if (merEncriptInfo.Flag == "00")
 								{
+									merCreditService.AddCreditRecord(merCreditInfo);
 									MessageBox.Show("兑换成功！", OPStaticVar.TipTitle);
 								}
 								else if (merEncriptInfo.Flag != "00")

@@ -8,7 +8,6 @@ using TalmeNo.Models;
 namespace TalmeNo.OPForm
 {
     public class MermberInfoOperate : Office2007Form { public void showMermberInfo(Mermemberinfo m) { } }
-    public class GiftList : Office2007Form { public void getGift(string s, int i) { } }
     public class CardStorageList : Office2007Form { public void InitList() { } }
     public class PurchaseOrderList : Office2007Form { public void InitOrderList(int i) { } }
     public class MemberInfoExtendAdd : Office2007Form { public TextBox txtList = new TextBox(); }

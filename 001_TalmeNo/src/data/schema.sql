@@ -70,6 +70,11 @@ CREATE TABLE mer_gift_sort (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER,
   Sortname TEXT, Description TEXT, Adddate TEXT, Note TEXT, Status TEXT DEFAULT '0', Modifydate TEXT,
   Uploaddate TEXT, Clientuniquekey TEXT, Storecode TEXT, Flag TEXT);
 
+CREATE TABLE mer_credit_info (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Giftid TEXT,
+  Giftname TEXT, Credit REAL, Amount INTEGER, Adddate TEXT, Note TEXT, Membercode TEXT, MemberName TEXT,
+  MemberLevel TEXT, Creator TEXT, TrueName TEXT, StoreCode TEXT, StoreName TEXT, Modifydate TEXT, Uploaddate TEXT,
+  Clientuniquekey TEXT, Levelname TEXT);
+
 CREATE TABLE mer_consuming_sort (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Sortname TEXT,
   Description TEXT, Adddate TEXT, Note TEXT, Status TEXT DEFAULT '0', Sortcode TEXT, Modifydate TEXT,
   Uploaddate TEXT, Clientuniquekey TEXT, Parentcode TEXT, Storecode TEXT);
