@@ -19,7 +19,14 @@ namespace DevComponents.DotNetBar.Controls
         protected override void OnHandleCreated(System.EventArgs e)
         {
             base.OnHandleCreated(e);
-            BeginInvoke((MethodInvoker)delegate { BeginUpdate(); EndUpdate(); });
+            BeginInvoke((MethodInvoker)delegate
+            {
+                if (!IsDisposed)
+                {
+                    BeginUpdate();
+                    EndUpdate();
+                }
+            });
         }
     }
 }
