@@ -22,16 +22,12 @@ namespace TalmeNo.OPForm
     public class CustomerSortAdd : Office2007Form { public CustomerSortAdd(params object[] a) { } }
     public class BindCard : Office2007Form { public BindCard(params object[] a) { } }
     public class UserSearch : Office2007Form { public UserSearch(params object[] a) { } }
-    public class UnLockListInfo : Office2007Form { public UnLockListInfo(params object[] a) { } }
-    public class TheyShow : Office2007Form { public TheyShow(params object[] a) { } }
     public class SupplierSearch : Office2007Form { public SupplierSearch(params object[] a) { } }
     public class SupplierAdd : Office2007Form { public SupplierAdd(params object[] a) { } }
     public class StoreSearch : Office2007Form { public StoreSearch(params object[] a) { } }
-    public class SelectStaff : Office2007Form { public SelectStaff(params object[] a) { } }
     public class ReportRFMSearch : Office2007Form { public ReportRFMSearch(params object[] a) { } }
     public class ReportIncomeSearch : Office2007Form { public ReportIncomeSearch(params object[] a) { } }
     public class OrderCheck : Office2007Form { public OrderCheck(params object[] a) { } }
-    public class MemberRechargePay : Office2007Form { public MemberRechargePay(params object[] a) { } }
     public class InventorylistParameter : Office2007Form { public InventorylistParameter(params object[] a) { } }
     public class InventoryRecordDetials : Office2007Form { public InventoryRecordDetials(params object[] a) { } }
     public class FindLossCard : Office2007Form { public FindLossCard(params object[] a) { } }
@@ -57,14 +53,6 @@ namespace TalmeNo.Common.Control
 }
 namespace TalmeNo.Common.Util
 {
-    public class ICTran { public int Result; public string sBalance; public string sCardNo; }
-    public static class ICCardHelper
-    {
-        public static void InitDev() { } public static void ExitDev() { } public static void ResetRf() { }
-        public static ICTran ResetCard() { return null; } public static ICTran WalletQuery() { return null; }
-        public static ICTran OffPurchase(string s) { return null; } public static ICTran CashLoad(string s) { return null; }
-    }
-    public class ConvertNumToChinese { public string ConvertSum(string s) { return s; } }
     public static class ExcelRender
     {
         public static bool HasData(MemoryStream s) { return false; }

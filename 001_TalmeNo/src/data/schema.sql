@@ -78,6 +78,40 @@ CREATE TABLE mer_staff_post (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER
   Postname TEXT, Postorder INTEGER, Adddate TEXT, Note TEXT, Status TEXT DEFAULT '0', Modifydate TEXT,
   Uploaddate TEXT, Clientuniquekey TEXT);
 
+-- Checkout: members with their IC card, IC card recharges, staff and their consumption commissions.
+-- Levelname, Storename, Postname and Proname shown with these rows come from joins.
+CREATE TABLE mer_memberinfo (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Levelcode TEXT, Flag TEXT,
+  Merid TEXT, Username TEXT, Cardno TEXT, Storre TEXT, Password TEXT, Cardtrk2 TEXT, Memberlevelid TEXT,
+  Truename TEXT, Sex TEXT, Refercardno TEXT, Refername TEXT, Identityno TEXT, Commisionpepole TEXT, Mobile TEXT,
+  Birthday TEXT, Qqnumber TEXT, Email TEXT, Postcode TEXT, Province TEXT, City TEXT, District TEXT,
+  Businessarea TEXT, Address TEXT, Description TEXT, Photo BLOB, Adddate TEXT, Note TEXT, Status TEXT DEFAULT '0',
+  Sumscore REAL, Availablevalue REAL, Firstvalue INTEGER, SellCash INTEGER, LevelValadate TEXT, Valdate TEXT,
+  Firstcredit INTEGER, Credit REAL, Dicount REAL, Enablescorepay TEXT, Scoreperyuan REAL, Startvalid TEXT,
+  Qrcode BLOB, Endvalid TEXT, Iccardno TEXT, Totalscore REAL, Modifydate TEXT, Uploaddate TEXT,
+  Clientuniquekey TEXT, Creator TEXT, Salesman TEXT, Hongbao REAL, Glasshistory TEXT, Profession TEXT,
+  Readhabit TEXT, Sightdemand TEXT, Customerwords TEXT, Newcardno TEXT, Szbalance TEXT, Storecode TEXT,
+  Curamt TEXT, Membercode TEXT, Referusername TEXT, Cardtype TEXT);
+
+CREATE TABLE mer_member_recharge (ID INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, MerID TEXT,
+  Rechargecode TEXT, Membercode TEXT, Givingamount REAL, Rechargeamount REAL, Actualamount REAL, Cashpay REAL,
+  Checkpay REAL, Bankpay REAL, Otherpay REAL, Username TEXT, Paytype TEXT, Storecode TEXT, Adddate TEXT,
+  Note TEXT, Status TEXT DEFAULT '0', Bankcardno TEXT, Cardno TEXT, Cardtype TEXT, Modifydate TEXT,
+  Uploaddate TEXT, Clientuniquekey TEXT, Szcardtrk2 TEXT, Funtype TEXT, Szcardno TEXT, Szpasswd TEXT,
+  Operateman TEXT, Szmoney TEXT, Czmoney TEXT, Dzmoney TEXT);
+
+CREATE TABLE mer_staff (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Username TEXT,
+  Truename TEXT, Phone TEXT, Mobile TEXT, Staff_post_id TEXT, StoreCode TEXT, Address TEXT, Postcode TEXT,
+  Cscommision TEXT, Cardcommision TEXT, Czcommision TEXT, Countcommision TEXT, Adddate TEXT, Note TEXT,
+  Status TEXT DEFAULT '0', Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT);
+
+CREATE TABLE mer_staff_commision (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Staff_id TEXT,
+  History_id TEXT, Commsion_type TEXT, Member_info_id TEXT, Commission_money REAL, Adddate TEXT, Note TEXT,
+  Status TEXT DEFAULT '0', Truename TEXT, Postname TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT);
+
+CREATE TABLE mer_cs_commision (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Cccode TEXT,
+  Proid TEXT, Storecode TEXT, Postcode TEXT, Customertype TEXT, State TEXT, Cashbank TEXT, Storetickt TEXT,
+  Credit TEXT, AddDate TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT);
+
 -- Left menu ------------------------------------------------------------------------------------
 INSERT INTO mer_promission (Promissioncode, Title, Actions, Thetype, Orderby, Parentid) VALUES
  ('QX118', '会员管理', 'Members', '1', 1, '0'),
