@@ -183,6 +183,131 @@ namespace TalmeNo.Tests
             Assert.Empty(store.Table("order"));
         }
 
+        [Fact]
+        public void AHeldOrderIsCountedListedAndResumedWithItsMember()
+        {
+            OPMain main = Session.LogIn();
+            ConsumCash cc = Session.Open<ConsumCash>(main);
+            ButtonX resume = Ui.Find<ButtonX>(cc, "btnUnclock");
+            Assert.False(resume.Enabled);
+            Ui.MessageBoxes(() => Ui.Find<ButtonX>(cc, "btnReadCard").PerformClick(), w => ReadMember(w, "M100"));
+            Assert.Equal("张三", Ui.Find<LabelX>(cc, "lblName").Text);
+            EnterProduct(cc, "P001");
+            Assert.Equal("16.00", Ui.Find<LabelX>(cc, "lbDiscount").Text);
+
+            Ui.MessageBoxes(() => Ui.Find<ButtonX>(cc, "btnLock").PerformClick(), w =>
+            {
+                if (w is TheyShow && w.Visible)
+                {
+                    Ui.Find<TextBox>(w, "txtTheyShow").Text = "3号桌";
+                    Ui.Find<ButtonX>(w, "btnOK").PerformClick();
+                }
+            });
+            Dictionary<string, string> held = store.Table("order").Single();
+            Assert.Equal(new[] { "2", "3号桌", "M100", "16" }, new[] { held.Get("status"), held.Get("theyshow"), held.Get("membercode"), held.Get("orderamount") });
+            Assert.True(resume.Enabled);
+
+            //the next sale starts a new cart; resuming asks first, then lists the held order
+            EnterProduct(cc, "P002");
+            Assert.Single(Cart(cc).Items);
+            List<string> listed = new List<string>();
+            List<string> asked = Confirm(() => resume.PerformClick(), w =>
+            {
+                if (w is UnLockListInfo && w.Visible)
+                {
+                    ListView list = Ui.Find<ListView>(w, "lvLockList");
+                    listed.AddRange(list.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + "|" + i.SubItems[3].Text + "|" + i.SubItems[5].Text));
+                    list.Items[0].Selected = true;
+                    Ui.Find<ButtonX>(w, "btnOK").PerformClick();
+                }
+            });
+            Assert.Equal(new[] { "确定要取消本次交易吗？" }, asked);
+            Assert.Equal(new[] { held.Get("orderid") + "|张三|3号桌" }, listed);
+            Assert.Equal(new[] { "咖啡(P001)|1|16.00" }, Cart(cc).Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + "|" + i.SubItems[3].Text + "|" + i.SubItems[6].Text));
+            Assert.Equal("张三", Ui.Find<LabelX>(cc, "lblName").Text);
+            Assert.Equal("0", held.Get("status"));
+            Assert.False(resume.Enabled);
+        }
+
+        [Fact]
+        public void AMembersWeChatOrderIsFoundAndTakenIntoTheCart()
+        {
+            Put("order", "orderid", "WX001", "membercode", "M100", "truename", "张三", "orderamount", "35", "laiyuan", "wwz", "status", "7", "adddate", "2024-05-01 10:00:00");
+            Put("consume", "orderid", "WX001", "proid", "P001", "proname", "咖啡", "price", "20", "amount", "1", "enablediscount", "1", "enablescore", "1", "proretailprice", "20");
+            Put("consume", "orderid", "WX001", "proid", "P002", "proname", "蛋糕", "price", "15", "amount", "1", "enablediscount", "1", "enablescore", "1", "proretailprice", "15");
+            Put("member", "username", "M200", "truename", "李四", "szbalance", "0", "status", "0");
+            OPMain main = Session.LogIn();
+            ConsumCash cc = Session.Open<ConsumCash>(main);
+            //the first commit's designer hides the 查询订单 button; its handler is run as the button would
+            Action search = () => typeof(ConsumCash).GetMethod("btnSearchOrder_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cc, new object[] { null, EventArgs.Empty });
+
+            Ui.MessageBoxes(() => Ui.Find<ButtonX>(cc, "btnReadCard").PerformClick(), w => ReadMember(w, "M200"));
+            Assert.Equal(new[] { "该会员没有对应的微网站订单记录！" }, Ui.MessageBoxes(search));
+
+            Ui.MessageBoxes(() => Ui.Find<ButtonX>(cc, "btnReadCard").PerformClick(), w => ReadMember(w, "M100"));
+            List<string> found = new List<string>();
+            Ui.MessageBoxes(search, w =>
+            {
+                if (w is SearchOrder && w.Visible)
+                {
+                    ListView list = Ui.Find<ListView>(w, "lvConsumList");
+                    found.AddRange(list.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + "|" + i.SubItems[4].Text));
+                    list.Items[0].Selected = true;
+                    typeof(SearchOrder).GetMethod("lvConsumList_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(w, new object[] { list, EventArgs.Empty });
+                }
+            });
+            Assert.Equal(new[] { "WX001|35.00" }, found);
+            Assert.Equal(new[] { "咖啡(P001)|1", "蛋糕(P002)|1" }, Cart(cc).Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + "|" + i.SubItems[3].Text));
+            Assert.Equal("35.00", Ui.Find<LabelX>(cc, "lbDiscount").Text);
+
+            Ui.MessageBoxes(() => Ui.Find<ButtonX>(cc, "btnBill").PerformClick(), w => { if (w.GetType().Name == "Cashier") w.Close(); });
+            Assert.Equal(new[] { "0", "YES", "wwz" }, new[] { Order("WX001").Get("status"), Order("WX001").Get("frommicroweb"), Order("WX001").Get("laiyuan") });
+        }
+
+        [Fact]
+        public void TheChosenStaffGetTheProductsCommission()
+        {
+            Sql("INSERT INTO mer_staff_post (Merid, Postcode, Postname, Status) VALUES ('" + merid + "', 'G01', '导购', '0');"
+                + "INSERT INTO mer_staff (Merid, Username, Truename, Staff_post_id, Status) VALUES ('" + merid + "', 'E01', '王五', 'G01', '0'), ('" + merid + "', 'E02', '赵六', 'G01', '0'), ('" + merid + "', 'E03', '钱七', 'G02', '0');"
+                + "INSERT INTO mer_cs_commision (Merid, Cccode, Proid, Storecode, Postcode, Customertype, State, Cashbank, Storetickt, Credit) VALUES ('" + merid + "', 'CC1', 'P001', 'all', 'G01', '0', '0', '10%', '5%', '1元');");
+            OPMain main = Session.LogIn();
+            ConsumCash cc = Session.Open<ConsumCash>(main);
+            ToolStripMenuItem setStaff = (ToolStripMenuItem)Ui.Find<ListView>(cc, "lvCsumCashList").ContextMenuStrip.Items["setCommisioner"];
+
+            EnterProduct(cc, "P002");
+            Assert.Equal(new[] { "该产品没有对应的消费提成！" }, Ui.MessageBoxes(() => setStaff.PerformClick()));
+
+            EnterProduct(cc, "P001");
+            Cart(cc).SelectedIndices.Clear();
+            Cart(cc).Items[1].Selected = true;
+            List<string> staff = new List<string>();
+            int step = 0;
+            List<string> messages = Ui.MessageBoxes(() => setStaff.PerformClick(), w =>
+            {
+                if (w is SelectStaff && w.Visible)
+                {
+                    ListView list = Ui.Find<ListView>(w, "lvStaff");
+                    ButtonX ok = Ui.Find<ButtonX>(w, "btnOK");
+                    if (step == 0)
+                    {
+                        staff.AddRange(list.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + "|" + i.SubItems[2].Text));
+                    }
+                    else if (step == 1)
+                    {
+                        list.Items[1].Checked = true;
+                    }
+                    if (step++ < 2)
+                    {
+                        //clicked after this tick, so the message box it may raise is closed by a later one
+                        w.BeginInvoke((Action)(() => ok.PerformClick()));
+                    }
+                }
+            });
+            Assert.Equal(new[] { "请选择提成人！" }, messages);
+            Assert.Equal(new[] { "王五|导购", "赵六|导购" }, staff);
+            Assert.Equal("E02|CC1|3.5|赵六", Query("SELECT Staff_id || '|' || History_id || '|' || Commission_money || '|' || Truename FROM mer_staff_commision"));
+        }
+
         [Theory]
         [InlineData("123.45", "壹佰贰拾叁元肆角伍分")]
         [InlineData("100", "壹佰元整")]
