@@ -15,21 +15,46 @@ namespace TalmeNo.OPForm
     {
 
         private QuicklyPay _qp;
-        private ConsumeAction _ca;
-        private NUOConsumeAction _nuo;
-        private NuoSales_Action _nbcr;
+        private ConsumCash _ca;
+        private NewUnconfirmedOrderList _nuo;
+        private NewUnconfirmedOrderList _nbcr;
         private Mermemberinfo _mem;
         private string _amount;
         private string _orderid;
         private string _membercode;
         private string _hanggaoorderid;
         private string _score; //满足一定条件 实现换购 的时候  要实时更新本次收款金额上的积分（按2：1方式换算）
-        private OpenCardAction _oc;
+        private SaleCard _oc;
         private string _cardNo;
-        private Recharge rg;
+        private MemberRecharge rg;
         
 
-        private MeberSettlementAction psa;
+        private TimeConsum psa;
+        private CountAdd _countAdd;
+        private TimeConsum _tc;
+        private MemberRecharge _mr;
+        private ICCardConsume _ic;
+        private List<MerConsumingRecord> _recordlist; //消费明细（二维码小票）
+        private com.mirolio.cloud.Monitor mon = new com.mirolio.cloud.Monitor();
+        private PrinterParam param = new PrinterParam(); //小票参数
+        private System.Timers.Timer aTimer = new System.Timers.Timer(); //支付结果轮询
+        private Image imageQR; //小票上的二维码
+        public string _randomcode; //优惠券随机码（UseCoupons 填入）
+        private string randomcodeFromWWZ; //微网站订单自带的优惠券随机码
+        private string _amount_random; //优惠券抵扣前的金额
+        private string _paymethod; //扫码支付方式 zfb/wx
+        private string _cardtk2; //刷卡原文
+        private string _cardtk2Str; //二磁道
+        private string consumetype; //交易类型
+        private string consumType; //小票上的支付信息
+        private string currentPayment = string.Empty; //当前支付方式
+        private string balance, termDate, bankcardno, notes, orederid, sumscore, cardno, cardpwd, batchNo, invoiceNo, referno;
+        private double SYJE, realamount, cardAmt, cashAmt, bankAmt, checkAmt, otherAmt, hongbaoAmt, scoreAmt, aliPayAmt, tenpaySmAmt, tenpayTmAmt;
+        private double cardpay, cashpay, bankpay, checkpay, otherpay, hongbaopay, scorepay;
+        private double hongbaoValue, scoreValue, scorePerYuan, credit, moneyToScore, change;
+        private bool flag, isUpdated, alipayortenpay, hasRandomCode;
+        private int pay_type;
+        private int tempNum = 120; //支付倒计时（秒）
         private string GetPayment()
         {
             string ret = string.Empty;
@@ -107,6 +132,102 @@ namespace TalmeNo.OPForm
             {
                 this.txtCustomerFee.Enabled = false;
             }
+        }
+
+        /// <summary>
+        /// 消费收银
+        /// </summary>
+        public Cashier(ConsumCash ca, string amount, string cardtk2, string score, string membercode, Mermemberinfo mem, string orderid, List<MerConsumingRecord> recordlist)
+        {
+            InitializeComponent();
+            CenterToScreen();
+            _ca = ca;
+            _mem = mem;
+            _amount = amount;
+            _orderid = orderid;
+            _score = score;
+            _cardtk2Str = cardtk2;
+            _membercode = membercode;
+            _cardNo = mem == null ? "" : mem.Cardno;
+            _recordlist = recordlist;
+            consumetype = "消费收银";
+            InitPayMethod();
+            InitMemberInfo(membercode, OPCommon.Convert2String(amount), score);
+        }
+
+        /// <summary>
+        /// 增加计次
+        /// </summary>
+        public Cashier(CountAdd countAdd, string cash, string score, System.Text.StringBuilder sbStr, MerPrepaidCommision mpc, string membercode, string cardtk2, Mermemberinfo mem)
+        {
+            InitializeComponent();
+            CenterToScreen();
+            _countAdd = countAdd;
+            _mem = mem;
+            _amount = cash;
+            _score = score;
+            _cardtk2Str = cardtk2;
+            _membercode = membercode;
+            _cardNo = mem == null ? "" : mem.Cardno;
+            consumetype = "增加计次";
+            InitPayMethod();
+            InitMemberInfo(membercode, OPCommon.Convert2String(cash), score);
+        }
+
+        /// <summary>
+        /// 会员充值（储值卡或IC卡）
+        /// </summary>
+        public Cashier(MemberRecharge mr, ICCardConsume ic, string cardno, string amount, int type)
+        {
+            InitializeComponent();
+            CenterToScreen();
+            _mr = mr;
+            _ic = ic;
+            _amount = amount;
+            _cardNo = cardno;
+            consumetype = "会员充值";
+            InitPayMethod();
+            InitMemberInfo("", OPCommon.Convert2String(amount), "");
+        }
+
+        /// <summary>
+        /// 计时消费出场结账
+        /// </summary>
+        public Cashier(TimeConsum tc, double cash, double score, string cardtk2, string cardno, string membercode, string hcode, Mermemberinfo mem)
+        {
+            InitializeComponent();
+            CenterToScreen();
+            _tc = tc;
+            _mem = mem;
+            _amount = cash.ToString("0.00");
+            _score = score.ToString("0.00");
+            _orderid = hcode;
+            _cardtk2Str = cardtk2;
+            _cardNo = cardno;
+            _membercode = membercode;
+            consumetype = "计时消费";
+            InitPayMethod();
+            InitMemberInfo(membercode, _amount, _score);
+        }
+
+        /// <summary>
+        /// 线上订单结算
+        /// </summary>
+        public Cashier(NewUnconfirmedOrderList nuo, string orderid, double amount, double score, string membercode, Mermemberinfo mem, string randomcode)
+        {
+            InitializeComponent();
+            CenterToScreen();
+            _nuo = nuo;
+            _mem = mem;
+            _orderid = orderid;
+            _amount = amount.ToString("0.00");
+            _score = score.ToString("0.00");
+            _membercode = string.IsNullOrEmpty(membercode) ? "0" : membercode;
+            _cardNo = mem == null ? "" : mem.Cardno;
+            randomcodeFromWWZ = randomcode;
+            consumetype = "线上订单";
+            InitPayMethod();
+            InitMemberInfo(_membercode, _amount, _score);
         }
 
         /// <summary>
@@ -206,6 +327,104 @@ namespace TalmeNo.OPForm
                     MessageBox.Show("消费失败！", OPStaticVar.TipTitle);
                 }
             }
+        }
+
+        /// <summary>
+        /// 汇总本次付款：找零、银行卡号、备注、红包和积分抵扣、本次积分、小票上的支付信息
+        /// </summary>
+        private void DoConsume()
+        {
+            ReturnCash();
+            cashAmt = Convert.ToDouble((decimal)cashAmt - (decimal)change); //找零不计入现金实收
+            bankcardno = txtBankCardNo.Text.Trim();
+            notes = txtNotes.Text.Trim();
+            hongbaoAmt = chbEnableHongbao.Checked ? hongbaopay : 0;
+            scoreAmt = chbEnableScore.Checked ? scorepay : 0;
+            if (chbEnableScore.Checked)
+            {
+                double.TryParse(lblMoneyToScore.Text, out moneyToScore);
+            }
+            double.TryParse(_score, out credit);
+            consumType = GetPayment();
+        }
+
+        /// <summary>
+        /// 找零：现金实收超出应收的部分
+        /// </summary>
+        private void ReturnCash()
+        {
+            double shouldpay = 0d;
+            double actualpay = 0d;
+            double.TryParse(lblCashShouldPay.Text.Trim(), out shouldpay);
+            double.TryParse(txtCashActualPay.Text.Trim(), out actualpay);
+            change = actualpay > shouldpay ? Convert.ToDouble((decimal)actualpay - (decimal)shouldpay) : 0;
+            lblChanges.Text = change > 0 ? change.ToString("0.00") : string.Empty;
+        }
+
+        /// <summary>
+        /// 消费收银结账：交给消费收银界面下单并打印
+        /// </summary>
+        private void ConsumCash()
+        {
+            DoConsume();
+            string orderTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            string fee = string.IsNullOrEmpty(txtCustomerFee.Text.Trim()) ? lblTotalAmount.Text.Trim() : txtCustomerFee.Text.Trim();
+            if (_ca.setCash(_orderid, change, cashpay, cardAmt, cashAmt, bankAmt, scoreAmt, otherAmt, aliPayAmt, hongbaoAmt, checkAmt, bankcardno, notes, orderTime, consumType, currentPayment, referno, invoiceNo, balance, termDate, credit, moneyToScore, _cardtk2Str, lblCardno.Text.Trim(), txtCardpwd.Text.Trim(), fee))
+            {
+                if (hongbaoAmt > 0)
+                {
+                    UpdateHongbaoBalanceToServer();
+                    AddHongbaoRecords(consumetype);
+                }
+                this.Close();
+            }
+        }
+
+        /// <summary>
+        /// 计时消费结账：更新计时记录并打印
+        /// </summary>
+        private void TimeConsumeFunction()
+        {
+            DoConsume();
+            double remainCredit = 0;
+            double.TryParse(sumscore, out remainCredit);
+            if (_tc.updateHistory(cardAmt, cashAmt, bankAmt, scoreAmt, otherAmt, hongbaoAmt, checkAmt, bankcardno, notes, termDate, remainCredit, credit, moneyToScore, change, balance, txtCardpwd.Text.Trim(), txtCustomerFee.Text.Trim(), consumType))
+            {
+                if (hongbaoAmt > 0)
+                {
+                    UpdateHongbaoBalanceToServer();
+                    AddHongbaoRecords(consumetype);
+                }
+                this.Close();
+            }
+        }
+
+        /// <summary>
+        /// 会员充值结账：储值卡充值或IC卡充值
+        /// </summary>
+        private void MemberRechargeFunction()
+        {
+            DoConsume();
+            if (_mr != null)
+            {
+                if (_mr.RechargeFun(notes, cashAmt.ToString("0.00"), bankAmt.ToString("0.00"), checkAmt.ToString("0.00"), bankcardno, change.ToString("0.00"), otherAmt.ToString("0.00")))
+                {
+                    this.Close();
+                }
+            }
+            else
+            {
+                _ic.RechargeIC(cashAmt.ToString("0.00"), bankAmt.ToString("0.00"), checkAmt.ToString("0.00"), bankcardno, change.ToString("0.00"));
+                this.Close();
+            }
+        }
+
+        /// <summary>
+        /// 线上订单结算：与快速收银一样向中心交易
+        /// </summary>
+        private void PayForOrderFormNUO()
+        {
+            QuickPay();
         }
 
         //组装小票数据

@@ -17,12 +17,6 @@ namespace TalmeNo.OPForm
     public class SelectTimeItems : Office2007Form { public SelectTimeItems(TimeConsum t, IList<MerProductInfo> l) { } }
     public class ProductInfoAdd : Office2007Form { public PictureBox picboxProduct = new PictureBox(); }
     public class ApplyForCard : Office2007Form { public ApplyForCard() { } public ApplyForCard(MerCardApply m) { } public void FillTemplateInfo(MerCardTemplateLib l) { } }
-    public class ConsumeAction : ConsumCash { }
-    public class NUOConsumeAction : Office2007Form { }
-    public class NuoSales_Action : Office2007Form { }
-    public class OpenCardAction : Office2007Form { }
-    public class Recharge : Office2007Form { }
-    public class MeberSettlementAction : Office2007Form { }
 }
 namespace TalmeNo.AuthorizeService
 {

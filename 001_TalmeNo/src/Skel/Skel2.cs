@@ -71,7 +71,3 @@ namespace TalmeNo.Common.Util
         public static DataTable RenderFromExcel(MemoryStream s, int a, int b) { return null; }
     }
 }
-namespace TalmeNo.com.etnetera
-{
-    public enum EncodeType { HASH, ENCRYPT }
-}

@@ -70,9 +70,6 @@ namespace TalmeNo.Common.Util
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "打印出错", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                // Ends the print job so the controller is not left open after a failed Print, for
-                // example when no printer is connected.
-                myDoc.PrintController.OnEndPrint(myDoc, new PrintEventArgs());
                 cErrLog.WriteLog("打印失败：" + ex.ToString());
             }
         }

@@ -75,7 +75,6 @@ namespace TalmeNo.Common.Util
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "打印出错", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                myDoc.PrintController.OnEndPrint(myDoc, new PrintEventArgs());
                 cErrLog.WriteLog("打印失败：" + ex.ToString());
             }
         }
