@@ -689,7 +689,7 @@ namespace TalmeNo.OPForm
             this.txtBankCardNo.Location = new System.Drawing.Point(115, 105);
             this.txtBankCardNo.MaxLength = 19;
             this.txtBankCardNo.Name = "txtBankCardNo";
-            this.txtBankCardNo.Size = new System.Drawing.Size(220, 30);
+            this.txtBankCardNo.Size = new System.Drawing.Size(270, 30);
             this.txtBankCardNo.TabIndex = 5;
             // 
             // labelX14
