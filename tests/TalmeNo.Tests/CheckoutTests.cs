@@ -28,7 +28,7 @@ namespace TalmeNo.Tests
         {
             TestDb.Fresh();
             store = backOffice.Server.Store;
-            foreach (string table in new[] { "consumingsort", "product", "package", "parelatedprinfo", "order", "consume", "transaction", "member" })
+            foreach (string table in new[] { "consumingsort", "product", "package", "parelatedprinfo", "order", "consume", "transaction", "member", "paymethod", "recharge" })
             {
                 store.Table(table).Clear();
             }
@@ -40,7 +40,9 @@ namespace TalmeNo.Tests
             Put("parelatedprinfo", "packagecode", "PA1", "productcode", "P001", "amount", "1", "subtatol", "18");
             Put("parelatedprinfo", "packagecode", "PA1", "productcode", "P002", "amount", "1", "subtatol", "12");
             Put("member", "username", "M100", "truename", "张三", "cardno", "6200000000000001", "cardtrk2", "6200000000000001=0000", "mobile", "13800000001",
-                "szbalance", "200.00", "sumscore", "10", "dicount", "0.8", "credit", "1", "levelname", "金卡", "status", "0");
+                "szbalance", "200.00", "sumscore", "10", "dicount", "0.8", "credit", "1", "levelname", "金卡", "status", "0", "password", "123456");
+            Put("paymethod", "method", "cashpay", "description", "现金");
+            Put("paymethod", "method", "cardpay", "description", "储值卡");
         }
 
         private Dictionary<string, string> Put(string table, params string[] fields)
@@ -131,6 +133,24 @@ namespace TalmeNo.Tests
             }
         }
 
+        /// <summary>
+        /// The cashier dialog: picks a tender (cashpay or cardpay with the PIN) and submits; the submit runs
+        /// after this tick so the receipt printer's message box is closed by a later one.
+        /// </summary>
+        private static void Pay(Form window, string tender, string pin = null)
+        {
+            if (window is Cashier && window.Visible && window.Tag == null)
+            {
+                window.Tag = tender;
+                Ui.Find<ButtonX>(window, "btn" + tender).PerformClick();
+                if (pin != null)
+                {
+                    Ui.Find<TextBox>(window, "txtCardpwd").Text = pin;
+                }
+                window.BeginInvoke((Action)(() => Ui.Find<ButtonX>(window, "btnSubmit").PerformClick()));
+            }
+        }
+
         private static void EnterProduct(ConsumCash cc, string product)
         {
             TextBox box = Ui.Find<TextBox>(cc, "txtProduct");
@@ -163,8 +183,8 @@ namespace TalmeNo.Tests
             Form cashier = null;
             Ui.MessageBoxes(() => Ui.Find<ButtonX>(cc, "btnBill").PerformClick(), w => { if (w.GetType().Name == "Cashier") { cashier = w; w.Close(); } });
             Assert.NotNull(cashier);
-            string orderid = Ui.Find<LabelX>(cc, "lblHiddenOrderid").Text;
-            Dictionary<string, string> order = Order(orderid);
+            Dictionary<string, string> order = store.Table("order").Single();
+            string orderid = order.Get("orderid");
             Assert.Equal(new[] { "0", "0", "70" }, new[] { order.Get("status"), order.Get("membercode"), order.Get("orderamount") });
             Assert.Equal(new[] { "咖啡|2|20", "咖啡|1|18", "蛋糕|1|12" }, store.Table("consume").Where(c => c.Get("orderid") == orderid).Select(c => c.Get("proname") + "|" + c.Get("amount") + "|" + c.Get("prefreightamount")));
         }
@@ -306,6 +326,102 @@ namespace TalmeNo.Tests
             Assert.Equal(new[] { "请选择提成人！" }, messages);
             Assert.Equal(new[] { "王五|导购", "赵六|导购" }, staff);
             Assert.Equal("E02|CC1|3.5|赵六", Query("SELECT Staff_id || '|' || History_id || '|' || Commission_money || '|' || Truename FROM mer_staff_commision"));
+        }
+
+        [Fact]
+        public void AMemberPaysTheCheckoutByCardAndEarnsPoints()
+        {
+            OPMain main = Session.LogIn();
+            ConsumCash cc = Session.Open<ConsumCash>(main);
+            Ui.MessageBoxes(() => Ui.Find<ButtonX>(cc, "btnReadCard").PerformClick(), w => ReadMember(w, "M100"));
+            Assert.Equal("金卡(8.0折)", Ui.Find<LabelX>(cc, "lblLevel").Text);
+            EnterProduct(cc, "P001");
+            EnterProduct(cc, "P002");
+            Assert.Equal(new[] { "31.00", "16.00" }, new[] { Ui.Find<LabelX>(cc, "lbDiscount").Text, Ui.Find<LabelX>(cc, "lCredit").Text });
+
+            List<string> messages = Ui.MessageBoxes(() => Ui.Find<ButtonX>(cc, "btnBill").PerformClick(), w => Pay(w, "cardpay", "123456"));
+            Assert.Single(messages); // the receipt printer's own error: there is no printer here
+            Dictionary<string, string> order = store.Table("order").Single();
+            Assert.Equal(new[] { "1", "31", "16" }, new[] { order.Get("status"), order.Get("cardamount"), order.Get("ordercredit") });
+            Dictionary<string, string> member = store.Table("member").Single(m => m.Get("username") == "M100");
+            Assert.Equal(new[] { "169.00", "26.00" }, new[] { member.Get("szbalance"), member.Get("sumscore") });
+            Dictionary<string, string> moved = store.Table("transaction").Single();
+            Assert.Equal(new[] { order.Get("orderid"), "M100", "31", "16.00" }, new[] { moved.Get("orderid"), moved.Get("membercode"), moved.Get("cardamount"), moved.Get("credit") });
+            Assert.Equal(new[] { "169.00", "26.00" }, new[] { Ui.Find<LabelX>(cc, "lblValue").Text, Ui.Find<LabelX>(cc, "lblCredit").Text });
+            Assert.False(Cart(cc).Enabled);
+            Assert.True(Ui.Find<ButtonX>(cc, "btnRePrint").Enabled);
+        }
+
+        [Fact]
+        public void AWrongCardPinLeavesTheCheckoutUnpaid()
+        {
+            OPMain main = Session.LogIn();
+            ConsumCash cc = Session.Open<ConsumCash>(main);
+            Ui.MessageBoxes(() => Ui.Find<ButtonX>(cc, "btnReadCard").PerformClick(), w => ReadMember(w, "M100"));
+            EnterProduct(cc, "P002");
+            List<string> messages = Ui.MessageBoxes(() => Ui.Find<ButtonX>(cc, "btnBill").PerformClick(), w => { Pay(w, "cardpay", "000000"); if (w is Cashier && w.Visible && messagesSeen(w)) w.Close(); });
+            Assert.Equal(new[] { "密码错误，已经输错1次，还有4次！" }, messages);
+            Assert.Equal("0", store.Table("order").Single().Get("status"));
+            Assert.Equal("200.00", store.Table("member").Single(m => m.Get("username") == "M100").Get("szbalance"));
+            Assert.Empty(store.Table("transaction"));
+            Assert.True(Cart(cc).Enabled);
+        }
+
+        /// <summary>True once the cashier has been submitted and a later tick comes round.</summary>
+        private static bool messagesSeen(Form cashier)
+        {
+            if ((string)cashier.AccessibleDescription == "seen")
+            {
+                return true;
+            }
+            cashier.AccessibleDescription = cashier.Tag == null ? null : "seen";
+            return false;
+        }
+
+        [Fact]
+        public void QuickConsumptionShowsTheAmountInCapitalsAndPaysItsOrder()
+        {
+            OPMain main = Session.LogIn();
+            QuicklyPay pay = Session.Open<QuicklyPay>(main);
+            Assert.Equal(new[] { "请输入消费金额！" }, Ui.MessageBoxes(() => Ui.Find<ButtonX>(pay, "btnBill").PerformClick()));
+            TextBox amount = Ui.Find<TextBox>(pay, "txtAmt");
+            amount.Text = "0";
+            Assert.Equal(new[] { "请按照提示输入正确的金额！" }, Ui.MessageBoxes(() => Ui.Find<ButtonX>(pay, "btnBill").PerformClick()));
+            amount.Text = "58.6";
+            Assert.Equal("伍拾捌元陆角", Ui.Find<LabelX>(pay, "lblChineseAmt").Text);
+            Assert.Empty(store.Table("order"));
+
+            Ui.MessageBoxes(() => Ui.Find<ButtonX>(pay, "btnBill").PerformClick(), w => Pay(w, "cashpay"));
+            Dictionary<string, string> order = store.Table("order").Single();
+            Assert.Equal(new[] { "58.6", "0", "1", "58.6" }, new[] { order.Get("orderamount"), order.Get("membercode"), order.Get("status"), order.Get("cashamount") });
+            Assert.Equal("", amount.Text);
+        }
+
+        [Fact]
+        public void RechargeReadsTheMemberAndCreditsTheCardThroughTheCashier()
+        {
+            Put("member", "username", "M300", "truename", "孙八", "szbalance", "0", "status", "0");
+            OPMain main = Session.LogIn();
+            MemberRecharge recharge = null;
+            Ui.MessageBoxes(() => recharge = Session.Open<MemberRecharge>(main), w => ReadMember(w, "M300"));
+            Assert.Equal("孙八", Ui.Find<TextBox>(recharge, "txtName").Text);
+            Assert.Equal(new[] { "该会员没有储值卡哦！" }, Ui.MessageBoxes(() => Ui.Find<ButtonX>(recharge, "btnRecharge").PerformClick()));
+
+            Ui.MessageBoxes(() => Ui.Find<ButtonX>(recharge, "btnReadCard").PerformClick(), w => ReadMember(w, "M100"));
+            Assert.Equal("6200000000000001", Ui.Find<TextBox>(recharge, "txtCardNo").Text);
+            Assert.Equal(new[] { "请输入充值金额！" }, Ui.MessageBoxes(() => Ui.Find<ButtonX>(recharge, "btnRecharge").PerformClick()));
+            TextBox amount = Ui.Find<TextBox>(recharge, "txtRechargeAmt");
+            amount.Text = "0";
+            Assert.Equal("输入金额必须大于0！", Ui.Find<LabelX>(recharge, "lblChineseAmt").Text);
+            Assert.Equal(new[] { "请按照提示输入正确的金额！" }, Ui.MessageBoxes(() => Ui.Find<ButtonX>(recharge, "btnRecharge").PerformClick()));
+            amount.Text = "100";
+            Assert.Equal("壹佰元整", Ui.Find<LabelX>(recharge, "lblChineseAmt").Text);
+
+            List<string> messages = Ui.MessageBoxes(() => Ui.Find<ButtonX>(recharge, "btnRecharge").PerformClick(), w => Pay(w, "cashpay"));
+            Assert.Single(messages); // the receipt printer's own error
+            Assert.Equal("300.00", store.Table("member").Single(m => m.Get("username") == "M100").Get("szbalance"));
+            Assert.Equal("300.00", Ui.Find<TextBox>(recharge, "txtAvailableValue").Text);
+            Assert.Equal("", amount.Text);
         }
 
         [Theory]
