@@ -424,6 +424,74 @@ namespace TalmeNo.Tests
             Assert.Equal("", amount.Text);
         }
 
+        /// <summary>Pumps messages until done() or the time runs out (the IC card form polls its reader once a second).</summary>
+        private static void Wait(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(5);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        [Fact]
+        public void TheICCardPaysFromItsWalletAndIsRechargedWithAReceiptRecord()
+        {
+            Sql("INSERT INTO mer_memberinfo (Merid, Username, Truename, Iccardno, Cardtrk2, Sumscore, Status) VALUES ('" + merid + "', 'M100', '张三', 'IC0000000001', '6200000000000001=0000', 10, '0');");
+            ICCard.Reader.TakeCard();
+            OPMain main = Session.LogIn();
+            ICCardConsume ic = Session.Open<ICCardConsume>(main);
+            try
+            {
+                ICCard.Reader.PutCard("IC0000000001", 50m);
+                Wait(() => Ui.Find<TextBox>(ic, "txtMemNo").Text == "M100");
+                Assert.Equal(new[] { "IC0000000001", "50.00", "张三", "6200000000000001" },
+                    new[] { "txtICCardNo", "txtBalance", "txtName", "txtCardNo" }.Select(n => Ui.Find<TextBox>(ic, n).Text));
+
+                TextBox consume = Ui.Find<TextBox>(ic, "txtConsumeAmt");
+                Label tip = Ui.Find<Label>(ic, "lblTipMsg");
+                consume.Text = "80";
+                Assert.Equal("捌拾元整", Ui.Find<Label>(ic, "lblChineseAmt").Text);
+                Ui.Find<ButtonX>(ic, "btnConsume").PerformClick();
+                Assert.Equal("卡内余额不足！", tip.Text);
+                consume.Text = "20.5";
+                Ui.Find<ButtonX>(ic, "btnConsume").PerformClick();
+                Assert.Equal(new[] { "消费成功！", "29.50" }, new[] { tip.Text, Ui.Find<TextBox>(ic, "txtBalance").Text });
+                Assert.Equal(29.50m, ICCard.Reader.CardBalance);
+
+                Ui.Find<System.Windows.Forms.TabControl>(ic, "tcConsume").SelectedIndex = 1;
+                Ui.Find<TextBox>(ic, "txtRechargeAmt").Text = "100";
+                List<string> messages = Ui.MessageBoxes(() => Ui.Find<ButtonX>(ic, "btnRecharge").PerformClick(), w =>
+                {
+                    if (w is MemberRechargePay && w.Visible && w.Tag == null)
+                    {
+                        w.Tag = "paid";
+                        Assert.Equal("100.00", Ui.Find<Label>(w, "lblShouldPay").Text);
+                        TextBox cash = Ui.Find<TextBox>(w, "txtCashPay");
+                        cash.Text = "50";
+                        ButtonX ok = Ui.Find<ButtonX>(w, "btnOK");
+                        w.BeginInvoke((Action)(() =>
+                        {
+                            ok.PerformClick(); // 实付金额不足！
+                            cash.Text = "120";
+                            ok.PerformClick();
+                        }));
+                    }
+                });
+                Assert.Equal("实付金额不足！", messages[0]);
+                Assert.Equal(2, messages.Count); // then the receipt printer's own error
+                Assert.Equal(new[] { "充值成功！", "129.50" }, new[] { tip.Text, Ui.Find<TextBox>(ic, "txtBalance2").Text });
+                Assert.Equal(129.50m, ICCard.Reader.CardBalance);
+                Assert.Equal("M100|100.0|120.0|IC卡", Query("SELECT Membercode || '|' || Rechargeamount || '|' || Cashpay || '|' || Cardtype FROM mer_member_recharge"));
+            }
+            finally
+            {
+                ICCard.Reader.TakeCard();
+                ic.Close();
+            }
+        }
+
         [Theory]
         [InlineData("123.45", "壹佰贰拾叁元肆角伍分")]
         [InlineData("100", "壹佰元整")]
