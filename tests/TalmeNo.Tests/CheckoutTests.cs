@@ -247,6 +247,10 @@ namespace TalmeNo.Tests
             Assert.Equal("张三", Ui.Find<LabelX>(cc, "lblName").Text);
             Assert.Equal("0", held.Get("status"));
             Assert.False(resume.Enabled);
+
+            //checking out the resumed cart keeps the held order's number
+            Ui.MessageBoxes(() => Ui.Find<ButtonX>(cc, "btnBill").PerformClick(), w => { if (w is Cashier) w.Close(); });
+            Assert.Same(held, store.Table("order").Single());
         }
 
         [Fact]

@@ -57,7 +57,7 @@ namespace TalmeNo.OPForm
             this.labelX1.Name = "labelX1";
             this.labelX1.Size = new System.Drawing.Size(90, 23);
             this.labelX1.TabIndex = 0;
-            this.labelX1.Text = "储值卡号：";
+            this.labelX1.Text = "卡　　号：";
             // 
             // lblCardNo
             // 
