@@ -572,6 +572,7 @@ namespace TalmeNo.OPForm
             {
                 return;
             }
+            this.pageBar1.Controls[4].Text = "1";
             // The root is recognised by its text. Its key "-1" clears the level filter.
             if ("全部级别".Equals(tvMemberLevel.SelectedNode.Text))
             {
@@ -581,9 +582,6 @@ namespace TalmeNo.OPForm
             }
             nodeName = tvMemberLevel.SelectedNode.Name;
             getMerMeber(nodeName, 0);
-            // The page box is reset only after the load, so that load uses whatever page number
-            // was in the box.
-            this.pageBar1.Controls[4].Text = "1";
         }
 
         private void buttonX1_Click(object sender, EventArgs e)

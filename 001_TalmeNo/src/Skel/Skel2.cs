@@ -37,7 +37,6 @@ namespace TalmeNo.OPForm
     public class FindLossCard : Office2007Form { public FindLossCard(params object[] a) { } }
     public class CustomerSearch : Office2007Form { public CustomerSearch(params object[] a) { } }
     public class ChangeCardPwd : Office2007Form { public ChangeCardPwd(params object[] a) { } }
-    public class LevelList : Office2007Form { }
     public class ProductList : Office2007Form { }
     public static class WXCustomMenuForm { public static bool GenerateCustomMenu(MerWxsetCustomMenu m, List<KeyValuePair<string, string>> l) { return false; } }
     public static class NewComplexMsgType { public static bool ShowDialog(int mode, out string name, out int sort, out string desc) { name = desc = null; sort = 0; return false; } }
@@ -65,11 +64,6 @@ namespace TalmeNo.Common.Util
         public static ICTran OffPurchase(string s) { return null; } public static ICTran CashLoad(string s) { return null; }
     }
     public class ConvertNumToChinese { public string ConvertSum(string s) { return s; } }
-    public static class ExcelRender
-    {
-        public static bool HasData(MemoryStream s) { return false; }
-        public static DataTable RenderFromExcel(MemoryStream s, int a, int b) { return null; }
-    }
 }
 namespace TalmeNo.com.etnetera
 {

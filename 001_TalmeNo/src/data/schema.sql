@@ -78,6 +78,37 @@ CREATE TABLE mer_staff_post (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER
   Postname TEXT, Postorder INTEGER, Adddate TEXT, Note TEXT, Status TEXT DEFAULT '0', Modifydate TEXT,
   Uploaddate TEXT, Clientuniquekey TEXT);
 
+-- Which registration fields a merchant requires (synced; without a row the mobile is required).
+CREATE TABLE mer_business_config (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Code TEXT, Merid TEXT,
+  Isneedmobile TEXT, Isneedidnumber TEXT, Adddate TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT,
+  Status TEXT DEFAULT '0', Extend1 TEXT, Extend2 TEXT, Extend3 TEXT);
+
+-- Members as the data download keeps them locally (the member search reads them).
+CREATE TABLE mer_memberinfo (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Levelcode TEXT, Flag TEXT,
+  Merid TEXT, Username TEXT, Cardno TEXT, Storre TEXT, Password TEXT, Cardtrk2 TEXT, Memberlevelid TEXT,
+  Truename TEXT, Sex TEXT, Refercardno TEXT, Refername TEXT, Identityno TEXT, Commisionpepole TEXT, Mobile TEXT,
+  Birthday TEXT, Qqnumber TEXT, Email TEXT, Postcode TEXT, Province TEXT, City TEXT, District TEXT,
+  Businessarea TEXT, Address TEXT, Description TEXT, Photo BLOB, Adddate TEXT, Note TEXT, Status TEXT DEFAULT '0',
+  Sumscore REAL, Availablevalue REAL, Levelname TEXT, Firstvalue INTEGER, SellCash INTEGER, LevelValadate TEXT,
+  Valdate TEXT, Firstcredit INTEGER, Credit REAL, Dicount REAL, Enablescorepay TEXT, Scoreperyuan REAL,
+  Startvalid TEXT, Qrcode BLOB, Endvalid TEXT, Iccardno TEXT, Totalscore REAL, Modifydate TEXT, Uploaddate TEXT,
+  Clientuniquekey TEXT, Storename TEXT, Creator TEXT, Salesman TEXT, Hongbao REAL, Glasshistory TEXT,
+  Profession TEXT, Readhabit TEXT, Sightdemand TEXT, Customerwords TEXT, Newcardno TEXT, Szbalance TEXT,
+  Storecode TEXT, Totalnumber INTEGER, Curamt TEXT, Membercode TEXT, Referusername TEXT, Cardtype TEXT);
+
+-- Member extended fields: each field names (Field) one of the Extend columns of mer_member_extendinfo,
+-- which holds a member's values (read and written by the member forms' own SQL).
+CREATE TABLE mer_member_extentfield (ID INTEGER PRIMARY KEY AUTOINCREMENT, Code TEXT, Merid TEXT, Field TEXT,
+  Names TEXT, Type TEXT, Length INTEGER, Adddate TEXT, Status TEXT DEFAULT '0', Enableselect TEXT, Selecttype TEXT,
+  Selectcontent TEXT, Notes TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Orgid INTEGER);
+
+CREATE TABLE mer_member_extendinfo (ID INTEGER PRIMARY KEY AUTOINCREMENT, Code TEXT, Membercode TEXT, Merid TEXT,
+  Note TEXT, Adddate TEXT, Status TEXT DEFAULT '0', Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT,
+  Orgid INTEGER,
+  Extend1 TEXT, Extend2 TEXT, Extend3 TEXT, Extend4 TEXT, Extend5 TEXT, Extend6 TEXT, Extend7 TEXT, Extend8 TEXT, Extend9 TEXT, Extend10 TEXT,
+  Extend11 TEXT, Extend12 TEXT, Extend13 TEXT, Extend14 TEXT, Extend15 TEXT, Extend16 TEXT, Extend17 TEXT, Extend18 TEXT, Extend19 TEXT, Extend20 TEXT,
+  Extend21 TEXT, Extend22 TEXT, Extend23 TEXT, Extend24 TEXT, Extend25 TEXT, Extend26 TEXT, Extend27 TEXT, Extend28 TEXT, Extend29 TEXT, Extend30 TEXT);
+
 -- Left menu ------------------------------------------------------------------------------------
 INSERT INTO mer_promission (Promissioncode, Title, Actions, Thetype, Orderby, Parentid) VALUES
  ('QX118', '会员管理', 'Members', '1', 1, '0'),

@@ -1,4 +1,5 @@
 // Stand-in for DevComponents DotNetBar: only the members this project uses.
+using System;
 using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar.Controls
@@ -7,6 +8,17 @@ namespace DevComponents.DotNetBar.Controls
     {
         public eDotNetBarStyle Style { get; set; }
         public string WatermarkText { get; set; }
+
+        /// <summary>
+        /// On .NET, setting ValueMember raises SelectedValueChanged (the selected value changes from
+        /// the item to its member); Mono's ComboBox does not. The forms bind DataSource, DisplayMember,
+        /// ValueMember in that order and load the next list (city, district) from that event.
+        /// </summary>
+        protected override void OnValueMemberChanged(EventArgs e)
+        {
+            base.OnValueMemberChanged(e);
+            OnSelectedValueChanged(e);
+        }
     }
 
     // Constants rather than an enum, so that they can be given to ComboBox.DropDownStyle.
