@@ -213,6 +213,7 @@ namespace TalmeNo.Tests
             store.Table("transaction").Add(Row("merid", merid, "membercode", "M0002", "orderid", "O2", "consumetype", "消费", "money", "50.00"));
             store.Table("recharge").Add(Row("merid", merid, "membercode", "M0003", "czmoney", "100", "dzmoney", "110"));
             AddExtendField("Extend1", "A型");
+            Member("M0003")["birthday"] = "1990-3-7";
             OPMain main = Session.LogIn();
 
             MemberInfoCommon form = null;
@@ -230,11 +231,12 @@ namespace TalmeNo.Tests
             Assert.Equal("30.00", Field<ListView>(form, "lvMConsumList").Items[0].SubItems[3].Text);
             Assert.Equal(new[] { "100" }, Column(Field<ListView>(form, "lvChuzhi"), 1));
             Assert.Equal("A型", Field<ComboBoxEx>(form, "txtExtend0").Text);
+            Assert.Equal(new DateTime(1990, 3, 7), Field<DateTimePicker>(form, "dtpBirthday").Value.Date);
 
             Field<TextBox>(form, "txtTrueNameI").Text = "孙三三";
             Field<ComboBoxEx>(form, "cbbMLevel").SelectedIndex = 0;
             Assert.Equal(new[] { "保存成功！" }, Ui.MessageBoxes(() => form.tsbSave.PerformClick()));
-            Assert.Equal(new[] { "孙三三", "L1", "13800000003" }, new[] { "truename", "memberlevelid", "mobile" }.Select(f => Member("M0003")[f]));
+            Assert.Equal(new[] { "孙三三", "L1", "13800000003", "1990-3-7" }, new[] { "truename", "memberlevelid", "mobile", "birthday" }.Select(f => Member("M0003")[f]));
         }
 
         [Fact]

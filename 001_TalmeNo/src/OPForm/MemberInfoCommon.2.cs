@@ -314,7 +314,7 @@ namespace TalmeNo.OPForm
                         // The Long format shows the date. The Custom format with empty text below
                         // shows a blank picker when there is no birthday.
                         dtpBirthday.Format = DateTimePickerFormat.Long;
-                        dtpBirthday.Text = mbb.Birthday;
+                        dtpBirthday.Value = Convert.ToDateTime(mbb.Birthday);
                     }
                     else
                     {

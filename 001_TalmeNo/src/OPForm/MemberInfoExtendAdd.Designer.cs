@@ -187,9 +187,9 @@ namespace TalmeNo.OPForm
             // 
             this.btnList.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.btnList.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.btnList.Location = new System.Drawing.Point(240, 194);
+            this.btnList.Location = new System.Drawing.Point(240, 192);
             this.btnList.Name = "btnList";
-            this.btnList.Size = new System.Drawing.Size(55, 25);
+            this.btnList.Size = new System.Drawing.Size(55, 28);
             this.btnList.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.btnList.TabIndex = 6;
             this.btnList.Text = "设置";

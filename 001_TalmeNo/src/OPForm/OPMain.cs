@@ -647,8 +647,8 @@ namespace TalmeNo.OPForm
                 tabItem.Text = form.Text;
                 form.FormBorderStyle = FormBorderStyle.None;
                 form.Dock = DockStyle.Fill;
-                form.Visible = true;
                 tabItem.AttachedControl.Controls.Add(form);
+                form.Visible = true;
                 stcMain.SelectedTab = tabItem;
             }
             catch (Exception ex)
