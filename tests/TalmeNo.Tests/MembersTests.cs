@@ -119,7 +119,7 @@ namespace TalmeNo.Tests
                 levels.SelectedNode = levels.Nodes[0].Nodes[0];
                 Assert.Equal(new[] { "M0001", "M0002" }, Column(rows, 2));
                 Select(rows, 1);
-                Assert.Equal(new[] { "确定锁定会员[钱二]吗？" }, Ui.MessageBoxes(() => Tool(form, "tsbLock").PerformClick(), confirm: true));
+                Assert.Equal(new[] { "确定锁定会员[钱二]吗？" }, Ui.MessageBoxes(() => Tool(form, "tsbLock").PerformClick(), answer: DialogResult.OK));
                 Assert.Equal("1", Member("M0002")["status"]);
                 Assert.Equal("锁定", rows.Items[1].SubItems[1].Text);
                 Select(rows, 1);
@@ -128,7 +128,7 @@ namespace TalmeNo.Tests
                 Assert.Equal("0", Member("M0002")["status"]);
 
                 Select(rows, 0);
-                Assert.Equal(new[] { "确定删除会员[赵一]吗？" }, Ui.MessageBoxes(() => Tool(form, "tsbDelete").PerformClick(), confirm: true));
+                Assert.Equal(new[] { "确定删除会员[赵一]吗？" }, Ui.MessageBoxes(() => Tool(form, "tsbDelete").PerformClick(), answer: DialogResult.OK));
                 Assert.Null(Member("M0001"));
                 Assert.Equal(new[] { "M0002" }, Column(rows, 2));
                 Select(rows, -1);
@@ -156,7 +156,7 @@ namespace TalmeNo.Tests
                 new[] { "吴五", "女", "", "", "", "", "", "", "", "" });
             TreeView levels = Ui.Find<TreeView>(form, "tvMemberLevel");
             levels.SelectedNode = levels.Nodes[0].Nodes[1];
-            List<string> texts = Ui.MessageBoxes(() => Tool(form, "Import").PerformClick(), Once(w => AnswerFileDialog(w, file)), confirm: true);
+            List<string> texts = Ui.MessageBoxes(() => Tool(form, "Import").PerformClick(), Once(w => AnswerFileDialog(w, file)), DialogResult.Yes);
 
             Assert.Equal(new[] { "确定批量导入级别名称为 【银卡会员】 的会员吗？", "第 3 条数据中手机号码为空！", "导入成功1条！", "数据与系统原有数据重复，导入已撤销：\r\n[周四]," }, texts);
             Dictionary<string, string> member = store.Table("member").Single(m => m["truename"] == "郑六");
@@ -175,12 +175,12 @@ namespace TalmeNo.Tests
 
             levels.SelectedNode = levels.Nodes[0].Nodes[0];
             string file = Excel(new[] { "姓名", "手机" }, new[] { "孙三", "13900000001" });
-            List<string> texts = Ui.MessageBoxes(() => Tool(form, "Import").PerformClick(), Once(w => AnswerFileDialog(w, file)), confirm: true);
+            List<string> texts = Ui.MessageBoxes(() => Tool(form, "Import").PerformClick(), Once(w => AnswerFileDialog(w, file)), DialogResult.Yes);
             Assert.Equal("模板格式有误，请重新下载会员导入模板！", texts.Last());
 
             file = Excel(new[] { "会员姓名", "性别", "手机号码", "身份证号", "出生日期", "QQ", "电子邮箱", "邮编", "详细地址", "备注" },
                 new[] { "孙三", "男", "13900000001", "", "1990-1-5", "", "", "", "", "" });
-            texts = Ui.MessageBoxes(() => Tool(form, "Import").PerformClick(), Once(w => AnswerFileDialog(w, file)), confirm: true);
+            texts = Ui.MessageBoxes(() => Tool(form, "Import").PerformClick(), Once(w => AnswerFileDialog(w, file)), DialogResult.Yes);
             Assert.Equal("第 1 行日期格式错误，请按照 yyyy/MM/dd 格式输入！", texts.Last());
             Assert.Empty(store.Table("member"));
         }
@@ -190,7 +190,7 @@ namespace TalmeNo.Tests
         {
             new MerLevelService().InsertMerMeberLevelInit(new MerMemberLevel { Merid = merid, Levelcode = "L1", Levelname = "金卡会员" });
             new MerLevelService().InsertMerMeberLevelInit(new MerMemberLevel { Merid = merid, Levelcode = "L2", Levelname = "银卡会员" });
-            Local("INSERT INTO mer_memberinfo (Merid, Username, Truename, Memberlevelid, Status) VALUES "
+            Local("INSERT INTO mer_member_info (Merid, Username, Truename, Memberlevelid, Status) VALUES "
                 + "('" + merid + "', 'M0001', '赵一', 'L1', '0'), ('" + merid + "', 'M0002', '钱二', 'L1', '0'), ('" + merid + "', 'M0013', '孙三', 'L2', '1')");
             MemberList form = Session.Open<MemberList>(Session.LogIn());
             ListView rows = Ui.Find<ListView>(form, "lveMemberList");
@@ -309,7 +309,7 @@ namespace TalmeNo.Tests
             Assert.Equal(new[] { "血型", "爱好" }, Column(rows, 0));
             Assert.Equal("A型;B型;O型", rows.Items[0].SubItems[3].Text);
             rows.Items[0].Selected = true;
-            Assert.Equal(new[] { "确定删除扩展字段[血型]吗？" }, Ui.MessageBoxes(() => Tool(form, "tsbDelete").PerformClick(), confirm: true));
+            Assert.Equal(new[] { "确定删除扩展字段[血型]吗？" }, Ui.MessageBoxes(() => Tool(form, "tsbDelete").PerformClick(), answer: DialogResult.OK));
             AddField(form, "职业");
             rows.Items[0].Selected = true;
             Ui.MessageBoxes(() => Tool(form, "tsbEdit").PerformClick(), Once(w =>

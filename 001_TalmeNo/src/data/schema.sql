@@ -84,7 +84,7 @@ CREATE TABLE mer_business_config (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid IN
   Status TEXT DEFAULT '0', Extend1 TEXT, Extend2 TEXT, Extend3 TEXT);
 
 -- Members as the data download keeps them locally (the member search reads them).
-CREATE TABLE mer_memberinfo (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Levelcode TEXT, Flag TEXT,
+CREATE TABLE mer_member_info (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Levelcode TEXT, Flag TEXT,
   Merid TEXT, Username TEXT, Cardno TEXT, Storre TEXT, Password TEXT, Cardtrk2 TEXT, Memberlevelid TEXT,
   Truename TEXT, Sex TEXT, Refercardno TEXT, Refername TEXT, Identityno TEXT, Commisionpepole TEXT, Mobile TEXT,
   Birthday TEXT, Qqnumber TEXT, Email TEXT, Postcode TEXT, Province TEXT, City TEXT, District TEXT,
@@ -98,7 +98,7 @@ CREATE TABLE mer_memberinfo (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER
 
 -- Member extended fields: each field names (Field) one of the Extend columns of mer_member_extendinfo,
 -- which holds a member's values (read and written by the member forms' own SQL).
-CREATE TABLE mer_member_extentfield (ID INTEGER PRIMARY KEY AUTOINCREMENT, Code TEXT, Merid TEXT, Field TEXT,
+CREATE TABLE mer_member_extent_field (ID INTEGER PRIMARY KEY AUTOINCREMENT, Code TEXT, Merid TEXT, Field TEXT,
   Names TEXT, Type TEXT, Length INTEGER, Adddate TEXT, Status TEXT DEFAULT '0', Enableselect TEXT, Selecttype TEXT,
   Selectcontent TEXT, Notes TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Orgid INTEGER);
 

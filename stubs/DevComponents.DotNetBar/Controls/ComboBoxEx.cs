@@ -10,10 +10,18 @@ namespace DevComponents.DotNetBar.Controls
         public string WatermarkText { get; set; }
 
         /// <summary>
-        /// DotNetBar draws its owner-drawn items itself; here the value is kept and the items are
-        /// drawn as a plain ComboBox draws them (the forms set OwnerDrawFixed and handle no DrawItem).
+        /// Owner-drawn (DrawMode.OwnerDraw*) the control draws its items itself: the item's text.
         /// </summary>
-        public new DrawMode DrawMode { get; set; }
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            if (e.Index >= 0)
+            {
+                TextRenderer.DrawText(e.Graphics, GetItemText(Items[e.Index]), e.Font, e.Bounds, e.ForeColor, TextFormatFlags.VerticalCenter);
+            }
+            e.DrawFocusRectangle();
+            base.OnDrawItem(e);
+        }
 
         /// <summary>
         /// On .NET, setting ValueMember raises SelectedValueChanged (the selected value changes from
