@@ -84,6 +84,10 @@ namespace TalmeNo.Tests
             Assert.Equal(new[] { "该手机号已被注册！" }, Ui.MessageBoxes(() => form.tsbSave.PerformClick()));
 
             form.txtPhone.Text = "13800000002";
+            form.txtRefeCardno.Focus();
+            form.txtRefeCardno.Text = "13800000001";
+            form.txtPhone.Focus();
+            Assert.Equal("赵一", form.txtReferName.Text);
             Assert.Empty(Ui.MessageBoxes(() => form.tsbSave.PerformClick(), Once(w =>
             {
                 if (w is AddMemberSucceedly)
@@ -91,7 +95,8 @@ namespace TalmeNo.Tests
                     Ui.Find<Button>(w, "btnOK").PerformClick();
                 }
             })));
-            Assert.Equal(2, store.Table("member").Count);
+            Dictionary<string, string> member = store.Table("member").Last();
+            Assert.Equal(new[] { "李四", "13800000001", "赵一", "M0001" }, new[] { "truename", "refercardno", "refername", "referusername" }.Select(f => member[f]));
             Assert.DoesNotContain(main.stcMain.Tabs.Cast<DevComponents.DotNetBar.SuperTabItem>(), t => t.Name == "MemberRegistry");
         }
 
