@@ -30,7 +30,7 @@ namespace BackOffice
 
             //会员登记：手机号已被本商户会员使用时回 021
             server.Register("dataSynchronization/saveMerMemberInfo.do", r =>
-                MobileTaken(store, r) ? Reply.Fail("021") : store.Save(Members.Table, r, "022", "merid", "username"));
+                MobileTaken(store, r) ? Reply.Fail("021") : store.Save(Members.Table, r, "038", "merid", "username"));
 
             //会员修改：改资料与级别（levelcode），手机号被其他会员使用时回 021
             server.Register("dataSynchronization/updateMerMemberInfo.do", r =>
@@ -88,7 +88,9 @@ namespace BackOffice
             //卡状态：00 正常，01 已挂失（会员记录的 cardstat，未设时为正常）
             server.Register("dataSynchronization/queryCardStat.do", r =>
             {
-                Dictionary<string, string> member = store.Find(Members.Table, Rename(r, "szcardno", "cardno"), "cardno");
+                //请求只带卡号（不带商户号）
+                Dictionary<string, string> member = r.Get("szcardno") == string.Empty ? null
+                    : store.Table(Members.Table).FirstOrDefault(row => row.Get("cardno") == r.Get("szcardno"));
                 if (member == null)
                 {
                     return Reply.Fail("022");
@@ -111,7 +113,7 @@ namespace BackOffice
                     }
                     row["status"] = "0";
                     row["adddate"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-                    store.Save(Members.Table, row, "022", "merid", "username");
+                    store.Save(Members.Table, row, "038", "merid", "username");
                 }
                 Reply reply = Reply.Of(duplicates, duplicates.Count);
                 reply.Fields["count"] = duplicates.Count.ToString();
@@ -145,13 +147,6 @@ namespace BackOffice
             return request.Get("mobile") != string.Empty && store.Table(Members.Table).Any(row =>
                 row.Get("merid") == request.Get("merid") && row.Get("mobile") == request.Get("mobile")
                 && row.Get("username") != request.Get("username"));
-        }
-
-        private static Dictionary<string, string> Rename(Dictionary<string, string> request, string from, string to)
-        {
-            Dictionary<string, string> copy = Row.Copy(request);
-            copy[to] = request.Get(from);
-            return copy;
         }
 
         /// <summary>
