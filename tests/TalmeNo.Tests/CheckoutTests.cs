@@ -442,7 +442,7 @@ namespace TalmeNo.Tests
         [Fact]
         public void TheICCardPaysFromItsWalletAndIsRechargedWithAReceiptRecord()
         {
-            Sql("INSERT INTO mer_memberinfo (Merid, Username, Truename, Iccardno, Cardtrk2, Sumscore, Status) VALUES ('" + merid + "', 'M100', '张三', 'IC0000000001', '6200000000000001=0000', 10, '0');");
+            Sql("INSERT INTO mer_member_info (Merid, Username, Truename, Iccardno, Cardtrk2, Sumscore, Status) VALUES ('" + merid + "', 'M100', '张三', 'IC0000000001', '6200000000000001=0000', 10, '0');");
             ICCard.Reader.TakeCard();
             OPMain main = Session.LogIn();
             ICCardConsume ic = Session.Open<ICCardConsume>(main);
