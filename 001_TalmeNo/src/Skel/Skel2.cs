@@ -47,7 +47,6 @@ namespace TalmeNo.OPForm
     public class SmallMessage : UserControl { }
     public class BigMutiMessage : UserControl { }
     public class ComplexMessage : UserControl { }
-    public class CardTemplate : UserControl { }
     public class EditMutiMsg : UserControl { }
     public class EditComplexMsg : UserControl { }
 }

@@ -78,6 +78,26 @@ CREATE TABLE mer_staff_post (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER
   Postname TEXT, Postorder INTEGER, Adddate TEXT, Note TEXT, Status TEXT DEFAULT '0', Modifydate TEXT,
   Uploaddate TEXT, Clientuniquekey TEXT);
 
+CREATE TABLE mer_card_apply (Id INTEGER PRIMARY KEY AUTOINCREMENT, Code TEXT, Merid TEXT, Cardcode TEXT, Name TEXT,
+  Type TEXT, Quantity INTEGER, Quota REAL, Merchantabb TEXT, Logourl TEXT, Description TEXT, Usercode TEXT,
+  Verifystatus TEXT, Verifier TEXT, Verifydate TEXT, Note TEXT, Completedate TEXT, Adddate TEXT, Modifydate TEXT,
+  Uploaddate TEXT, Clientuniquekey TEXT, Extent1 TEXT, Extent2 TEXT, Extent3 TEXT, Status TEXT DEFAULT '0',
+  Forepictureurl TEXT, Backpictureurl TEXT, Orgid INTEGER);
+
+CREATE TABLE mer_card_template_lib (Id INTEGER PRIMARY KEY AUTOINCREMENT, Code TEXT, Typecode TEXT, Name TEXT,
+  Description TEXT, Forepictureurl TEXT, Backpictureurl TEXT, Level TEXT, "Order" INTEGER, Adddate TEXT, Extent1 TEXT,
+  Extent2 TEXT, Extent3 TEXT, Status TEXT DEFAULT '0', Orgid INTEGER, Uploaddate TEXT);
+
+CREATE TABLE mer_wxset_ws_template_type (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Code TEXT, Typename TEXT,
+  Description TEXT, "Order" INTEGER, Adddate TEXT, Status TEXT DEFAULT '0', Extent1 TEXT, Extent2 TEXT, Extent3 TEXT,
+  Uploaddate TEXT);
+
+CREATE TABLE mer_card_storage (Id INTEGER PRIMARY KEY AUTOINCREMENT, Cscode TEXT, Merid TEXT, Startcardno TEXT,
+  Endcardno TEXT, Adddate TEXT, Status TEXT DEFAULT '0', Storecode TEXT);
+
+CREATE TABLE mer_card_storage_details (Id INTEGER PRIMARY KEY AUTOINCREMENT, Merid TEXT, Code TEXT, Cardno TEXT,
+  Status TEXT, Adddate TEXT, Saledate TEXT, Pincarddate TEXT, Cscode TEXT, Storecode TEXT);
+
 -- Left menu ------------------------------------------------------------------------------------
 INSERT INTO mer_promission (Promissioncode, Title, Actions, Thetype, Orderby, Parentid) VALUES
  ('QX118', '会员管理', 'Members', '1', 1, '0'),

@@ -311,6 +311,40 @@ namespace TalmeNo.com.mirolio.cloud {
         
         [return: System.Xml.Serialization.XmlElementAttribute("out", IsNullable=true)]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://webservice.weixin.com", ResponseNamespace="http://webservice.weixin.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string MER_CARD_APPLY_CMS([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<long> in0, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in1, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in2, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in3, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in4, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in5, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<long> in6, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<double> in7, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in8, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in9, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in10, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in11, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in12, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in13, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in14, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in15, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in16, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in17, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in18, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in19, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in20, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in21, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in22, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in23, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in24, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in25, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in26) {
+            object[] results = this.Invoke("MER_CARD_APPLY_CMS", new object[] {
+                        in0,
+                        in1,
+                        in2,
+                        in3,
+                        in4,
+                        in5,
+                        in6,
+                        in7,
+                        in8,
+                        in9,
+                        in10,
+                        in11,
+                        in12,
+                        in13,
+                        in14,
+                        in15,
+                        in16,
+                        in17,
+                        in18,
+                        in19,
+                        in20,
+                        in21,
+                        in22,
+                        in23,
+                        in24,
+                        in25,
+                        in26});
+            return ((string)(results[0]));
+        }
+        
+        [return: System.Xml.Serialization.XmlElementAttribute("out", IsNullable=true)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://webservice.weixin.com", ResponseNamespace="http://webservice.weixin.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string MER_PREORDER_DOWNLOAD([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in0, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in1, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in2) {
             object[] results = this.Invoke("MER_PREORDER_DOWNLOAD", new object[] {
                         in0,
