@@ -10,7 +10,7 @@ namespace TalmeNo.Tests
 {
     /// <summary>
     /// Starts the BackOffice stand-in in-process on a free port and points
-    /// OPStaticVar.ServiceOnlineUrl at it, once for a test class.
+    /// OPStaticVar.ServiceOnlineUrl and the SOAP addresses at it, once for a test class.
     /// </summary>
     public class TestBackOffice : IDisposable
     {
