@@ -42,7 +42,6 @@ namespace TalmeNo.OPForm
     public class SmallMessage : UserControl { }
     public class BigMutiMessage : UserControl { }
     public class ComplexMessage : UserControl { }
-    public class CardTemplate : UserControl { }
     public class EditMutiMsg : UserControl { }
     public class EditComplexMsg : UserControl { }
 }
