@@ -134,6 +134,8 @@ CREATE TABLE mer_staff_commision (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid IN
 CREATE TABLE mer_cs_commision (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Cccode TEXT,
   Proid TEXT, Storecode TEXT, Postcode TEXT, Customertype TEXT, State TEXT, Cashbank TEXT, Storetickt TEXT,
   Credit TEXT, AddDate TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT);
+
+-- Card production: applications, templates and their categories, card stock-in.
 CREATE TABLE mer_card_apply (Id INTEGER PRIMARY KEY AUTOINCREMENT, Code TEXT, Merid TEXT, Cardcode TEXT, Name TEXT,
   Type TEXT, Quantity INTEGER, Quota REAL, Merchantabb TEXT, Logourl TEXT, Description TEXT, Usercode TEXT,
   Verifystatus TEXT, Verifier TEXT, Verifydate TEXT, Note TEXT, Completedate TEXT, Adddate TEXT, Modifydate TEXT,
