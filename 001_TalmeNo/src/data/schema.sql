@@ -78,6 +78,23 @@ CREATE TABLE mer_staff_post (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER
   Postname TEXT, Postorder INTEGER, Adddate TEXT, Note TEXT, Status TEXT DEFAULT '0', Modifydate TEXT,
   Uploaddate TEXT, Clientuniquekey TEXT);
 
+CREATE TABLE mer_member_info (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Levelcode TEXT, Flag TEXT,
+  Merid TEXT, Username TEXT, Cardno TEXT, Storre TEXT, Password TEXT, Cardtrk2 TEXT, Memberlevelid TEXT,
+  Truename TEXT, Sex TEXT, Refercardno TEXT, Refername TEXT, Identityno TEXT, Commisionpepole TEXT, Mobile TEXT,
+  Birthday TEXT, Qqnumber TEXT, Email TEXT, Postcode TEXT, Province TEXT, City TEXT, District TEXT,
+  Businessarea TEXT, Address TEXT, Description TEXT, Photo BLOB, Adddate TEXT, Note TEXT, Status TEXT DEFAULT '0',
+  Sumscore REAL, Availablevalue REAL, Levelname TEXT, Firstvalue INTEGER, SellCash INTEGER, LevelValadate TEXT,
+  Valdate TEXT, Firstcredit INTEGER, Credit REAL, Dicount REAL, SkipResults INTEGER, Enablescorepay TEXT,
+  Scoreperyuan REAL, Startvalid TEXT, Qrcode BLOB, Endvalid TEXT, Iccardno TEXT, Totalscore REAL, Modifydate TEXT,
+  Uploaddate TEXT, Clientuniquekey TEXT, Storename TEXT, Creator TEXT, Salesman TEXT, Hongbao REAL,
+  Glasshistory TEXT, Profession TEXT, Readhabit TEXT, Sightdemand TEXT, Customerwords TEXT, Newcardno TEXT,
+  Currentpage TEXT, Skipnumber TEXT, Szbalance TEXT, Storecode TEXT, Totalnumber INTEGER, Curamt TEXT,
+  Membercode TEXT, Referusername TEXT, Cardtype TEXT);
+
+CREATE TABLE mer_member_extent_field (ID INTEGER PRIMARY KEY AUTOINCREMENT, Code TEXT, Merid TEXT, Field TEXT,
+  Names TEXT, Type TEXT, Length INTEGER, Adddate TEXT, Status TEXT DEFAULT '0', Enableselect TEXT, Selecttype TEXT,
+  Selectcontent TEXT, Notes TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Orgid INTEGER);
+
 -- Left menu ------------------------------------------------------------------------------------
 INSERT INTO mer_promission (Promissioncode, Title, Actions, Thetype, Orderby, Parentid) VALUES
  ('QX118', '会员管理', 'Members', '1', 1, '0'),
