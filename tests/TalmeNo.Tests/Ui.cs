@@ -10,10 +10,11 @@ namespace TalmeNo.Tests
     public static class Ui
     {
         /// <summary>
-        /// Runs action; every message box it raises is closed at once and its text kept. Any other
-        /// window that is open meanwhile is handed to onWindow, which can fill it in and close it.
+        /// Runs action; every message box it raises is closed at once (or answered with answer, e.g.
+        /// OK to confirm) and its text kept. Any other window that is open meanwhile is handed to
+        /// onWindow, which can fill it in and close it.
         /// </summary>
-        public static List<string> MessageBoxes(Action action, Action<Form> onWindow = null)
+        public static List<string> MessageBoxes(Action action, Action<Form> onWindow = null, DialogResult? answer = null)
         {
             List<string> texts = new List<string>();
             Timer timer = new Timer { Interval = 50 };
@@ -22,7 +23,14 @@ namespace TalmeNo.Tests
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                 {
                     texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-                    box.Close();
+                    if (answer.HasValue)
+                    {
+                        box.DialogResult = answer.Value;
+                    }
+                    else
+                    {
+                        box.Close();
+                    }
                 }
                 foreach (Form window in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name != "MessageBoxForm").ToList())
                 {

@@ -164,7 +164,7 @@ namespace TalmeNo.OPForm
                 double cc = 0;
                 if (!double.TryParse(lbChange.Text, out cc)) cc = 0;
                 string str = string.Empty;
-                if (rbNormal.Checked)
+                if (rbActual.Checked)
                 {
                     str = "实体卡";
                 }
