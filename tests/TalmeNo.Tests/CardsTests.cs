@@ -264,7 +264,7 @@ namespace TalmeNo.Tests
             Dictionary<string, string> member = AddMember("M0001", "13800000001");
             MemberInfoCommon mic = OpenMember("13800000001");
 
-            Assert.Equal(new[] { "请先刷一张待售卡！" }, Click(mic.tsbSalecard, w => Answer<SaleCard>(w, "btnOK")));
+            Assert.Equal(new[] { "请先刷一张待售卡！" }, Click(mic.tsbSalecard, w => Answer<SaleCard>(w, "btnOK", sc => Type(sc, "txtCardNo", "6225880000000001"))));
             string error = null;
             Click(mic.tsbSalecard, w =>
             {
