@@ -7,10 +7,8 @@ using TalmeNo.Models;
 
 namespace TalmeNo.OPForm
 {
-    public class MermberInfoOperate : Office2007Form { public void showMermberInfo(Mermemberinfo m) { } }
     public class PurchaseOrderList : Office2007Form { public void InitOrderList(int i) { } }
     public class CommisionSet : Office2007Form { public void setCCommisionList() { } }
-    public class VouchersNew : Office2007Form { public void InitMemberInfo(Mermemberinfo m) { } }
     public class SelectTimeItems : Office2007Form { public SelectTimeItems(TimeConsum t, IList<MerProductInfo> l) { } }
     public class ProductInfoAdd : Office2007Form { public PictureBox picboxProduct = new PictureBox(); }
 }
