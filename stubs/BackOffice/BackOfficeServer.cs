@@ -185,6 +185,10 @@ namespace BackOffice
             {
                 reply = routes[path](Row.Parse(plain));
             }
+            if (reply.Plain != null)
+            {
+                return reply.Plain;
+            }
             return AESHelper.Encrypt(reply.ToXml(), authReplies.Contains(path) ? AuthKey : key);
         }
 

@@ -15,6 +15,15 @@ namespace BackOffice
         public Dictionary<string, string> Fields = Row.New();
         public List<Dictionary<string, string>> List;
         public int? Total;
+        /// <summary>
+        /// 不为 null 时原样作为应答（不加密），如 updatePreorder.do 的 "1"
+        /// </summary>
+        public string Plain;
+
+        /// <summary>
+        /// 字段值以此开头时原样写出（内嵌的 xml 明细，客户端按 InnerXml 读取）
+        /// </summary>
+        private const string RawMark = "\u0001";
 
         public static Reply Ok()
         {
@@ -24,6 +33,16 @@ namespace BackOffice
         public static Reply Fail(string flag)
         {
             return new Reply { Flag = flag };
+        }
+
+        public static Reply PlainText(string text)
+        {
+            return new Reply { Plain = text };
+        }
+
+        public static string Raw(string xml)
+        {
+            return RawMark + xml;
         }
 
         public static Reply Of(Dictionary<string, string> record)
@@ -71,7 +90,7 @@ namespace BackOffice
         private static void Append(StringBuilder sb, string name, string value)
         {
             sb.Append('<').Append(name.ToLowerInvariant()).Append('>')
-              .Append(SecurityElement.Escape(value ?? string.Empty))
+              .Append(value != null && value.StartsWith(RawMark) ? value.Substring(RawMark.Length) : SecurityElement.Escape(value ?? string.Empty))
               .Append("</").Append(name.ToLowerInvariant()).Append('>');
         }
     }

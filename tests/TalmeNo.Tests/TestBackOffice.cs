@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Net;
 using System.Net.Sockets;
 using System.Runtime.CompilerServices;
@@ -33,6 +34,10 @@ namespace TalmeNo.Tests
         private static void PointClientAt(int port)
         {
             OPStaticVar.ServiceOnlineUrl = "http://127.0.0.1:" + port + "/";
+            // The SOAP proxies read their addresses from the program's settings.
+            ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(OPStaticVar).Assembly.GetType("TalmeNo.Properties.Settings").GetProperty("Default").GetValue(null, null);
+            settings["xfbsys_com_mirolio_cloud_Monitor"] = OPStaticVar.ServiceOnlineUrl + "Monitor";
+            settings["xfbsys_AuthorizeService_Monitor"] = OPStaticVar.ServiceOnlineUrl + "AuthorizeService";
         }
 
         private static int FreePort()

@@ -231,6 +231,9 @@ namespace TalmeNo.Models
             set { type = value; }
         }
 
+        /*发票号*/
+        public string Invoiceid { get; set; }
+
         /// <summary>
         /// Leaves every field at its default: null strings, zero numbers and DateTime.MinValue
         /// dates.

@@ -350,7 +350,10 @@ namespace TalmeNo.OPForm
             if (lvConsumList.SelectedIndices != null && lvConsumList.SelectedIndices.Count > 0)
             {
                 RefundValidate rv = new RefundValidate(this);
-                rv.ShowDialog();
+                if (rv.ShowDialog() == DialogResult.OK)
+                {
+                    refundMoney();
+                }
             }
             else
             {
@@ -595,7 +598,6 @@ namespace TalmeNo.OPForm
             this.toolStripLabel1.Name = "toolStripLabel1";
             this.toolStripLabel1.Size = new System.Drawing.Size(52, 30);
             this.toolStripLabel1.Text = "查询";
-            this.toolStripLabel1.Visible = false;
             this.toolStripLabel1.Click += new System.EventHandler(this.tsbSearch_Click);
             // 
             // toolStripLabel2
@@ -604,7 +606,6 @@ namespace TalmeNo.OPForm
             this.toolStripLabel2.Name = "toolStripLabel2";
             this.toolStripLabel2.Size = new System.Drawing.Size(52, 30);
             this.toolStripLabel2.Text = "退款";
-            this.toolStripLabel2.Visible = false;
             this.toolStripLabel2.Click += new System.EventHandler(this.tsbRefund_Click);
             // 
             // toolStripButton1

@@ -1285,8 +1285,7 @@ namespace TalmeNo.OPForm
             MethodInvoker t_send = null;
             while (true)
             {
-                // This sets gStop, the unconfirmed-order flag, not aStop.
-                gStop = false;
+                aStop = false;
                 if (t_send == null)
                     t_send = new MethodInvoker(() =>
                 {

@@ -1041,6 +1041,11 @@ namespace TalmeNo.OPForm
             merOrderReq.Membercode = string.IsNullOrEmpty(checkCode) ? "0" : checkCode;
             merOrderReq.Storecode = OPStaticVar.LoginUserInfo.Storecode;
             merOrderReq.Paytype = "1";
+            merOrderReq.Orderid = orderId;
+            if (orderDate.HasValue)
+            {
+                merOrderReq.Adddate = orderDate.Value;
+            }
             string refundOrderListRequestBackStr = HttpHelper.SendPostHttpRequest<MerOrder>(refundOrderListUrl,merOrderReq);
             if (XmlHelper.GetInstance().TurnXmlToList<MerOrder>(refundOrderListRequestBackStr) != null)
             {

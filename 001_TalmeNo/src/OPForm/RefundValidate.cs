@@ -33,6 +33,8 @@ namespace TalmeNo.OPForm
             InitializeComponent();
             this.CenterToScreen();
             _crl = crl;
+            // 退哪些商品、怎样退在退款列表中选，这里只验证授权码
+            grpRefunInfo.Visible = false;
         }
 
         private void RefundValidate_FormClosing(object sender, FormClosingEventArgs e)

@@ -209,6 +209,15 @@ namespace TalmeNo.OPForm
             }
         }
 
+        // 预约单只有一个标签页，切换标签时无需处理
+        private void tcList_SelectedTabIndexChanging(object sender, TabStripTabChangingEventArgs e)
+        {
+        }
+
+        private void tcList_SelectedTabIndexChanged(object sender, EventArgs e)
+        {
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -345,6 +354,9 @@ namespace TalmeNo.OPForm
             this.cmbMember.DisplayMember = "Text";
             this.cmbMember.DropDownStyle = DevComponents.DotNetBar.Controls.ComboBoxExStyle.DropDownList;
             this.cmbMember.FormattingEnabled = true;
+            this.cmbMember.Items.AddRange(new object[] {
+            "审核通过",
+            "审核未通过"});
             this.cmbMember.ItemHeight = 14;
             this.cmbMember.Location = new System.Drawing.Point(92, 217);
             this.cmbMember.Name = "cmbMember";
@@ -444,7 +456,6 @@ namespace TalmeNo.OPForm
             this.tcList.Tabs.Add(this.tabItem1);
             this.tcList.TabLayoutType = DevComponents.DotNetBar.eTabLayoutType.FixedWithNavigationBox;
             this.tcList.Text = "doc";
-            this.tcList.Visible = false;
             // 
             // tabControlPanel1
             // 

@@ -11,7 +11,6 @@ namespace TalmeNo.OPForm
 {
     public class CustomerAdd : Office2007Form { public CustomerAdd(params object[] a) { } }
     public class WarehouseAdd : Office2007Form { public WarehouseAdd(params object[] a) { } }
-    public class TypeCardPassword : Office2007Form { public TypeCardPassword(params object[] a) { } }
     public class SaleCardSucceedly : Office2007Form { public SaleCardSucceedly(params object[] a) { } }
     public class SaleCardFailly : Office2007Form { public SaleCardFailly(params object[] a) { } }
     public class RoleAdd : Office2007Form { public RoleAdd(params object[] a) { } }
@@ -30,7 +29,6 @@ namespace TalmeNo.OPForm
     public class SelectStaff : Office2007Form { public SelectStaff(params object[] a) { } }
     public class ReportRFMSearch : Office2007Form { public ReportRFMSearch(params object[] a) { } }
     public class ReportIncomeSearch : Office2007Form { public ReportIncomeSearch(params object[] a) { } }
-    public class OrderCheck : Office2007Form { public OrderCheck(params object[] a) { } }
     public class MemberRechargePay : Office2007Form { public MemberRechargePay(params object[] a) { } }
     public class InventorylistParameter : Office2007Form { public InventorylistParameter(params object[] a) { } }
     public class InventoryRecordDetials : Office2007Form { public InventoryRecordDetials(params object[] a) { } }
@@ -41,7 +39,6 @@ namespace TalmeNo.OPForm
     public class ProductList : Office2007Form { }
     public static class WXCustomMenuForm { public static bool GenerateCustomMenu(MerWxsetCustomMenu m, List<KeyValuePair<string, string>> l) { return false; } }
     public static class NewComplexMsgType { public static bool ShowDialog(int mode, out string name, out int sort, out string desc) { name = desc = null; sort = 0; return false; } }
-    public static class FilterOrder { public static bool DoFilter(out string id, out DateTime? d) { id = null; d = null; return false; } }
     public enum EnumFrmFindLostOrLogOffCard { FrmMemberInfoCommon_CardTuiKa, FrmMemberInfoCommon_Reportloss_JG }
     public enum EnumFrmMemberLogin { FrmMemberInfoCommon_Charge }
     public class SmallMessage : UserControl { }

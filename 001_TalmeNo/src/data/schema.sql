@@ -78,6 +78,46 @@ CREATE TABLE mer_staff_post (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER
   Postname TEXT, Postorder INTEGER, Adddate TEXT, Note TEXT, Status TEXT DEFAULT '0', Modifydate TEXT,
   Uploaddate TEXT, Clientuniquekey TEXT);
 
+-- Records and refunds: orders, their lines and point records as the data download keeps them
+-- locally (the record search, the refund list and the return screen read and write them), and the
+-- members they belong to. Levelname, Storename and Truename shown with orders come from joins.
+CREATE TABLE mer_order (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Orderid TEXT, Merid TEXT,
+  Membercode TEXT, Adddate TEXT, Orderamount REAL, Discountamount REAL, Amount INTEGER,
+  Status TEXT DEFAULT '0', Theyshow TEXT, Creator TEXT, Originalorder TEXT, Refundableamount REAL,
+  Ordercredit REAL, Refundablecredit REAL, Username TEXT, Cardamount REAL, Cashamount REAL, Bankamount REAL,
+  Hongbaoamount REAL, Checkamount REAL, Scoreamount REAL, ScorePayScore REAL, Otheramount REAL,
+  Bankcardno TEXT, Note TEXT, Referno TEXT, Invoiceno TEXT, Termdate TEXT, Storecode TEXT, Modifydate TEXT,
+  Uploaddate TEXT, Clientuniquekey TEXT, Truename TEXT, Levelname TEXT, Proname TEXT, Storename TEXT,
+  Startdate TEXT, Enddate TEXT, Starttime TEXT, Endtime TEXT, Lastdate TEXT, Retails REAL, Hangaoorderid TEXT,
+  Szcardtrk2 TEXT, Szpasswd TEXT, Szmoney TEXT, Szcardno TEXT, Funtype TEXT, Mobile TEXT, Alipayamount REAL,
+  Alipayaccount TEXT, Alipaystatus TEXT, Originalamount REAL, Typeflag TEXT, Hasinventory TEXT, Paytype TEXT,
+  Tenpayamount TEXT, Method TEXT, Sendpay REAL, Randomcode TEXT, Reductionmoney REAL, Address TEXT,
+  Sendmember TEXT, Tel TEXT, Frommicroweb TEXT, Szposconds TEXT, Laiyuan TEXT, Paystate TEXT,
+  Couponname TEXT);
+
+CREATE TABLE mer_consuming_record (Id INTEGER PRIMARY KEY AUTOINCREMENT, Code TEXT, Orgid INTEGER, Merid TEXT,
+  Proname TEXT, Price REAL, Amount INTEGER, Discountfactor REAL, Prefreightamount REAL, Originalamount REAL,
+  Integral REAL, Adddate TEXT, Note TEXT, Status TEXT DEFAULT '0', Orderid TEXT, Type TEXT, Isbargin TEXT,
+  Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Proretailprice REAL, Proisbargainprice TEXT,
+  Probargainprice REAL, Enablescore TEXT, Enablediscount TEXT, Proid TEXT);
+
+CREATE TABLE mer_credit_record (ID INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT,
+  Operatetype TEXT, Operateman TEXT, OperateTrueName TEXT, Source TEXT, Score REAL, Storecode TEXT,
+  StoreName TEXT, Adddate TEXT, Note TEXT, Membercode TEXT, Modifydate TEXT, Uploaddate TEXT,
+  Clientuniquekey TEXT);
+
+CREATE TABLE mer_memberinfo (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Levelcode TEXT, Flag TEXT,
+  Merid TEXT, Username TEXT, Cardno TEXT, Storre TEXT, Password TEXT, Cardtrk2 TEXT, Memberlevelid TEXT,
+  Truename TEXT, Sex TEXT, Refercardno TEXT, Refername TEXT, Identityno TEXT, Commisionpepole TEXT, Mobile TEXT,
+  Birthday TEXT, Qqnumber TEXT, Email TEXT, Postcode TEXT, Province TEXT, City TEXT, District TEXT,
+  Businessarea TEXT, Address TEXT, Description TEXT, Photo BLOB, Adddate TEXT, Note TEXT, Status TEXT DEFAULT '0',
+  Sumscore REAL, Availablevalue REAL, Levelname TEXT, Firstvalue INTEGER, SellCash INTEGER, LevelValadate TEXT,
+  Valdate TEXT, Firstcredit INTEGER, Credit REAL, Dicount REAL, Enablescorepay TEXT, Scoreperyuan REAL,
+  Startvalid TEXT, Qrcode BLOB, Endvalid TEXT, Iccardno TEXT, Totalscore REAL, Modifydate TEXT, Uploaddate TEXT,
+  Clientuniquekey TEXT, Storename TEXT, Creator TEXT, Salesman TEXT, Hongbao REAL, Glasshistory TEXT,
+  Profession TEXT, Readhabit TEXT, Sightdemand TEXT, Customerwords TEXT, Newcardno TEXT, Szbalance TEXT,
+  Storecode TEXT, Totalnumber INTEGER, Curamt TEXT, Membercode TEXT, Referusername TEXT, Cardtype TEXT);
+
 -- Left menu ------------------------------------------------------------------------------------
 INSERT INTO mer_promission (Promissioncode, Title, Actions, Thetype, Orderby, Parentid) VALUES
  ('QX118', '会员管理', 'Members', '1', 1, '0'),
