@@ -146,11 +146,13 @@ namespace BackOffice
             }
 
             /// <summary>
-            /// 按 orderid，没有时按 hangaoorderid 找本商户的订单
+            /// 本商户的订单：按 orderid，快速退款只送 hangaoorderid（填的也是订单号）
             /// </summary>
             internal static Dictionary<string, string> FindOrder(RecordStore store, Dictionary<string, string> request)
             {
-                return store.Find("order", request, "merid", "orderid") ?? store.Find("order", request, "merid", "hangaoorderid");
+                string orderid = request.Get("orderid") != string.Empty ? request.Get("orderid") : request.Get("hangaoorderid");
+                return orderid == string.Empty ? null
+                    : store.Table("order").FirstOrDefault(row => row.Get("merid") == request.Get("merid") && row.Get("orderid") == orderid);
             }
 
             internal static Dictionary<string, string> MemberOf(RecordStore store, Dictionary<string, string> row)
@@ -321,7 +323,7 @@ namespace BackOffice
                     return Reply.Fail("027");
                 }
 
-                //储值部分退回下单会员的卡：卡号须与原订单会员相符，密码须正确（连错 5 次锁卡）
+                //储值部分退回下单会员的卡：卡号须与原订单会员相符，卡有密码时须正确（连错 5 次锁卡）
                 Dictionary<string, string> member = MemberOf(store, order);
                 double cardPart = 0;
                 if (Members.Amount(order, "cardamount") > 0)
@@ -338,7 +340,7 @@ namespace BackOffice
                     {
                         return Reply.Fail("19");
                     }
-                    if (request.Get("szpasswd") != member.Get("password"))
+                    if (member.Get("password") != string.Empty && request.Get("szpasswd") != member.Get("password"))
                     {
                         int mistakes = (int)Members.Amount(member, "mistaketimes") + 1;
                         member["mistaketimes"] = mistakes.ToString();

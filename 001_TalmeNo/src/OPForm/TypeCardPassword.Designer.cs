@@ -49,7 +49,7 @@ namespace TalmeNo.OPForm
             this.labelX2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.labelX2.Location = new System.Drawing.Point(40, 60);
             this.labelX2.Name = "labelX2";
-            this.labelX2.Size = new System.Drawing.Size(80, 23);
+            this.labelX2.Size = new System.Drawing.Size(95, 23);
             this.labelX2.TabIndex = 1;
             this.labelX2.Text = "储值卡密码：";
             // 
@@ -57,10 +57,10 @@ namespace TalmeNo.OPForm
             // 
             this.txtPassword.Border.Class = "TextBoxBorder";
             this.txtPassword.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.txtPassword.Location = new System.Drawing.Point(125, 60);
+            this.txtPassword.Location = new System.Drawing.Point(135, 60);
             this.txtPassword.Name = "txtPassword";
             this.txtPassword.PasswordChar = '*';
-            this.txtPassword.Size = new System.Drawing.Size(195, 23);
+            this.txtPassword.Size = new System.Drawing.Size(185, 23);
             this.txtPassword.TabIndex = 2;
             // 
             // btnOK
