@@ -371,7 +371,10 @@ namespace BackOffice
                 order["refundableamount"] = Money(refundable - money);
                 Members.Add(order, "refundablecredit", -creditBack);
 
-                //明细：orderdetailstr 为各商品退货后剩余的数量
+                Dictionary<string, string> refund = Row.New();
+                refund["orderid"] = Guid.NewGuid().ToString("N");
+
+                //明细：orderdetailstr 为各商品退货后剩余的数量；退回的数量记在退货单下
                 if (request.Get("orderdetailstr") != string.Empty)
                 {
                     XmlDocument details = new XmlDocument();
@@ -379,16 +382,27 @@ namespace BackOffice
                     foreach (XmlNode item in details.DocumentElement.ChildNodes)
                     {
                         string proid = item["proid"] == null ? string.Empty : item["proid"].InnerText;
-                        foreach (Dictionary<string, string> line in store.Table("consume").Where(row => row.Get("orderid") == order.Get("orderid") && row.Get("proid") == proid))
+                        foreach (Dictionary<string, string> line in store.Table("consume").Where(row => row.Get("orderid") == order.Get("orderid") && row.Get("proid") == proid).ToList())
                         {
-                            line["amount"] = item["amount"] == null ? line.Get("amount") : item["amount"].InnerText;
-                            line["status"] = line.Get("amount") == "0" ? "1" : "0";
+                            double left;
+                            if (item["amount"] == null || !double.TryParse(item["amount"].InnerText, NumberStyles.Float, CultureInfo.InvariantCulture, out left))
+                            {
+                                left = Members.Amount(line, "amount");
+                            }
+                            if (left < Members.Amount(line, "amount"))
+                            {
+                                Dictionary<string, string> back = Row.Copy(line);
+                                back["orderid"] = refund["orderid"];
+                                back["amount"] = (Members.Amount(line, "amount") - left).ToString(CultureInfo.InvariantCulture);
+                                back["status"] = "1";
+                                store.Table("consume").Add(back);
+                            }
+                            line["amount"] = left.ToString(CultureInfo.InvariantCulture);
+                            line["status"] = left == 0 ? "1" : "0";
                         }
                     }
                 }
 
-                Dictionary<string, string> refund = Row.New();
-                refund["orderid"] = Guid.NewGuid().ToString("N");
                 refund["originalorder"] = order.Get("orderid");
                 refund["merid"] = order.Get("merid");
                 refund["membercode"] = order.Get("membercode");

@@ -298,6 +298,7 @@ namespace TalmeNo.Tests
             Assert.Equal("0.00", order["refundableamount"]);
             Dictionary<string, string> back = store.Table("order").Single(o => o.Get("originalorder") == "O2001");
             Assert.Equal(new[] { "3", "50.00", "50.00" }, new[] { back["status"], back["orderamount"], back["cardamount"] });
+            Assert.Equal(new[] { "可乐(P01) 2", "蛋糕(P02) 1" }, store.Table("consume").Where(l => l["orderid"] == back["orderid"]).Select(l => l["proname"] + " " + l["amount"]));
             Assert.Equal("50.00", store.Table("transaction").Single(t => t.Get("originalorder") == "O2001")["cardamount"]);
             Assert.Equal("130.00", Ui.Find<Control>(refund, "lblValue").Text);
             Assert.Empty(orders.Items);
