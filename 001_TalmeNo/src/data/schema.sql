@@ -83,6 +83,34 @@ CREATE TABLE mer_staff_post (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER
   Postname TEXT, Postorder INTEGER, Adddate TEXT, Note TEXT, Status TEXT DEFAULT '0', Modifydate TEXT,
   Uploaddate TEXT, Clientuniquekey TEXT);
 
+-- Records and refunds: orders, their lines and point records as the data download keeps them
+-- locally (the record search, the refund list and the return screen read and write them).
+-- Levelname, Storename and Truename shown with orders come from joins.
+CREATE TABLE mer_order (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Orderid TEXT, Merid TEXT,
+  Membercode TEXT, Adddate TEXT, Orderamount REAL, Discountamount REAL, Amount INTEGER,
+  Status TEXT DEFAULT '0', Theyshow TEXT, Creator TEXT, Originalorder TEXT, Refundableamount REAL,
+  Ordercredit REAL, Refundablecredit REAL, Username TEXT, Cardamount REAL, Cashamount REAL, Bankamount REAL,
+  Hongbaoamount REAL, Checkamount REAL, Scoreamount REAL, ScorePayScore REAL, Otheramount REAL,
+  Bankcardno TEXT, Note TEXT, Referno TEXT, Invoiceno TEXT, Termdate TEXT, Storecode TEXT, Modifydate TEXT,
+  Uploaddate TEXT, Clientuniquekey TEXT, Truename TEXT, Levelname TEXT, Proname TEXT, Storename TEXT,
+  Startdate TEXT, Enddate TEXT, Starttime TEXT, Endtime TEXT, Lastdate TEXT, Retails REAL, Hangaoorderid TEXT,
+  Szcardtrk2 TEXT, Szpasswd TEXT, Szmoney TEXT, Szcardno TEXT, Funtype TEXT, Mobile TEXT, Alipayamount REAL,
+  Alipayaccount TEXT, Alipaystatus TEXT, Originalamount REAL, Typeflag TEXT, Hasinventory TEXT, Paytype TEXT,
+  Tenpayamount TEXT, Method TEXT, Sendpay REAL, Randomcode TEXT, Reductionmoney REAL, Address TEXT,
+  Sendmember TEXT, Tel TEXT, Frommicroweb TEXT, Szposconds TEXT, Laiyuan TEXT, Paystate TEXT,
+  Couponname TEXT);
+
+CREATE TABLE mer_consuming_record (Id INTEGER PRIMARY KEY AUTOINCREMENT, Code TEXT, Orgid INTEGER, Merid TEXT,
+  Proname TEXT, Price REAL, Amount INTEGER, Discountfactor REAL, Prefreightamount REAL, Originalamount REAL,
+  Integral REAL, Adddate TEXT, Note TEXT, Status TEXT DEFAULT '0', Orderid TEXT, Type TEXT, Isbargin TEXT,
+  Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Proretailprice REAL, Proisbargainprice TEXT,
+  Probargainprice REAL, Enablescore TEXT, Enablediscount TEXT, Proid TEXT);
+
+CREATE TABLE mer_credit_record (ID INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT,
+  Operatetype TEXT, Operateman TEXT, OperateTrueName TEXT, Source TEXT, Score REAL, Storecode TEXT,
+  StoreName TEXT, Adddate TEXT, Note TEXT, Membercode TEXT, Modifydate TEXT, Uploaddate TEXT,
+  Clientuniquekey TEXT);
+
 -- Which registration fields a merchant requires (synced; without a row the mobile is required).
 CREATE TABLE mer_business_config (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Code TEXT, Merid TEXT,
   Isneedmobile TEXT, Isneedidnumber TEXT, Adddate TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT,
