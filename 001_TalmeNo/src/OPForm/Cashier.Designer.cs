@@ -126,6 +126,7 @@ namespace TalmeNo.OPForm
             this.labelX39 = new DevComponents.DotNetBar.LabelX();
             this.lblSYJE = new DevComponents.DotNetBar.LabelX();
             this.countDownTimer = new System.Windows.Forms.Timer(this.components);
+            this.aTimer = new System.Timers.Timer();
             this.plMoling.SuspendLayout();
             this.gbBody.SuspendLayout();
             this.plSelectPayment.SuspendLayout();
@@ -142,6 +143,7 @@ namespace TalmeNo.OPForm
             this.plScore.SuspendLayout();
             this.plPayInTime.SuspendLayout();
             this.plRight.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.aTimer)).BeginInit();
             this.SuspendLayout();
             // 
             // labelX1
@@ -1557,6 +1559,10 @@ namespace TalmeNo.OPForm
             this.lblSYJE.Size = new System.Drawing.Size(150, 23);
             this.lblSYJE.TabIndex = 5;
             // 
+            // aTimer
+            // 
+            this.aTimer.SynchronizingObject = this;
+            // 
             // Cashier
             // 
             this.AcceptButton = this.btnSubmit;
@@ -1615,6 +1621,7 @@ namespace TalmeNo.OPForm
             this.plScore.PerformLayout();
             this.plPayInTime.ResumeLayout(false);
             this.plRight.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.aTimer)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -1732,5 +1739,6 @@ namespace TalmeNo.OPForm
         private DevComponents.DotNetBar.LabelX labelX39;
         private DevComponents.DotNetBar.LabelX lblSYJE;
         private System.Windows.Forms.Timer countDownTimer;
+        private System.Timers.Timer aTimer;
     }
 }

@@ -37,7 +37,6 @@ namespace TalmeNo.OPForm
         private List<MerConsumingRecord> _recordlist; //消费明细（二维码小票）
         private com.mirolio.cloud.Monitor mon = new com.mirolio.cloud.Monitor();
         private PrinterParam param = new PrinterParam(); //小票参数
-        private System.Timers.Timer aTimer = new System.Timers.Timer(); //支付结果轮询
         private Image imageQR; //小票上的二维码
         public string _randomcode; //优惠券随机码（UseCoupons 填入）
         private string randomcodeFromWWZ; //微网站订单自带的优惠券随机码
