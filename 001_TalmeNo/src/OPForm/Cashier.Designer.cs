@@ -1155,7 +1155,7 @@ namespace TalmeNo.OPForm
             this.txtcapcode.Font = new System.Drawing.Font("宋体", 14F);
             this.txtcapcode.Location = new System.Drawing.Point(115, 105);
             this.txtcapcode.Name = "txtcapcode";
-            this.txtcapcode.Size = new System.Drawing.Size(220, 30);
+            this.txtcapcode.Size = new System.Drawing.Size(270, 30);
             this.txtcapcode.TabIndex = 5;
             this.txtcapcode.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtcapcode_KeyPress);
             // 
@@ -1209,7 +1209,7 @@ namespace TalmeNo.OPForm
             this.txtTenpayBarcode.Font = new System.Drawing.Font("宋体", 14F);
             this.txtTenpayBarcode.Location = new System.Drawing.Point(115, 60);
             this.txtTenpayBarcode.Name = "txtTenpayBarcode";
-            this.txtTenpayBarcode.Size = new System.Drawing.Size(220, 30);
+            this.txtTenpayBarcode.Size = new System.Drawing.Size(270, 30);
             this.txtTenpayBarcode.TabIndex = 3;
             this.txtTenpayBarcode.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTenpayBarcode_KeyPress);
             // 
