@@ -165,6 +165,9 @@ namespace BackOffice
                 {
                     credit = Math.Round(Amount(request.Get("szmoney")) * CreditRate(store, member), 2);
                     Members.Add(member, "sumscore", credit);
+                }
+                if (card > 0 || credit > 0)
+                {
                     Transaction(store, request, member, "消费", card, credit);
                 }
                 Copy(request, order, "szmoney", "cashamount", "cardamount", "bankamount", "bankcardno", "checkamount", "otheramount", "note", "creator");
