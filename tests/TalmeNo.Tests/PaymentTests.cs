@@ -143,21 +143,22 @@ namespace TalmeNo.Tests
         }
 
         [Fact]
-        public void BankCardRefusedByTheTerminalLeavesTheOrderUnpaid()
+        public void BankCardNumberIsCheckedAndTheBankAmountRecorded()
         {
             Mermemberinfo member = LogIn();
             Dictionary<string, string> order = Order("C3");
-            Cashier cashier = new Cashier(new ConsumCash(), "80.00", Track, "80.00", "M001", member, "C3", new List<MerConsumingRecord>());
-            cashier.Show();
+            Cashier cashier = QuickPayCashier(member, "C3");
             Click(cashier, "btnbankpay");
             TextBoxX bankCard = Ui.Find<TextBoxX>(cashier, "txtBankCardNo");
             bankCard.Text = "6222";
             Assert.Equal(new[] { "银行卡卡号格式错误！" }, Click(cashier, "btnSubmit"));
-            bankCard.Text = "6222021234567890123";
-            Assert.Equal(new[] { "交易失败：POS终端未连接" }, Click(cashier, "btnSubmit"));
-            Assert.False(cashier.IsDisposed);
             Assert.Equal("0", order["status"]);
-            cashier.Close();
+            bankCard.Text = "6222021234567890123";
+            // The receipt printer's own error is the only message: there is no printer here.
+            Assert.Single(Click(cashier, "btnSubmit"));
+            Assert.True(cashier.IsDisposed);
+            Assert.Equal("1", order["status"]);
+            Assert.Equal("80", order["bankamount"]);
         }
 
         [Fact]

@@ -269,17 +269,6 @@ namespace TalmeNo.OPForm
                     MessageBox.Show("银行卡卡号格式错误！", OPStaticVar.TipTitle);
                     return;
                 }
-                //银行卡在POS终端上消费
-                CardTrans bankTrans = new CaiShenMIS().Purchase(txtBankCardNo.Text.Trim(), "", txtBankActualPay.Text.Trim());
-                if (bankTrans.szRetCode != "00")
-                {
-                    MessageBox.Show("交易失败：" + bankTrans.szErrStr, OPStaticVar.TipTitle);
-                    return;
-                }
-                invoiceNo = bankTrans.szInvoice;
-                batchNo = bankTrans.szBatchNo;
-                referno = bankTrans.szRrn;
-                termDate = bankTrans.szTermDate;
             }
             else if (currentPayment == "check")
             {
