@@ -99,7 +99,7 @@ namespace BackOffice
                 return rows.Count == 0 ? Reply.Fail("022") : Reply.Of(rows, rows.Count);
             });
 
-            //订单明细；originalamount 为订单金额
+            //订单明细；originalamount 为订单的原价（手改了收款金额时才有），refundableamount 为未退金额
             server.Register("online/getMerConsumByOrderid.do", r =>
             {
                 Dictionary<string, string> order = store.Find("order", r, "merid", "orderid");
@@ -111,7 +111,8 @@ namespace BackOffice
                     .Where(row => row.Get("merid") == r.Get("merid") && row.Get("orderid") == r.Get("orderid"))
                     .Select(Row.Copy).ToList();
                 Reply reply = Reply.Of(lines, lines.Count);
-                reply.Fields["originalamount"] = order.Get("orderamount");
+                reply.Fields["originalamount"] = order.Get("originalamount");
+                reply.Fields["refundableamount"] = order.Get("refundableamount") == string.Empty ? order.Get("orderamount") : order.Get("refundableamount");
                 return reply;
             });
         }

@@ -23,7 +23,6 @@ namespace TalmeNo.Tests
     public class RecordsTests : IClassFixture<TestBackOffice>
     {
         private const string Card = "6200001234567890";
-        private const string LinesPath = "online/getMerConsumByOrderid.do";
         private readonly RecordStore store;
 
         public RecordsTests(TestBackOffice backOffice)
@@ -33,18 +32,6 @@ namespace TalmeNo.Tests
             foreach (string table in new[] { "member", "user", "order", "consume", "transaction", "preorder", "alipaynotify", "payinfo", "guanggao", "paymethod", "salereturn" })
             {
                 store.Table(table).Clear();
-            }
-            // The order lines belong to the checkout area; where its endpoint is not in this
-            // build, the same consume rows answer here.
-            IDictionary<string, Func<Dictionary<string, string>, Reply>> routes = (IDictionary<string, Func<Dictionary<string, string>, Reply>>)typeof(BackOfficeServer)
-                .GetField("routes", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(backOffice.Server);
-            if (!routes.ContainsKey(LinesPath))
-            {
-                backOffice.Server.Register(LinesPath, r =>
-                {
-                    List<Dictionary<string, string>> lines = store.Table("consume").Where(l => l.Get("orderid") == r.Get("orderid")).Select(BackOffice.Row.Copy).ToList();
-                    return Reply.Of(lines, lines.Count);
-                });
             }
         }
 
