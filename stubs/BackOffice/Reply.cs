@@ -16,6 +16,11 @@ namespace BackOffice
         public List<Dictionary<string, string>> List;
         public int? Total;
 
+        /// <summary>
+        /// 字段值以此开头时原样写出（内嵌的 xml 明细，客户端按 InnerXml 读取）
+        /// </summary>
+        private const string RawMark = "\u0001";
+
         public static Reply Ok()
         {
             return new Reply();
@@ -24,6 +29,11 @@ namespace BackOffice
         public static Reply Fail(string flag)
         {
             return new Reply { Flag = flag };
+        }
+
+        public static string Raw(string xml)
+        {
+            return RawMark + xml;
         }
 
         public static Reply Of(Dictionary<string, string> record)
@@ -71,7 +81,7 @@ namespace BackOffice
         private static void Append(StringBuilder sb, string name, string value)
         {
             sb.Append('<').Append(name.ToLowerInvariant()).Append('>')
-              .Append(SecurityElement.Escape(value ?? string.Empty))
+              .Append(value != null && value.StartsWith(RawMark) ? value.Substring(RawMark.Length) : SecurityElement.Escape(value ?? string.Empty))
               .Append("</").Append(name.ToLowerInvariant()).Append('>');
         }
     }

@@ -10,7 +10,6 @@ namespace TalmeNo.OPForm
     public class MermberInfoOperate : Office2007Form { public void showMermberInfo(Mermemberinfo m) { } }
     public class GiftList : Office2007Form { public void getGift(string s, int i) { } }
     public class CardStorageList : Office2007Form { public void InitList() { } }
-    public class PurchaseOrderList : Office2007Form { public void InitOrderList(int i) { } }
     public class MemberInfoExtendAdd : Office2007Form { public TextBox txtList = new TextBox(); }
     public class CommisionSet : Office2007Form { public void setCCommisionList() { } }
     public class VouchersNew : Office2007Form { public void InitMemberInfo(Mermemberinfo m) { } }

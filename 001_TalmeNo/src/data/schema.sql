@@ -74,6 +74,16 @@ CREATE TABLE mer_consuming_sort (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INT
   Description TEXT, Adddate TEXT, Note TEXT, Status TEXT DEFAULT '0', Sortcode TEXT, Modifydate TEXT,
   Uploaddate TEXT, Clientuniquekey TEXT, Parentcode TEXT, Storecode TEXT);
 
+CREATE TABLE mer_product_info (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Proid TEXT,
+  Proname TEXT, Proretailprice REAL, Prowholesaleprice REAL, Protype TEXT, Probrand TEXT, Proaddress TEXT,
+  Proimage TEXT, Proisbargainprice TEXT, Probargainprice REAL, Proishidden TEXT, Adddate TEXT, Note TEXT,
+  Status TEXT DEFAULT '0', Sortid TEXT, Chcode TEXT, Isfull TEXT, Enablescore TEXT, Enablediscount TEXT,
+  Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Sortname TEXT, Storecode TEXT, Storename TEXT,
+  Imagebinarystream TEXT, Version TEXT, Units TEXT, Prepurchaseprice REAL, Presellprice REAL, Beginamount INTEGER,
+  Unitscost REAL, Begintotalprice REAL, Whcode TEXT, Whname TEXT, Currentamount INTEGER, Isserviceproduct TEXT,
+  Issale TEXT, Content TEXT, Title TEXT, Packagecode TEXT, Issaleflag TEXT, Billingcycle TEXT, Amount TEXT,
+  Price TEXT, Isonshelves TEXT, Source TEXT);
+
 CREATE TABLE mer_staff_post (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Postcode TEXT,
   Postname TEXT, Postorder INTEGER, Adddate TEXT, Note TEXT, Status TEXT DEFAULT '0', Modifydate TEXT,
   Uploaddate TEXT, Clientuniquekey TEXT);
