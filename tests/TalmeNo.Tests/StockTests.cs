@@ -282,7 +282,7 @@ namespace TalmeNo.Tests
             Add("customer", "cuscode", "C01", "cusname", "张三超市");
             Add("warehouse", "whcode", "W01", "whname", "总仓");
             Add("consumingsort", "sortcode", "SP1", "sortname", "饮料");
-            Add("product", "proid", "P01", "proname", "矿泉水", "title", "550ml", "units", "瓶", "sortid", "SP1", "whcode", "W01", "whname", "总仓",
+            Add("product", "proid", "P01", "proname", "矿泉水", "version", "550ml", "title", "瓶", "units", "U01", "sortid", "SP1", "whcode", "W01", "whname", "总仓",
                 "prepurchaseprice", "1.5", "proretailprice", "3", "currentamount", amount.ToString());
         }
 
@@ -301,7 +301,7 @@ namespace TalmeNo.Tests
                 Assert.Equal("S01", Ui.Find<ComboBox>(w, "cbbSupplier").SelectedValue);
                 Pick(w, "P01");
                 Pick(w, "P01");
-                Assert.Equal(new[] { "P01", "矿泉水", "550ml", "2", "1.5", "0", "0.00", "3.00", "总仓", "", "瓶", "W01" }, Row0(Ui.Find<ListView>(w, "lvProduct")));
+                Assert.Equal(new[] { "P01", "矿泉水", "瓶", "2", "1.5", "0", "0.00", "3.00", "总仓", "", "U01", "W01" }, Row0(Ui.Find<ListView>(w, "lvProduct")));
                 Type(w, "txtDiscountRate", "1");
                 Type(w, "txtDiscountRate", "10");
                 Assert.Equal("2.70", Ui.Find<TextBox>(w, "txtDiscountedMoney").Text);
@@ -369,7 +369,7 @@ namespace TalmeNo.Tests
             Assert.Equal("华东食品", Row0(lv)[2]);
 
             lv.Items[0].Selected = true;
-            Boxes(() => ClickTool(list, "tsbEdit"), w => Assert.Equal(new[] { "P01", "矿泉水", "550ml", "1" }, Row0(Ui.Find<ListView>(w, "lvProduct")).Take(4)));
+            Boxes(() => ClickTool(list, "tsbEdit"), w => Assert.Equal(new[] { "P01", "矿泉水", "瓶", "1" }, Row0(Ui.Find<ListView>(w, "lvProduct")).Take(4)));
         }
 
         [Fact]
@@ -392,7 +392,7 @@ namespace TalmeNo.Tests
             Boxes(() => ClickTool(sales, "tsbEdit"), w =>
             {
                 Assert.Equal("张三超市", Ui.Find<ComboBox>(w, "cbbSupplier").Text);
-                Assert.Equal(new[] { "P01", "矿泉水", "550ml", "2", "3" }, Row0(Ui.Find<ListView>(w, "lvProduct")).Take(5));
+                Assert.Equal(new[] { "P01", "矿泉水", "瓶", "2", "3" }, Row0(Ui.Find<ListView>(w, "lvProduct")).Take(5));
             });
 
             SaleReturnList returns = Session.Open<SaleReturnList>(main);
@@ -429,7 +429,7 @@ namespace TalmeNo.Tests
             Type(count, "txtProduction", "");
             Assert.Empty(Boxes(() => Click(count, "btnSearch")));
             TalmeNo.Common.Util.ListViewEx lv = Ui.Find<TalmeNo.Common.Util.ListViewEx>(count, "lvSupList");
-            Assert.Equal(new[] { "W01", "总仓", "", "P01", "矿泉水", "", "550ml", "5", "5", "0", "SP1", "瓶" }, Row0(lv));
+            Assert.Equal(new[] { "W01", "总仓", "", "P01", "矿泉水", "550ml", "瓶", "5", "5", "0", "SP1", "U01" }, Row0(lv));
             Assert.Equal(1, lv.Items.Count);
             lv.Items[0].Selected = true;
             lv.SetSubItemEdited(lv.Items[0], 8);
@@ -445,7 +445,7 @@ namespace TalmeNo.Tests
             Assert.Equal(new[] { "admin", "月底盘点" }, Row0(records).Skip(5).Where((c, i) => i != 1));
             records.Items[0].Selected = true;
             Boxes(() => history.editInventoryList(), w =>
-                Assert.Equal(new[] { "总仓", "饮料", "P01", "矿泉水", "", "瓶", "5", "7", "2" }, Row0(Ui.Find<ListView>(w, "lvDetails"))));
+                Assert.Equal(new[] { "总仓", "饮料", "P01", "矿泉水", "550ml", "瓶", "5", "7", "2" }, Row0(Ui.Find<ListView>(w, "lvDetails"))));
 
             Boxes(() => ClickTool(history, "toolStripLabel1"), w =>
             {

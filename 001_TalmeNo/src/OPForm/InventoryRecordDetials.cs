@@ -15,7 +15,7 @@ namespace TalmeNo.OPForm
             InitializeComponent();
             foreach (MerInventoryDetails d in details)
             {
-                lvDetails.Items.Add(new ListViewItem(new string[] { d.Whname, d.Sortname, d.Proid, d.Proname, d.Version, d.Units, d.Systemstoreage.ToString(), d.Actualstoreage.ToString(), d.Storeagespan.ToString() }, -1));
+                lvDetails.Items.Add(new ListViewItem(new string[] { d.Whname, d.Sortname, d.Proid, d.Proname, d.Version, d.Title, d.Systemstoreage.ToString(), d.Actualstoreage.ToString(), d.Storeagespan.ToString() }, -1));
             }
         }
     }

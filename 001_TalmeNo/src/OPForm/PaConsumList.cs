@@ -52,7 +52,7 @@ namespace TalmeNo.OPForm
             lvProduct.Items.Clear();
             foreach (MerProductInfo p in _list)
             {
-                lvProduct.Items.Add(new ListViewItem(new string[] { p.Proid, p.Proname, p.Title, p.Units, p.Whname, p.Currentamount.ToString(), p.Prepurchaseprice.ToString("0.00"), p.Proretailprice.ToString("0.00") }, -1));
+                lvProduct.Items.Add(new ListViewItem(new string[] { p.Proid, p.Proname, p.Version, p.Title, p.Whname, p.Currentamount.ToString(), p.Prepurchaseprice.ToString("0.00"), p.Proretailprice.ToString("0.00") }, -1));
             }
         }
 
