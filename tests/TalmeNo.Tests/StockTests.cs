@@ -134,36 +134,32 @@ namespace TalmeNo.Tests
 
             Assert.Empty(Boxes(() => ClickTool(list, "tsbNew"), w =>
             {
-                SupplierAdd add = (SupplierAdd)w;
-                Type(add, "txtSupcode", "S01");
-                Type(add, "txtSupname", "华东食品");
-                Click(add, "btnOK");
+                Type(w, "txtSupcode", "S01");
+                Type(w, "txtSupname", "华东食品");
+                Click(w, "btnOK");
             }));
             Boxes(() => ClickTool(list, "tsbNew"), w =>
             {
-                SupplierAdd add = (SupplierAdd)w;
-                Type(add, "txtSupcode", "S02");
-                Type(add, "txtSupname", "南方饮料");
-                Click(add, "btnOK");
+                Type(w, "txtSupcode", "S02");
+                Type(w, "txtSupname", "南方饮料");
+                Click(w, "btnOK");
             });
             Assert.Equal(new[] { "S01", "S02" }, store.Table("supplier").Select(r => r.Get("supcode")));
             Assert.Equal(2, lv.Items.Count);
 
             Boxes(() => ClickTool(list, "tsbSearch"), w =>
             {
-                SupplierSearch search = (SupplierSearch)w;
-                Type(search, "txtName", "饮料");
-                Click(search, "btnSearch");
+                Type(w, "txtName", "饮料");
+                Click(w, "btnSearch");
             });
             Assert.Equal(new[] { "S02", "南方饮料" }, Row0(lv));
 
             lv.Items[0].Selected = true;
             Boxes(() => ClickTool(list, "tsbEdit"), w =>
             {
-                SupplierAdd edit = (SupplierAdd)w;
-                Assert.False(Ui.Find<TextBox>(edit, "txtSupcode").Enabled);
-                Type(edit, "txtSupname", "南方饮料公司");
-                Click(edit, "btnOK");
+                Assert.False(Ui.Find<TextBox>(w, "txtSupcode").Enabled);
+                Type(w, "txtSupname", "南方饮料公司");
+                Click(w, "btnOK");
             });
             Assert.Equal("南方饮料公司", store.Table("supplier")[1].Get("supname"));
 
@@ -184,6 +180,13 @@ namespace TalmeNo.Tests
             Boxes(() => ClickTool(list, "tsbNewSort"), w =>
             {
                 Type(w, "txtCussortcode", "K1");
+                Type(w, "txtCussortname", "批发");
+                Click(w, "btnOK");
+            });
+            tree.SelectedNode = tree.Nodes[0].Nodes["K1"];
+            Boxes(() => ClickTool(list, "tsbEditSort"), w =>
+            {
+                Assert.False(Ui.Find<TextBox>(w, "txtCussortcode").Enabled);
                 Type(w, "txtCussortname", "批发客户");
                 Click(w, "btnOK");
             });
@@ -328,13 +331,21 @@ namespace TalmeNo.Tests
         }
 
         [Fact]
-        public void APurchaseOrderNeedsASupplierAndProducts()
+        public void APurchaseOrderNeedsASupplierWhichItsFormCanAddAndProducts()
         {
-            Add("product", "proid", "P01", "proname", "矿泉水", "whcode", "W01", "currentamount", "1");
             PurchaseOrderList list = Session.Open<PurchaseOrderList>(main);
-            Assert.Equal(new[] { "供应商信息不能为空！" }, Boxes(() => ClickTool(list, "tsbNew"), w => ClickTool(w, "tsbSave")));
-            Add("supplier", "supcode", "S01", "supname", "华东食品");
-            Assert.Equal(new[] { "商品列表不能为空！" }, Boxes(() => ClickTool(list, "tsbNew"), w => ClickTool(w, "tsbSave")));
+            Assert.Equal(new[] { "供应商信息不能为空！", "商品列表不能为空！" }, Boxes(() => ClickTool(list, "tsbNew"), w =>
+            {
+                ClickTool(w, "tsbSave");
+                Boxes(() => Click(w, "btnAdd"), add =>
+                {
+                    Type(add, "txtSupcode", "S09");
+                    Type(add, "txtSupname", "新供应商");
+                    Click(add, "btnOK");
+                });
+                Assert.Equal("S09", Ui.Find<ComboBox>(w, "cbbSupplier").SelectedValue);
+                ClickTool(w, "tsbSave");
+            }));
             Assert.Empty(store.Table("purchaseorder"));
         }
 
