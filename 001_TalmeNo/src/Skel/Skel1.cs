@@ -7,7 +7,6 @@ using TalmeNo.Models;
 
 namespace TalmeNo.OPForm
 {
-    public class PurchaseOrderList : Office2007Form { public void InitOrderList(int i) { } }
     public class CommisionSet : Office2007Form { public void setCCommisionList() { } }
     public class SelectTimeItems : Office2007Form { public SelectTimeItems(TimeConsum t, IList<MerProductInfo> l) { } }
     public class ProductInfoAdd : Office2007Form { public PictureBox picboxProduct = new PictureBox(); }

@@ -9,23 +9,14 @@ using TalmeNo.Models;
 
 namespace TalmeNo.OPForm
 {
-    public class CustomerAdd : Office2007Form { public CustomerAdd(params object[] a) { } }
-    public class WarehouseAdd : Office2007Form { public WarehouseAdd(params object[] a) { } }
     public class RoleAdd : Office2007Form { public RoleAdd(params object[] a) { } }
-    public class PaConsumList : Office2007Form { public PaConsumList(params object[] a) { } }
+    public class UserSearch : Office2007Form { public UserSearch(params object[] a) { } }
     public class NewPictureAndWordsMsg : Office2007Form { public NewPictureAndWordsMsg(params object[] a) { } }
     public class NewMutiMessage : Office2007Form { public NewMutiMessage(params object[] a) { } }
     public class MemberCountConsumeSearch : Office2007Form { public MemberCountConsumeSearch(params object[] a) { } }
-    public class CustomerSortAdd : Office2007Form { public CustomerSortAdd(params object[] a) { } }
-    public class UserSearch : Office2007Form { public UserSearch(params object[] a) { } }
-    public class SupplierSearch : Office2007Form { public SupplierSearch(params object[] a) { } }
-    public class SupplierAdd : Office2007Form { public SupplierAdd(params object[] a) { } }
     public class StoreSearch : Office2007Form { public StoreSearch(params object[] a) { } }
     public class ReportRFMSearch : Office2007Form { public ReportRFMSearch(params object[] a) { } }
     public class ReportIncomeSearch : Office2007Form { public ReportIncomeSearch(params object[] a) { } }
-    public class InventorylistParameter : Office2007Form { public InventorylistParameter(params object[] a) { } }
-    public class InventoryRecordDetials : Office2007Form { public InventoryRecordDetials(params object[] a) { } }
-    public class CustomerSearch : Office2007Form { public CustomerSearch(params object[] a) { } }
     public class ProductList : Office2007Form { }
     public static class WXCustomMenuForm { public static bool GenerateCustomMenu(MerWxsetCustomMenu m, List<KeyValuePair<string, string>> l) { return false; } }
     public static class NewComplexMsgType { public static bool ShowDialog(int mode, out string name, out int sort, out string desc) { name = desc = null; sort = 0; return false; } }
