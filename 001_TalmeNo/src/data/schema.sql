@@ -78,6 +78,44 @@ CREATE TABLE mer_staff_post (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER
   Postname TEXT, Postorder INTEGER, Adddate TEXT, Note TEXT, Status TEXT DEFAULT '0', Modifydate TEXT,
   Uploaddate TEXT, Clientuniquekey TEXT);
 
+CREATE TABLE mer_product_info (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Proid TEXT,
+  Proname TEXT, Proretailprice REAL, Prowholesaleprice REAL, Protype TEXT, Probrand TEXT, Proaddress TEXT,
+  Proimage TEXT, Proisbargainprice TEXT, Probargainprice REAL, Proishidden TEXT, Adddate TEXT, Note TEXT,
+  Status TEXT DEFAULT '0', Sortid TEXT, Chcode TEXT, Isfull TEXT, Enablescore TEXT, Enablediscount TEXT,
+  Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Sortname TEXT, Storecode TEXT, Storename TEXT,
+  Imagebinarystream TEXT, Version TEXT, Units TEXT, Prepurchaseprice REAL, Presellprice REAL, Beginamount INTEGER,
+  Unitscost REAL, Begintotalprice REAL, Whcode TEXT, Whname TEXT, Currentamount INTEGER, Isserviceproduct TEXT,
+  Issale TEXT, Content TEXT, Title TEXT, Currentpage INTEGER, Skipnumber INTEGER, Packagecode TEXT, Channelstr TEXT,
+  Issaleflag TEXT, Billingcycle TEXT, Overtimerulestr TEXT, Chargingrulestr TEXT, Barcodestr TEXT, Amount TEXT,
+  Price TEXT, Isonshelves TEXT, Source TEXT);
+
+-- Products: a product's barcodes and the units its Units column names by Code (shown by their Title);
+-- packages and the products in them. Sortname and Title shown with a product come from joins.
+CREATE TABLE mer_barcode (ID INTEGER PRIMARY KEY AUTOINCREMENT, Code TEXT, Merid TEXT, Content TEXT, Proid TEXT,
+  Adddate TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Extent1 TEXT, Extent2 TEXT, Extent3 TEXT,
+  Status TEXT DEFAULT '0', Orgid INTEGER);
+
+CREATE TABLE mer_product_units (ID INTEGER PRIMARY KEY AUTOINCREMENT, Code TEXT, Merid TEXT, Title TEXT, Notes TEXT,
+  Adddate TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Extent1 TEXT, Extent2 TEXT, Extent3 TEXT,
+  Status TEXT DEFAULT '0', Orgid INTEGER);
+
+CREATE TABLE mer_package (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Packagecode TEXT,
+  Packagename TEXT, Packageprice REAL, Isdiscount TEXT, Iscredit TEXT, Adddate TEXT, Status TEXT DEFAULT '0',
+  Note TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Storecode TEXT, Proidstr TEXT);
+
+CREATE TABLE mer_pa_related_pr (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Packagecode TEXT,
+  Productcode TEXT, Amount INTEGER, Subtatol REAL, Adddate TEXT, Status TEXT DEFAULT '0', Note TEXT,
+  Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Storecode TEXT, Proname TEXT);
+
+CREATE TABLE mer_staff (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Username TEXT,
+  Truename TEXT, Phone TEXT, Mobile TEXT, Staff_post_id TEXT, StoreCode TEXT, Address TEXT, Postcode TEXT,
+  Cscommision TEXT, Cardcommision TEXT, Czcommision TEXT, Countcommision TEXT, Adddate TEXT, Note TEXT,
+  Status TEXT DEFAULT '0', Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT);
+
+CREATE TABLE mer_cs_commision (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Cccode TEXT,
+  Proid TEXT, Storecode TEXT, Postcode TEXT, Customertype TEXT, State TEXT, Cashbank TEXT, Storetickt TEXT,
+  Credit TEXT, AddDate TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT);
+
 -- Left menu ------------------------------------------------------------------------------------
 INSERT INTO mer_promission (Promissioncode, Title, Actions, Thetype, Orderby, Parentid) VALUES
  ('QX118', '会员管理', 'Members', '1', 1, '0'),
