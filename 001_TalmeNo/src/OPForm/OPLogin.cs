@@ -68,6 +68,10 @@ namespace TalmeNo.OPForm
                 main.BottomShow();
                 main.OrderNotifyTip();
                 main.TenpayOrderTip();
+                if (OPCommon.CreateInstance().GetShowNoviceGuide())
+                {
+                    OPNoviceGuide.ShowNoviceGuide();
+                }
                 Close();
             }
             catch (Exception ex)

@@ -38,7 +38,6 @@ namespace TalmeNo.OPForm
     public class CustomerSearch : Office2007Form { public CustomerSearch(params object[] a) { } }
     public class ChangeCardPwd : Office2007Form { public ChangeCardPwd(params object[] a) { } }
     public class LevelList : Office2007Form { }
-    public class ProductList : Office2007Form { }
     public static class WXCustomMenuForm { public static bool GenerateCustomMenu(MerWxsetCustomMenu m, List<KeyValuePair<string, string>> l) { return false; } }
     public static class NewComplexMsgType { public static bool ShowDialog(int mode, out string name, out int sort, out string desc) { name = desc = null; sort = 0; return false; } }
     public static class FilterOrder { public static bool DoFilter(out string id, out DateTime? d) { id = null; d = null; return false; } }
