@@ -17,7 +17,6 @@ namespace TalmeNo.OPForm
     public class StoreSearch : Office2007Form { public StoreSearch(params object[] a) { } }
     public class ReportRFMSearch : Office2007Form { public ReportRFMSearch(params object[] a) { } }
     public class ReportIncomeSearch : Office2007Form { public ReportIncomeSearch(params object[] a) { } }
-    public class ProductList : Office2007Form { }
     public static class WXCustomMenuForm { public static bool GenerateCustomMenu(MerWxsetCustomMenu m, List<KeyValuePair<string, string>> l) { return false; } }
     public static class NewComplexMsgType { public static bool ShowDialog(int mode, out string name, out int sort, out string desc) { name = desc = null; sort = 0; return false; } }
     public class SmallMessage : UserControl { }

@@ -194,6 +194,24 @@ CREATE TABLE mer_card_storage (Id INTEGER PRIMARY KEY AUTOINCREMENT, Cscode TEXT
 CREATE TABLE mer_card_storage_details (Id INTEGER PRIMARY KEY AUTOINCREMENT, Merid TEXT, Code TEXT, Cardno TEXT,
   Status TEXT, Adddate TEXT, Saledate TEXT, Pincarddate TEXT, Cscode TEXT, Storecode TEXT);
 
+-- Products: a product's barcodes and the units its Units column names by Code (shown by their Title);
+-- packages and the products in them. Sortname and Title shown with a product come from joins.
+CREATE TABLE mer_barcode (ID INTEGER PRIMARY KEY AUTOINCREMENT, Code TEXT, Merid TEXT, Content TEXT, Proid TEXT,
+  Adddate TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Extent1 TEXT, Extent2 TEXT, Extent3 TEXT,
+  Status TEXT DEFAULT '0', Orgid INTEGER);
+
+CREATE TABLE mer_product_units (ID INTEGER PRIMARY KEY AUTOINCREMENT, Code TEXT, Merid TEXT, Title TEXT, Notes TEXT,
+  Adddate TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Extent1 TEXT, Extent2 TEXT, Extent3 TEXT,
+  Status TEXT DEFAULT '0', Orgid INTEGER);
+
+CREATE TABLE mer_package (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Packagecode TEXT,
+  Packagename TEXT, Packageprice REAL, Isdiscount TEXT, Iscredit TEXT, Adddate TEXT, Status TEXT DEFAULT '0',
+  Note TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Storecode TEXT, Proidstr TEXT);
+
+CREATE TABLE mer_pa_related_pr (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Packagecode TEXT,
+  Productcode TEXT, Amount INTEGER, Subtatol REAL, Adddate TEXT, Status TEXT DEFAULT '0', Note TEXT,
+  Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Storecode TEXT, Proname TEXT);
+
 -- Left menu ------------------------------------------------------------------------------------
 INSERT INTO mer_promission (Promissioncode, Title, Actions, Thetype, Orderby, Parentid) VALUES
  ('QX118', '会员管理', 'Members', '1', 1, '0'),
