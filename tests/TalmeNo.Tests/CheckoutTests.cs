@@ -262,8 +262,7 @@ namespace TalmeNo.Tests
             Put("member", "username", "M200", "truename", "李四", "szbalance", "0", "status", "0");
             OPMain main = Session.LogIn();
             ConsumCash cc = Session.Open<ConsumCash>(main);
-            //the first commit's designer hides the 查询订单 button; its handler is run as the button would
-            Action search = () => typeof(ConsumCash).GetMethod("btnSearchOrder_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cc, new object[] { null, EventArgs.Empty });
+            Action search = () => Ui.Find<ButtonX>(cc, "btnSearchOrder").PerformClick();
 
             Ui.MessageBoxes(() => Ui.Find<ButtonX>(cc, "btnReadCard").PerformClick(), w => ReadMember(w, "M200"));
             Assert.Equal(new[] { "该会员没有对应的微网站订单记录！" }, Ui.MessageBoxes(search));

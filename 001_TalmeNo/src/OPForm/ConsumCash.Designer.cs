@@ -401,7 +401,6 @@ namespace TalmeNo.OPForm
             this.btnSearchOrder.TabIndex = 12;
             this.btnSearchOrder.Text = "查询订单";
             this.btnSearchOrder.Tooltip = "挂单";
-            this.btnSearchOrder.Visible = false;
             this.btnSearchOrder.Click += new System.EventHandler(this.btnSearchOrder_Click);
             // 
             // lbDiscount
