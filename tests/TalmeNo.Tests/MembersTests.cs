@@ -240,7 +240,9 @@ namespace TalmeNo.Tests
 
             Field<TextBox>(form, "txtTrueNameI").Text = "孙三三";
             Field<ComboBoxEx>(form, "cbbMLevel").SelectedIndex = 0;
+            Field<ComboBoxEx>(form, "txtExtend0").Text = "B型";
             Assert.Equal(new[] { "保存成功！" }, Ui.MessageBoxes(() => form.tsbSave.PerformClick()));
+            Assert.Equal("B型", Local("SELECT Extend1 FROM mer_member_extendinfo WHERE Membercode = 'M0003'"));
             Assert.Equal(new[] { "孙三三", "L1", "13800000003", "1990-3-7" }, new[] { "truename", "memberlevelid", "mobile", "birthday" }.Select(f => Member("M0003")[f]));
         }
 
@@ -472,8 +474,8 @@ namespace TalmeNo.Tests
             return row;
         }
 
-        /// <summary>Runs SQL on the local database as the data download would.</summary>
-        private static void Local(string sql)
+        /// <summary>Runs SQL on the local database as the data download would; returns the first value read.</summary>
+        private static object Local(string sql)
         {
             Type type = Type.GetType("Mono.Data.Sqlite.SqliteConnection, Mono.Data.Sqlite, Version=4.0.0.0, Culture=neutral, PublicKeyToken=0738eb9f132ed756");
             using (IDbConnection connection = (IDbConnection)Activator.CreateInstance(type, new MemberRegistService().SqlMap.DataSource.ConnectionString))
@@ -481,7 +483,7 @@ namespace TalmeNo.Tests
                 connection.Open();
                 IDbCommand command = connection.CreateCommand();
                 command.CommandText = sql;
-                command.ExecuteNonQuery();
+                return command.ExecuteScalar();
             }
         }
 

@@ -548,6 +548,7 @@ namespace TalmeNo.OPForm
                 // member.
                 if (stat != null && stat.Flag=="00")
                 {
+                    UpdateMemberExtendinfo();
                     if (_ml != null)
                     {
                         // Refreshes the owning list form so it shows the saved values.
