@@ -23,9 +23,9 @@ namespace TalmeNo.OPForm {
         private void tcWeixinConfig_SelectedIndexChanged(object sender, EventArgs e) {
             switch (tcWeixinConfig.SelectedIndex) {
                 case 1:
-                    // A non-empty publicroadStr means InitWXSettingInfoFromServer fetched the
-                    // public-account record during this session, and this tab then skips its sync.
-                    if (!string.IsNullOrEmpty(this.publicroadStr)) {
+                    // Only after InitWXSettingInfoFromServer fetched the public-account record
+                    // during this session is prsetcode known, so only then does this tab sync.
+                    if (string.IsNullOrEmpty(this.publicroadStr)) {
                         return;
                     }
                     // isFirstAutoReply makes the download happen at most once per form instance.
@@ -272,7 +272,7 @@ namespace TalmeNo.OPForm {
                     // check. The menu is therefore considered at most once per form instance, even
                     // when the method returns early below.
                     this.isFirstCustom = true;
-                    if (!String.IsNullOrEmpty(this.publicroadStr))
+                    if (String.IsNullOrEmpty(this.publicroadStr))
                     {
                         return;
                     }

@@ -332,13 +332,13 @@ namespace TalmeNo.OPForm
 			});
 			MerWxsetMultMessageType merWxsetMultMessageType = new MerWxsetMultMessageType();
 			merWxsetMultMessageType.Code = array[1];
-			this.mwmm.Merid = array[2];
+			merWxsetMultMessageType.Merid = array[2];
 			merWxsetMultMessageType.Prsetcode = array[3];
 			merWxsetMultMessageType.Typename = array[4];
 			merWxsetMultMessageType.Description = array[5];
 			if (!string.IsNullOrEmpty(array[6]) && array[6].ToLower() != "null")
 			{
-				this.mwmm.Order = int.Parse(array[6]);
+				merWxsetMultMessageType.Order = int.Parse(array[6]);
 			}
 			merWxsetMultMessageType.Clientuniquekey = array[10];
 			merWxsetMultMessageType.Status = array[14];
@@ -361,7 +361,7 @@ namespace TalmeNo.OPForm
 			merWxsetCustomMenu.Parentcode = array[4];
 			if (!string.IsNullOrEmpty(array[5]) && array[5].ToLower() != "null")
 			{
-				this.mwmm.Order = int.Parse(array[5]);
+				merWxsetCustomMenu.Order = int.Parse(array[5]);
 			}
 			merWxsetCustomMenu.Title = array[6];
 			merWxsetCustomMenu.Functiontype = array[7];

@@ -14,8 +14,6 @@ namespace TalmeNo.OPForm
     public class TypeCardPassword : Office2007Form { public TypeCardPassword(params object[] a) { } }
     public class RoleAdd : Office2007Form { public RoleAdd(params object[] a) { } }
     public class PaConsumList : Office2007Form { public PaConsumList(params object[] a) { } }
-    public class NewPictureAndWordsMsg : Office2007Form { public NewPictureAndWordsMsg(params object[] a) { } }
-    public class NewMutiMessage : Office2007Form { public NewMutiMessage(params object[] a) { } }
     public class MemberCountConsumeSearch : Office2007Form { public MemberCountConsumeSearch(params object[] a) { } }
     public class CustomerSortAdd : Office2007Form { public CustomerSortAdd(params object[] a) { } }
     public class UserSearch : Office2007Form { public UserSearch(params object[] a) { } }
@@ -29,18 +27,7 @@ namespace TalmeNo.OPForm
     public class InventoryRecordDetials : Office2007Form { public InventoryRecordDetials(params object[] a) { } }
     public class CustomerSearch : Office2007Form { public CustomerSearch(params object[] a) { } }
     public class ProductList : Office2007Form { }
-    public static class WXCustomMenuForm { public static bool GenerateCustomMenu(MerWxsetCustomMenu m, List<KeyValuePair<string, string>> l) { return false; } }
-    public static class NewComplexMsgType { public static bool ShowDialog(int mode, out string name, out int sort, out string desc) { name = desc = null; sort = 0; return false; } }
     public static class FilterOrder { public static bool DoFilter(out string id, out DateTime? d) { id = null; d = null; return false; } }
-    public class SmallMessage : UserControl { }
-    public class BigMutiMessage : UserControl { }
-    public class ComplexMessage : UserControl { }
-    public class EditMutiMsg : UserControl { }
-    public class EditComplexMsg : UserControl { }
-}
-namespace TalmeNo.Common.Control
-{
-    public class PictureTemplate : UserControl { }
 }
 namespace TalmeNo.Common.Util
 {

@@ -156,6 +156,64 @@ CREATE TABLE mer_card_storage (Id INTEGER PRIMARY KEY AUTOINCREMENT, Cscode TEXT
 CREATE TABLE mer_card_storage_details (Id INTEGER PRIMARY KEY AUTOINCREMENT, Merid TEXT, Code TEXT, Cardno TEXT,
   Status TEXT, Adddate TEXT, Saledate TEXT, Pincarddate TEXT, Cscode TEXT, Storecode TEXT);
 
+-- WeChat set-up: the store's public account, its replies, menu, materials and micro-site template,
+-- each row also sent to the cloud; the template and function catalogues come from the cloud.
+CREATE TABLE mer_wxset_public_road (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Code TEXT, Merid TEXT,
+  Storecode TEXT, Prtype TEXT, Prwxorgid TEXT, Prwxcode TEXT, Appid TEXT, Appsecret TEXT, Accesstoken TEXT, Url TEXT,
+  Token TEXT, Iswxverified TEXT, Canwxpay TEXT, Adddate TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT,
+  Status TEXT DEFAULT '0', Extent1 TEXT, Extent2 TEXT, Extent3 TEXT);
+
+CREATE TABLE mer_wxset_auto_reply (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Code TEXT, Merid TEXT,
+  Prsetcode TEXT, Armsgtype TEXT, Artype TEXT, Msgcode TEXT, Adddate TEXT, Modifydate TEXT, Uploaddate TEXT,
+  Clientuniquekey TEXT, Status TEXT DEFAULT '0', Extent1 TEXT, Extent2 TEXT, Extent3 TEXT, Rulename TEXT);
+
+CREATE TABLE mer_wxset_keyreply_key (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Code TEXT, Rulename TEXT,
+  Merid TEXT, Prsetcode TEXT, Arcode TEXT, Keycode TEXT, Exactmatch TEXT, Adddate TEXT, Modifydate TEXT, Uploaddate TEXT,
+  Clientuniquekey TEXT, Status TEXT DEFAULT '0', Extent1 TEXT, Extent2 TEXT, Armsgtype TEXT, Msgcode TEXT, Extent3 TEXT);
+
+CREATE TABLE mer_wxset_message (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Code TEXT, Merid TEXT,
+  Prsetcode TEXT, Typecode TEXT, Msgtype TEXT, Content TEXT, Mediaid TEXT, Thumbmediaid TEXT, Mediaurl TEXT,
+  Hqmediaurl TEXT, Title TEXT, Description TEXT, Adddate TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT,
+  Status TEXT DEFAULT '0', Extent1 TEXT, Extent2 TEXT, Extent3 TEXT);
+
+CREATE TABLE mer_wxset_message_type (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Code TEXT, Merid TEXT,
+  Prsetcode TEXT, Msgtype TEXT, Typename TEXT, Description TEXT, "Order" INTEGER, Adddate TEXT, Modifydate TEXT,
+  Uploaddate TEXT, Clientuniquekey TEXT, Status TEXT DEFAULT '0', Extent1 TEXT, Extent2 TEXT, Extent3 TEXT);
+
+CREATE TABLE mer_wxset_complex_message (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Code TEXT, Multcode TEXT,
+  Merid TEXT, Prsetcode TEXT, Typecode TEXT, Msgtype TEXT, Author TEXT, Summary TEXT, Content TEXT, Description TEXT,
+  Picurl TEXT, Url TEXT, Showpic TEXT, Title TEXT, Adddate TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT,
+  Status TEXT DEFAULT '0', Extent1 TEXT, Extent2 TEXT, Extent3 TEXT);
+
+CREATE TABLE mer_wxset_complex_message_type (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Code TEXT,
+  Merid TEXT, Prsetcode TEXT, Typename TEXT, Description TEXT, "Order" INTEGER, Adddate TEXT, Modifydate TEXT,
+  Uploaddate TEXT, Clientuniquekey TEXT, Status TEXT DEFAULT '0', Extent1 TEXT, Extent2 TEXT, Extent3 TEXT);
+
+CREATE TABLE mer_wxset_mult_message (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Code TEXT, Merid TEXT,
+  Prsetcode TEXT, Typecode TEXT, Msgtype TEXT, Submsgcode TEXT, "Order" INTEGER, Adddate TEXT, Modifydate TEXT,
+  Uploaddate TEXT, Clientuniquekey TEXT, Status TEXT DEFAULT '0', Extent1 TEXT, Extent2 TEXT, Extent3 TEXT);
+
+CREATE TABLE mer_wxset_mult_message_type (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Code TEXT, Merid TEXT,
+  Prsetcode TEXT, Typename TEXT, Description TEXT, "Order" INTEGER, Adddate TEXT, Modifydate TEXT, Uploaddate TEXT,
+  Clientuniquekey TEXT, Status TEXT DEFAULT '0', Extent1 TEXT, Extent2 TEXT, Extent3 TEXT);
+
+CREATE TABLE mer_wxset_custom_menu (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Code TEXT, Merid TEXT,
+  Prsetcode TEXT, Parentcode TEXT, Title TEXT, Functiontype TEXT, Menukey TEXT, Functioncode TEXT, "Order" INTEGER,
+  Adddate TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Status TEXT DEFAULT '0', Extent1 TEXT,
+  Extent2 TEXT, Extent3 TEXT);
+
+CREATE TABLE mer_wxset_wstemplate (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Code TEXT, Merid TEXT,
+  Prsetcode TEXT, Templatecode TEXT, Adddate TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT,
+  Status TEXT DEFAULT '0', Extent1 TEXT, Extent2 TEXT, Extent3 TEXT);
+
+CREATE TABLE mer_wxset_wstemplate_lib (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Code TEXT, Pictureurl TEXT,
+  Typecode TEXT, Typename TEXT, Templatecode TEXT, Title TEXT, Name TEXT, Description TEXT, "Order" INTEGER,
+  Adddate TEXT, Status TEXT DEFAULT '0', Extent1 TEXT, Extent2 TEXT, Extent3 TEXT, Uploaddate TEXT);
+
+CREATE TABLE mer_wxset_wst_function_lib (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Code TEXT,
+  Templatecode TEXT, Title TEXT, Description TEXT, Adddate TEXT, Status TEXT DEFAULT '0', Extent1 TEXT, Extent2 TEXT,
+  Extent3 TEXT, Uploaddate TEXT);
+
 -- Left menu ------------------------------------------------------------------------------------
 INSERT INTO mer_promission (Promissioncode, Title, Actions, Thetype, Orderby, Parentid) VALUES
  ('QX118', '会员管理', 'Members', '1', 1, '0'),
