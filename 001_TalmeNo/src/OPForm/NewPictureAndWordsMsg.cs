@@ -25,7 +25,6 @@ namespace TalmeNo.OPForm
         /// 修改时为被修改的消息，新建时为 null
         /// </summary>
         private MerWxsetComplexMessage _message;
-        private bool _picChanged;
 
         public NewPictureAndWordsMsg(SelectPictureAndWords spaw, string prcode, string typecode)
         {
@@ -88,7 +87,6 @@ namespace TalmeNo.OPForm
             if (ofd.ShowDialog() == DialogResult.OK)
             {
                 picCover.Image = Image.FromFile(ofd.FileName);
-                _picChanged = true;
             }
         }
 
@@ -111,7 +109,7 @@ namespace TalmeNo.OPForm
                 message.Content = txtContent.Text.Trim();
                 message.Url = txtUrl.Text.Trim();
                 message.Showpic = chbShowpic.Checked ? "0" : "1";
-                if (_picChanged && picCover.Image != null)
+                if (picCover.Image != null)
                 {
                     message.Picurl = string.Format("{0:yyyyMMddHHmmss}", DateTime.Now) + ".png";
                     OPCommon.TurnByteToImage(message.Picurl, Convert.ToBase64String(OPCommon.ImgToByte(picCover.Image)));

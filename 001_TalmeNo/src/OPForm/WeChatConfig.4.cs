@@ -426,7 +426,7 @@ namespace TalmeNo.OPForm
                                 this.mwar.Code = selectedRule.Code;
                                 this.mearService.UpdateWxsetAutoReply(this.mwar);
                                 this.mwkrkService.DeleteWxsetKeyReplyKey(this.mwar.Code);
-                                ret = mon.MER_WXSET_AUTOREPLY(selectedRule.ID.ToString(), mwar.Code, OPStaticVar.MerID, this._prcode, this.mwar.Artype, this.mwar.Rulename, this.mwar.Armsgtype, this.mwar.Msgcode, this.mwar.Adddate.ToString("yyyy-MM-dd hh:mm:ss"), DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss"), "", OPStaticVar.UniqueKey, "", "", "", "1");
+                                ret = mon.MER_WXSET_AUTOREPLY(selectedRule.ID.ToString(), mwar.Code, OPStaticVar.MerID, this._prcode, this.mwar.Artype, this.mwar.Rulename, this.mwar.Armsgtype, this.mwar.Msgcode, this.mwar.Adddate.ToString("yyyy-MM-dd hh:mm:ss"), DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss"), "", OPStaticVar.UniqueKey, "", "", "", "0");
                             }
                             this.mon.MER_WXSET_KEYREPLYKEYDELETE(OPStaticVar.MerID, this._prcode, this.mwar.Code, OPStaticVar.UniqueKey);
                             for (int i = 0; i < this.lvKeywords.Items.Count; i++)
