@@ -79,9 +79,47 @@ CREATE TABLE mer_consuming_sort (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INT
   Description TEXT, Adddate TEXT, Note TEXT, Status TEXT DEFAULT '0', Sortcode TEXT, Modifydate TEXT,
   Uploaddate TEXT, Clientuniquekey TEXT, Parentcode TEXT, Storecode TEXT);
 
+CREATE TABLE mer_product_info (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Proid TEXT,
+  Proname TEXT, Proretailprice REAL, Prowholesaleprice REAL, Protype TEXT, Probrand TEXT, Proaddress TEXT,
+  Proimage TEXT, Proisbargainprice TEXT, Probargainprice REAL, Proishidden TEXT, Adddate TEXT, Note TEXT,
+  Status TEXT DEFAULT '0', Sortid TEXT, Chcode TEXT, Isfull TEXT, Enablescore TEXT, Enablediscount TEXT,
+  Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Sortname TEXT, Storecode TEXT, Storename TEXT,
+  Imagebinarystream TEXT, Version TEXT, Units TEXT, Prepurchaseprice REAL, Presellprice REAL, Beginamount INTEGER,
+  Unitscost REAL, Begintotalprice REAL, Whcode TEXT, Whname TEXT, Currentamount INTEGER, Isserviceproduct TEXT,
+  Issale TEXT, Content TEXT, Title TEXT, Packagecode TEXT, Issaleflag TEXT, Billingcycle TEXT, Amount TEXT,
+  Price TEXT, Isonshelves TEXT, Source TEXT);
+
 CREATE TABLE mer_staff_post (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Postcode TEXT,
   Postname TEXT, Postorder INTEGER, Adddate TEXT, Note TEXT, Status TEXT DEFAULT '0', Modifydate TEXT,
   Uploaddate TEXT, Clientuniquekey TEXT);
+
+-- Records and refunds: orders, their lines and point records as the data download keeps them
+-- locally (the record search, the refund list and the return screen read and write them).
+-- Levelname, Storename and Truename shown with orders come from joins.
+CREATE TABLE mer_order (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Orderid TEXT, Merid TEXT,
+  Membercode TEXT, Adddate TEXT, Orderamount REAL, Discountamount REAL, Amount INTEGER,
+  Status TEXT DEFAULT '0', Theyshow TEXT, Creator TEXT, Originalorder TEXT, Refundableamount REAL,
+  Ordercredit REAL, Refundablecredit REAL, Username TEXT, Cardamount REAL, Cashamount REAL, Bankamount REAL,
+  Hongbaoamount REAL, Checkamount REAL, Scoreamount REAL, ScorePayScore REAL, Otheramount REAL,
+  Bankcardno TEXT, Note TEXT, Referno TEXT, Invoiceno TEXT, Termdate TEXT, Storecode TEXT, Modifydate TEXT,
+  Uploaddate TEXT, Clientuniquekey TEXT, Truename TEXT, Levelname TEXT, Proname TEXT, Storename TEXT,
+  Startdate TEXT, Enddate TEXT, Starttime TEXT, Endtime TEXT, Lastdate TEXT, Retails REAL, Hangaoorderid TEXT,
+  Szcardtrk2 TEXT, Szpasswd TEXT, Szmoney TEXT, Szcardno TEXT, Funtype TEXT, Mobile TEXT, Alipayamount REAL,
+  Alipayaccount TEXT, Alipaystatus TEXT, Originalamount REAL, Typeflag TEXT, Hasinventory TEXT, Paytype TEXT,
+  Tenpayamount TEXT, Method TEXT, Sendpay REAL, Randomcode TEXT, Reductionmoney REAL, Address TEXT,
+  Sendmember TEXT, Tel TEXT, Frommicroweb TEXT, Szposconds TEXT, Laiyuan TEXT, Paystate TEXT,
+  Couponname TEXT);
+
+CREATE TABLE mer_consuming_record (Id INTEGER PRIMARY KEY AUTOINCREMENT, Code TEXT, Orgid INTEGER, Merid TEXT,
+  Proname TEXT, Price REAL, Amount INTEGER, Discountfactor REAL, Prefreightamount REAL, Originalamount REAL,
+  Integral REAL, Adddate TEXT, Note TEXT, Status TEXT DEFAULT '0', Orderid TEXT, Type TEXT, Isbargin TEXT,
+  Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Proretailprice REAL, Proisbargainprice TEXT,
+  Probargainprice REAL, Enablescore TEXT, Enablediscount TEXT, Proid TEXT);
+
+CREATE TABLE mer_credit_record (ID INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT,
+  Operatetype TEXT, Operateman TEXT, OperateTrueName TEXT, Source TEXT, Score REAL, Storecode TEXT,
+  StoreName TEXT, Adddate TEXT, Note TEXT, Membercode TEXT, Modifydate TEXT, Uploaddate TEXT,
+  Clientuniquekey TEXT);
 
 -- Which registration fields a merchant requires (synced; without a row the mobile is required).
 CREATE TABLE mer_business_config (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Code TEXT, Merid TEXT,
@@ -155,6 +193,24 @@ CREATE TABLE mer_card_storage (Id INTEGER PRIMARY KEY AUTOINCREMENT, Cscode TEXT
 
 CREATE TABLE mer_card_storage_details (Id INTEGER PRIMARY KEY AUTOINCREMENT, Merid TEXT, Code TEXT, Cardno TEXT,
   Status TEXT, Adddate TEXT, Saledate TEXT, Pincarddate TEXT, Cscode TEXT, Storecode TEXT);
+
+-- Products: a product's barcodes and the units its Units column names by Code (shown by their Title);
+-- packages and the products in them. Sortname and Title shown with a product come from joins.
+CREATE TABLE mer_barcode (ID INTEGER PRIMARY KEY AUTOINCREMENT, Code TEXT, Merid TEXT, Content TEXT, Proid TEXT,
+  Adddate TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Extent1 TEXT, Extent2 TEXT, Extent3 TEXT,
+  Status TEXT DEFAULT '0', Orgid INTEGER);
+
+CREATE TABLE mer_product_units (ID INTEGER PRIMARY KEY AUTOINCREMENT, Code TEXT, Merid TEXT, Title TEXT, Notes TEXT,
+  Adddate TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Extent1 TEXT, Extent2 TEXT, Extent3 TEXT,
+  Status TEXT DEFAULT '0', Orgid INTEGER);
+
+CREATE TABLE mer_package (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Packagecode TEXT,
+  Packagename TEXT, Packageprice REAL, Isdiscount TEXT, Iscredit TEXT, Adddate TEXT, Status TEXT DEFAULT '0',
+  Note TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Storecode TEXT, Proidstr TEXT);
+
+CREATE TABLE mer_pa_related_pr (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Packagecode TEXT,
+  Productcode TEXT, Amount INTEGER, Subtatol REAL, Adddate TEXT, Status TEXT DEFAULT '0', Note TEXT,
+  Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Storecode TEXT, Proname TEXT);
 
 -- WeChat set-up: the store's public account, its replies, menu, materials and micro-site template,
 -- each row also sent to the cloud; the template and function catalogues come from the cloud.
