@@ -14,7 +14,6 @@ namespace TalmeNo.OPForm
     public class MemberInfoExtendAdd : Office2007Form { public TextBox txtList = new TextBox(); }
     public class CommisionSet : Office2007Form { public void setCCommisionList() { } }
     public class VouchersNew : Office2007Form { public void InitMemberInfo(Mermemberinfo m) { } }
-    public class SelectTimeItems : Office2007Form { public SelectTimeItems(TimeConsum t, IList<MerProductInfo> l) { } }
     public class ProductInfoAdd : Office2007Form { public PictureBox picboxProduct = new PictureBox(); }
     public class ApplyForCard : Office2007Form { public ApplyForCard() { } public ApplyForCard(MerCardApply m) { } public void FillTemplateInfo(MerCardTemplateLib l) { } }
     public class ConsumeAction : ConsumCash { }

@@ -78,6 +78,28 @@ CREATE TABLE mer_staff_post (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER
   Postname TEXT, Postorder INTEGER, Adddate TEXT, Note TEXT, Status TEXT DEFAULT '0', Modifydate TEXT,
   Uploaddate TEXT, Clientuniquekey TEXT);
 
+CREATE TABLE mer_product_info (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Proid TEXT,
+  Proname TEXT, Proretailprice REAL, Prowholesaleprice REAL, Protype TEXT, Probrand TEXT, Proaddress TEXT,
+  Proimage TEXT, Proisbargainprice TEXT, Probargainprice REAL, Proishidden TEXT, Adddate TEXT, Note TEXT,
+  Status TEXT DEFAULT '0', Sortid TEXT, Chcode TEXT, Isfull TEXT, Enablescore TEXT, Enablediscount TEXT,
+  Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Sortname TEXT, Storecode TEXT, Storename TEXT,
+  Imagebinarystream TEXT, Version TEXT, Units TEXT, Prepurchaseprice REAL, Presellprice REAL, Beginamount INTEGER,
+  Unitscost REAL, Begintotalprice REAL, Whcode TEXT, Whname TEXT, Currentamount INTEGER, Isserviceproduct TEXT,
+  Issale TEXT, Content TEXT, Title TEXT, Currentpage INTEGER, Skipnumber INTEGER, Packagecode TEXT, Channelstr TEXT,
+  Issaleflag TEXT, Billingcycle TEXT, Overtimerulestr TEXT, Chargingrulestr TEXT, Barcodestr TEXT, Amount TEXT,
+  Price TEXT, Isonshelves TEXT, Source TEXT);
+
+CREATE TABLE mer_sale_outbound (ID INTEGER PRIMARY KEY AUTOINCREMENT, Merid TEXT, Socode TEXT, Cuscode TEXT,
+  Cusname TEXT, Totalquntity INTEGER, Totaldiscountmoney REAL, Totalmoney REAL, Paymoney REAL, Discountrate REAL,
+  Discountmoney REAL, Discountedmoney REAL, Payment TEXT, Status TEXT DEFAULT '0', Notes TEXT, Creator TEXT,
+  Adddate TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Orgid INTEGER, Mersaledetailsstr TEXT,
+  Currentpage TEXT, Skipnumber TEXT, Truename TEXT, Membername TEXT, Membercode TEXT, Storecode TEXT);
+
+CREATE TABLE mer_sale_details (ID INTEGER PRIMARY KEY AUTOINCREMENT, Merid TEXT, Socode TEXT, Sdcode TEXT,
+  Proid TEXT, Proname TEXT, Units TEXT, Title TEXT, Quntity INTEGER, Unitsprice REAL, Discountrate REAL,
+  Discountmoney REAL, Salemoney REAL, Whcode TEXT, Whname TEXT, Status TEXT DEFAULT '0', Notes TEXT, Adddate TEXT,
+  Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Orgid INTEGER);
+
 -- Left menu ------------------------------------------------------------------------------------
 INSERT INTO mer_promission (Promissioncode, Title, Actions, Thetype, Orderby, Parentid) VALUES
  ('QX118', '会员管理', 'Members', '1', 1, '0'),
