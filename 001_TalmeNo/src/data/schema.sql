@@ -99,6 +99,7 @@ CREATE TABLE mer_sale_details (ID INTEGER PRIMARY KEY AUTOINCREMENT, Merid TEXT,
   Proid TEXT, Proname TEXT, Units TEXT, Title TEXT, Quntity INTEGER, Unitsprice REAL, Discountrate REAL,
   Discountmoney REAL, Salemoney REAL, Whcode TEXT, Whname TEXT, Status TEXT DEFAULT '0', Notes TEXT, Adddate TEXT,
   Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Orgid INTEGER);
+
 -- Checkout: members with their IC card, IC card recharges, staff and their consumption commissions.
 -- Levelname, Storename, Postname and Proname shown with these rows come from joins.
 CREATE TABLE mer_memberinfo (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Levelcode TEXT, Flag TEXT,
