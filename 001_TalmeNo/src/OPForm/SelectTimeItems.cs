@@ -16,7 +16,7 @@ namespace TalmeNo.OPForm
         public SelectTimeItems(TimeConsum tc, IList<MerProductInfo> productList)
         {
             InitializeComponent();
-            this.CenterToParent();
+            this.CenterToScreen();
             _tc = tc;
             for (int i = 0; i < productList.Count; i++)
             {
