@@ -83,7 +83,7 @@ namespace TalmeNo.Tests
         /// </summary>
         private static void PayByCard(Form window, string password, List<string> amounts = null)
         {
-            if (window.GetType().Name == "Cashier" && window.Visible && window.Tag == null)
+            if (window.GetType().Name == "Cashier" && window.Modal && window.Visible && window.Tag == null)
             {
                 window.Tag = "paying";
                 amounts?.Add(Ui.Find<LabelX>(window, "lblTotalAmount").Text);
