@@ -20,7 +20,7 @@ namespace BackOffice
         {
             RecordStore store = server.Store;
 
-            //增加计次：付款（储值卡、积分）并把各项目的次数记到会员名下
+            //增加计次：计库存时先查库存（不足回 072），付款（储值卡、积分）并把各项目的次数记到会员名下
             server.Register("online/countAdd.do", r => Counts.CountAdd(store, r));
 
             //会员可用的计次项目
@@ -120,6 +120,19 @@ namespace BackOffice
                 {
                     return Reply.Fail("022");
                 }
+                List<Dictionary<string, string>> items = Items(r.Get("countitemstr"));
+                if (r.Get("hasinventory") == "0")
+                {
+                    foreach (Dictionary<string, string> item in items)
+                    {
+                        Dictionary<string, string> product = Product(store, item.Get("proid"));
+                        if (product != null && product.Get("isserviceproduct") != "0" && product.Get("currentamount") != string.Empty
+                            && Members.Amount(product, "currentamount") < Members.Amount(item, "rechargecount"))
+                        {
+                            return Reply.Fail("072");
+                        }
+                    }
+                }
                 Reply refused = Pay(member, r, Members.Amount(r, "cardamount"), Members.Amount(r, "scorepayscore"));
                 if (refused != null)
                 {
@@ -129,7 +142,7 @@ namespace BackOffice
                 Members.Add(member, "sumscore", Members.Amount(r, "countcredit") - Members.Amount(r, "scorepayscore"));
 
                 string now = Now();
-                foreach (Dictionary<string, string> item in Items(r.Get("countitemstr")))
+                foreach (Dictionary<string, string> item in items)
                 {
                     Dictionary<string, string> product = Product(store, item.Get("proid"));
                     item["merid"] = r.Get("merid");

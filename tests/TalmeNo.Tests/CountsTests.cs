@@ -182,7 +182,7 @@ namespace TalmeNo.Tests
         }
 
         [Fact]
-        public void AddingCountsRefusesUnknownGoodsZeroCountsAndARefusedCardPayment()
+        public void AddingCountsRefusesUnknownGoodsZeroCountsShortStockAndARefusedCardPayment()
         {
             OPMain main = Session.LogIn();
             CountAdd ca = OpenCountAdd(main);
@@ -194,6 +194,11 @@ namespace TalmeNo.Tests
 
             list.Items[0].SubItems[2].Text = "2";
             ca.getAmountNumber();
+            Dictionary<string, string> product = store.Table("product").Single(p => p.Get("proid") == "P01");
+            product["isserviceproduct"] = "1";
+            product["currentamount"] = "1";
+            Assert.Equal(new[] { "产品【】库存不足！" }, Ui.MessageBoxes(() => Ui.Find<ButtonX>(ca, "btnAddCount").PerformClick(), w => PayByCard(w, "123456")));
+            product.Remove("currentamount");
             Assert.Equal(new[] { "密码错误，已经输错1次，还有4次！" }, Ui.MessageBoxes(() => Ui.Find<ButtonX>(ca, "btnAddCount").PerformClick(), w => PayByCard(w, "654321")));
             Member()["szbalance"] = "40.00";
             Assert.Equal(new[] { "增加计次失败，金额不足！" }, Ui.MessageBoxes(() => Ui.Find<ButtonX>(ca, "btnAddCount").PerformClick(), w => PayByCard(w, "123456")));
