@@ -374,8 +374,12 @@ namespace TalmeNo.Tests
             Assert.Equal(new[] { "M01" }, Rows(list, 1));
 
             Ui.MessageBoxes(() => Ui.Find<ButtonX>(tc, "buttonX1").PerformClick());
+            SelectTimeItems select = Application.OpenForms.OfType<SelectTimeItems>().Single();
+            Ui.Find<ListView>(select, "lvTimeItems").SelectedIndices.Clear();
+            Assert.Equal(new[] { "请选择计时项目！" }, Ui.MessageBoxes(() => Ui.Find<ButtonX>(select, "btnSure").PerformClick()));
+            Ui.Find<ListView>(select, "lvTimeItems").Items[0].Selected = true;
             string prompt = null;
-            Ui.MessageBoxes(() => Ui.Find<ButtonX>(Application.OpenForms.OfType<SelectTimeItems>().Single(), "btnSure").PerformClick(), w =>
+            Ui.MessageBoxes(() => Ui.Find<ButtonX>(select, "btnSure").PerformClick(), w =>
             {
                 ReadCard(w);
                 if (w is MemberLogin && w.Visible)
