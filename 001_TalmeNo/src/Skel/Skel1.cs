@@ -7,5 +7,4 @@ using TalmeNo.Models;
 
 namespace TalmeNo.OPForm
 {
-    public class SelectTimeItems : Office2007Form { public SelectTimeItems(TimeConsum t, IList<MerProductInfo> l) { } }
 }

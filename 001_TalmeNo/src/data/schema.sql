@@ -270,6 +270,17 @@ CREATE TABLE mer_wxset_wst_function_lib (Id INTEGER PRIMARY KEY AUTOINCREMENT, O
   Templatecode TEXT, Title TEXT, Description TEXT, Adddate TEXT, Status TEXT DEFAULT '0', Extent1 TEXT, Extent2 TEXT,
   Extent3 TEXT, Uploaddate TEXT);
 
+CREATE TABLE mer_sale_outbound (ID INTEGER PRIMARY KEY AUTOINCREMENT, Merid TEXT, Socode TEXT, Cuscode TEXT,
+  Cusname TEXT, Totalquntity INTEGER, Totaldiscountmoney REAL, Totalmoney REAL, Paymoney REAL, Discountrate REAL,
+  Discountmoney REAL, Discountedmoney REAL, Payment TEXT, Status TEXT DEFAULT '0', Notes TEXT, Creator TEXT,
+  Adddate TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Orgid INTEGER, Mersaledetailsstr TEXT,
+  Currentpage TEXT, Skipnumber TEXT, Truename TEXT, Membername TEXT, Membercode TEXT, Storecode TEXT);
+
+CREATE TABLE mer_sale_details (ID INTEGER PRIMARY KEY AUTOINCREMENT, Merid TEXT, Socode TEXT, Sdcode TEXT,
+  Proid TEXT, Proname TEXT, Units TEXT, Title TEXT, Quntity INTEGER, Unitsprice REAL, Discountrate REAL,
+  Discountmoney REAL, Salemoney REAL, Whcode TEXT, Whname TEXT, Status TEXT DEFAULT '0', Notes TEXT, Adddate TEXT,
+  Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Orgid INTEGER);
+
 -- Left menu ------------------------------------------------------------------------------------
 INSERT INTO mer_promission (Promissioncode, Title, Actions, Thetype, Orderby, Parentid) VALUES
  ('QX118', '会员管理', 'Members', '1', 1, '0'),
