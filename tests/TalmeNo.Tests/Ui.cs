@@ -12,8 +12,9 @@ namespace TalmeNo.Tests
         /// <summary>
         /// Runs action; every message box it raises is closed at once and its text kept. Any other
         /// window that is open meanwhile is handed to onWindow, which can fill it in and close it.
+        /// A box that asks is answered with answer (closing it answers Cancel).
         /// </summary>
-        public static List<string> MessageBoxes(Action action, Action<Form> onWindow = null)
+        public static List<string> MessageBoxes(Action action, Action<Form> onWindow = null, DialogResult answer = DialogResult.Cancel)
         {
             List<string> texts = new List<string>();
             Timer timer = new Timer { Interval = 50 };
@@ -22,7 +23,7 @@ namespace TalmeNo.Tests
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                 {
                     texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-                    box.Close();
+                    box.DialogResult = answer;
                 }
                 foreach (Form window in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name != "MessageBoxForm").ToList())
                 {

@@ -68,6 +68,9 @@ namespace TalmeNo.OPForm
         private DevComponents.DotNetBar.ControlContainerItem controlContainerItem1;
         private DevComponents.DotNetBar.LabelX lblEndDate;
         private System.Windows.Forms.Label lblNoviceGuide;
+        private System.Windows.Forms.ContextMenuStrip cmsShortCut;
+        private System.Windows.Forms.ToolStripMenuItem menuAddShortCut;
+        private System.Windows.Forms.ToolStripMenuItem menuDeleteShortCut;
 
         public bool exitFlag = true;
 
@@ -589,6 +592,73 @@ namespace TalmeNo.OPForm
         {
             // KeyPreview is on, so keys reach here even while a child control has focus.
             showForm(e.KeyData.ToString());
+        }
+        //桌面右键菜单：可添加的功能（角色能打开、尚未设快捷方式的）与已有的快捷方式
+        private void cmsShortCut_Opening(object sender, CancelEventArgs e)
+        {
+            menuAddShortCut.DropDownItems.Clear();
+            menuDeleteShortCut.DropDownItems.Clear();
+            MerUserShortCut userCut = new MerUserShortCut();
+            userCut.Username = OPStaticVar.LoginUserInfo.Username;
+            userCut.Rolecode = OPStaticVar.LoginUserInfo.Rolecode;
+            IList<MerUserShortCut> list = new MerUserSCutService().GetMerUserCutRecords(userCut);
+            foreach (MerPromission promission in new MerPromissionService().GetAllPromissionPart(userCut))
+            {
+                ToolStripMenuItem item = new ToolStripMenuItem(promission.Title);
+                item.Name = promission.Actions;
+                item.Tag = promission;
+                item.Click += new EventHandler(menuAddShortCutItem_Click);
+                menuAddShortCut.DropDownItems.Add(item);
+            }
+            foreach (MerUserShortCut userSCut in list)
+            {
+                ToolStripMenuItem item = new ToolStripMenuItem(userSCut.Functionname + "(" + userSCut.Shortcut + ")");
+                item.Name = userSCut.Formname;
+                item.Tag = userSCut;
+                item.Click += new EventHandler(menuDeleteShortCutItem_Click);
+                menuDeleteShortCut.DropDownItems.Add(item);
+            }
+            // Only five tiles are shown (getShort), so no more are offered.
+            menuAddShortCut.Enabled = list.Count < 5 && menuAddShortCut.DropDownItems.Count > 0;
+            menuDeleteShortCut.Enabled = list.Count > 0;
+        }
+        //添加快捷方式：用第一个未被占用的快捷键
+        private void menuAddShortCutItem_Click(object sender, EventArgs e)
+        {
+            MerPromission promission = (MerPromission)((ToolStripMenuItem)sender).Tag;
+            MerUserSCutService service = new MerUserSCutService();
+            MerUserShortCut userCut = new MerUserShortCut();
+            userCut.Username = OPStaticVar.LoginUserInfo.Username;
+            IList<MerUserShortCut> list = service.GetMerUserCutRecords(userCut);
+            foreach (ShortCutInfo key in service.GetShortCutRecords(userCut))
+            {
+                if (service.getMerUserShortByF(key.Shortcut) == null)
+                {
+                    MerUserShortCut userSCut = new MerUserShortCut();
+                    userSCut.Merid = OPStaticVar.MerID;
+                    userSCut.Username = OPStaticVar.LoginUserInfo.Username;
+                    userSCut.Rolecode = OPStaticVar.LoginUserInfo.Rolecode;
+                    userSCut.Functionname = promission.Title;
+                    userSCut.Formname = promission.Actions;
+                    userSCut.Shortcut = key.Shortcut;
+                    userSCut.Shortcutid = key.Id;
+                    userSCut.OrderId = list.Count + 1;
+                    userSCut.Status = "0";
+                    service.InsertMerUserCut(userSCut);
+                    getShort();
+                    return;
+                }
+            }
+            MessageBox.Show("没有可用的快捷键！", OPStaticVar.TipTitle);
+        }
+        //删除快捷方式，其后的快捷方式依次前移
+        private void menuDeleteShortCutItem_Click(object sender, EventArgs e)
+        {
+            MerUserShortCut userSCut = (MerUserShortCut)((ToolStripMenuItem)sender).Tag;
+            MerUserSCutService service = new MerUserSCutService();
+            service.DeleteMerUserCut(userSCut);
+            service.UpdateMerUserCutOrderAfterDelete(userSCut);
+            getShort();
         }
         private void picLogo_Click(object sender, EventArgs e)
         {
@@ -1786,6 +1856,9 @@ namespace TalmeNo.OPForm
             this.NicontextMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.menuAbout = new System.Windows.Forms.ToolStripMenuItem();
             this.nemuExit = new System.Windows.Forms.ToolStripMenuItem();
+            this.cmsShortCut = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.menuAddShortCut = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuDeleteShortCut = new System.Windows.Forms.ToolStripMenuItem();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.timer2 = new System.Windows.Forms.Timer(this.components);
             this.panel2 = new System.Windows.Forms.Panel();
@@ -1917,6 +1990,7 @@ namespace TalmeNo.OPForm
             // superTabControlPanel1
             // 
             this.superTabControlPanel1.Controls.Add(this.paBack);
+            this.superTabControlPanel1.ContextMenuStrip = this.cmsShortCut;
             this.superTabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.superTabControlPanel1.Location = new System.Drawing.Point(0, 30);
             this.superTabControlPanel1.Name = "superTabControlPanel1";
@@ -1929,6 +2003,7 @@ namespace TalmeNo.OPForm
             this.paBack.BackColor = System.Drawing.Color.Transparent;
             this.paBack.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("paBack.BackgroundImage")));
             this.paBack.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+            this.paBack.ContextMenuStrip = this.cmsShortCut;
             this.paBack.Location = new System.Drawing.Point(257, 19);
             this.paBack.Name = "paBack";
             this.paBack.Size = new System.Drawing.Size(700, 510);
@@ -1982,6 +2057,27 @@ namespace TalmeNo.OPForm
             this.nemuExit.Size = new System.Drawing.Size(124, 22);
             this.nemuExit.Text = "退出";
             this.nemuExit.Click += new System.EventHandler(this.nemuExit_Click);
+            // 
+            // cmsShortCut
+            // 
+            this.cmsShortCut.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.menuAddShortCut,
+            this.menuDeleteShortCut});
+            this.cmsShortCut.Name = "cmsShortCut";
+            this.cmsShortCut.Size = new System.Drawing.Size(149, 48);
+            this.cmsShortCut.Opening += new System.ComponentModel.CancelEventHandler(this.cmsShortCut_Opening);
+            // 
+            // menuAddShortCut
+            // 
+            this.menuAddShortCut.Name = "menuAddShortCut";
+            this.menuAddShortCut.Size = new System.Drawing.Size(148, 22);
+            this.menuAddShortCut.Text = "添加快捷方式";
+            // 
+            // menuDeleteShortCut
+            // 
+            this.menuDeleteShortCut.Name = "menuDeleteShortCut";
+            this.menuDeleteShortCut.Size = new System.Drawing.Size(148, 22);
+            this.menuDeleteShortCut.Text = "删除快捷方式";
             // 
             // timer1
             // 

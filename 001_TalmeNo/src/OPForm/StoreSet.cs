@@ -137,13 +137,14 @@ namespace TalmeNo.OPForm
             string url = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/getStorefrontByCurrentStorecode.do";
             string responseStr = HttpHelper.SendPostHttpRequest<MerStorefront>(url, msfObj);
 
-            IList<MerStorefront> _IListMerUserInfo = null;
-            if (XmlHelper.GetInstance().TurnXmlToList<MerStorefront>(responseStr) != null)
+            // Rows handed in (a search result) are shown as they are.
+            IList<MerStorefront> _IListMerUserInfo = msf;
+            if (msf == null && XmlHelper.GetInstance().TurnXmlToList<MerStorefront>(responseStr) != null)
             {
                 // The parsed result is a table whose "list" entry holds the rows.
                 _IListMerUserInfo = (IList<MerStorefront>)(XmlHelper.GetInstance().TurnXmlToList<MerStorefront>(responseStr))["list"];
             }
-            else
+            else if (msf == null)
             {
                 // A reply that cannot be parsed ends here with the list left empty.
                 return;

@@ -14,19 +14,16 @@ namespace TalmeNo.OPForm
     public class TypeCardPassword : Office2007Form { public TypeCardPassword(params object[] a) { } }
     public class SaleCardSucceedly : Office2007Form { public SaleCardSucceedly(params object[] a) { } }
     public class SaleCardFailly : Office2007Form { public SaleCardFailly(params object[] a) { } }
-    public class RoleAdd : Office2007Form { public RoleAdd(params object[] a) { } }
     public class PaConsumList : Office2007Form { public PaConsumList(params object[] a) { } }
     public class NewPictureAndWordsMsg : Office2007Form { public NewPictureAndWordsMsg(params object[] a) { } }
     public class NewMutiMessage : Office2007Form { public NewMutiMessage(params object[] a) { } }
     public class MemberCountConsumeSearch : Office2007Form { public MemberCountConsumeSearch(params object[] a) { } }
     public class CustomerSortAdd : Office2007Form { public CustomerSortAdd(params object[] a) { } }
     public class BindCard : Office2007Form { public BindCard(params object[] a) { } }
-    public class UserSearch : Office2007Form { public UserSearch(params object[] a) { } }
     public class UnLockListInfo : Office2007Form { public UnLockListInfo(params object[] a) { } }
     public class TheyShow : Office2007Form { public TheyShow(params object[] a) { } }
     public class SupplierSearch : Office2007Form { public SupplierSearch(params object[] a) { } }
     public class SupplierAdd : Office2007Form { public SupplierAdd(params object[] a) { } }
-    public class StoreSearch : Office2007Form { public StoreSearch(params object[] a) { } }
     public class SelectStaff : Office2007Form { public SelectStaff(params object[] a) { } }
     public class ReportRFMSearch : Office2007Form { public ReportRFMSearch(params object[] a) { } }
     public class ReportIncomeSearch : Office2007Form { public ReportIncomeSearch(params object[] a) { } }

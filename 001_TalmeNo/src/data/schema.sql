@@ -23,6 +23,10 @@ CREATE TABLE mer_userinfo (Id INTEGER PRIMARY KEY AUTOINCREMENT, Clientaccess TE
   Postcode TEXT, Adddate TEXT, Note TEXT, Status TEXT DEFAULT '0', Storecode TEXT, Rolecode TEXT, Licensekey TEXT,
   Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Flag TEXT);
 
+-- Stores a user may work in (StoreAdd links a new store to the user who made it).
+CREATE TABLE mer_user_linkstorefront (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Username TEXT,
+  Storecode TEXT, Adddate TEXT, Note TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Status TEXT DEFAULT '0');
+
 CREATE TABLE login_log (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, LoginType TEXT,
   Username TEXT, LoginDate TEXT, Note TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT);
 

@@ -1,4 +1,5 @@
 // Stand-in for DevComponents DotNetBar: only the members this project uses.
+using System;
 using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar.Controls
@@ -7,6 +8,31 @@ namespace DevComponents.DotNetBar.Controls
     {
         public eDotNetBarStyle Style { get; set; }
         public string WatermarkText { get; set; }
+
+        /// <summary>
+        /// Owner-drawn (DrawMode.OwnerDraw*) the control draws its items itself: the item's text.
+        /// </summary>
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            if (e.Index >= 0)
+            {
+                TextRenderer.DrawText(e.Graphics, GetItemText(Items[e.Index]), e.Font, e.Bounds, e.ForeColor, TextFormatFlags.VerticalCenter);
+            }
+            e.DrawFocusRectangle();
+            base.OnDrawItem(e);
+        }
+
+        /// <summary>
+        /// On .NET, setting ValueMember raises SelectedValueChanged (the selected value changes from
+        /// the item to its member); Mono's ComboBox does not. The forms bind DataSource, DisplayMember,
+        /// ValueMember in that order and load the next list (city, district) from that event.
+        /// </summary>
+        protected override void OnValueMemberChanged(EventArgs e)
+        {
+            base.OnValueMemberChanged(e);
+            OnSelectedValueChanged(e);
+        }
     }
 
     // Constants rather than an enum, so that they can be given to ComboBox.DropDownStyle.
