@@ -354,6 +354,34 @@ namespace TalmeNo.Tests
             Assert.Equal("StoreSet", main.stcMain.SelectedTab.Name);
         }
 
+        [Fact]
+        public void ACouponIsLookedUpForItsMemberAndRedeemedOnce()
+        {
+            store.Table("coupon").Clear();
+            Dictionary<string, string> coupon = Row("merid", merid, "membercode", "M001", "randomcode", "123456789012", "couponname", "满50减20", "reductionmoney", "20", "deductioncondition", "50", "couponstate", "0");
+            store.Table("coupon").Add(coupon);
+            CouponVerify form = Session.Open<CouponVerify>(Session.LogIn());
+            Control name = Ui.Find<Control>(form, "labname");
+            ButtonX use = Ui.Find<ButtonX>(form, "btnuse");
+
+            Assert.Equal(new[] { "请先输入优惠券随机码！" }, Ui.MessageBoxes(() => Ui.Find<ButtonX>(form, "btnReadCard").PerformClick()));
+            Ui.Find<Control>(form, "txtMembercode").Text = "M002";
+            Ui.Find<Control>(form, "tetRandomCode").Text = "123456789012";
+            Ui.Find<ButtonX>(form, "btnReadCard").PerformClick();
+            Assert.Equal("当前会员未绑定该优惠券！", name.Text);
+            Assert.False(use.Enabled);
+
+            Ui.Find<Control>(form, "txtMembercode").Text = "M001";
+            Ui.Find<ButtonX>(form, "btnReadCard").PerformClick();
+            Assert.Equal(new[] { "满50减20", "20" }, new[] { name.Text, Ui.Find<Control>(form, "labAmt").Text });
+            Assert.Equal(new[] { "优惠券核销成功！" }, Ui.MessageBoxes(() => use.PerformClick()));
+            Assert.Equal(new[] { "1", "admin" }, new[] { coupon["couponstate"], coupon["creator"] });
+
+            Ui.Find<Control>(form, "tetRandomCode").Text = "123456789012";
+            Ui.Find<ButtonX>(form, "btnReadCard").PerformClick();
+            Assert.Equal(new[] { "优惠券已被使用！" }, Ui.MessageBoxes(() => use.PerformClick()));
+        }
+
         /// <summary>Opens the desk's context menu and clicks the entry named item in its sub-menu (none: only opens it).</summary>
         private static ToolStripMenuItem Desk(OPMain main, string menu, string item)
         {
