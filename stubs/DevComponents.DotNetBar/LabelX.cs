@@ -25,5 +25,20 @@ namespace DevComponents.DotNetBar
         }
 
         public bool WordWrap { get; set; }
+
+        /// <summary>
+        /// DotNetBar's label draws its text clipped where the label is lower than a line; Mono's
+        /// Label leaves such a line out (the shortcut tiles' names are 15 px high).
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (AutoSize || Height >= TextRenderer.MeasureText(Text, Font).Height)
+            {
+                base.OnPaint(e);
+                return;
+            }
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : System.Drawing.SystemColors.GrayText,
+                TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
+        }
     }
 }

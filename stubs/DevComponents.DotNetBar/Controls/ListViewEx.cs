@@ -11,5 +11,22 @@ namespace DevComponents.DotNetBar.Controls
         {
             get { return border; }
         }
+
+        /// <summary>
+        /// Mono lays the column headers out blank when the rows come before the list is first shown
+        /// (forms fill their lists in Load); one more layout once shown draws them.
+        /// </summary>
+        protected override void OnHandleCreated(System.EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            BeginInvoke((MethodInvoker)delegate
+            {
+                if (!IsDisposed)
+                {
+                    BeginUpdate();
+                    EndUpdate();
+                }
+            });
+        }
     }
 }
