@@ -294,31 +294,29 @@ namespace TalmeNo.Tests
             {
                 OPMain main = Session.LogIn();
                 // Nothing set yet: closing asks.
-                bool asked = false;
-                Ui.MessageBoxes(() => main.CloseAll(null, null), Once(w =>
-                {
-                    if (w is LogOut && w.Modal)
-                    {
-                        asked = true;
-                        Ui.Find<Button>(w, "btnCancel").PerformClick();
-                    }
-                }));
-                Assert.True(asked);
+                Assert.True(CloseAsks(main));
+                LogOut form = Session.Open<LogOut>(main);
+                Assert.True(Ui.Find<RadioButton>(form, "rbHide").Checked);
+
+                // Exit, and keep asking: closing still asks.
+                Ui.Find<RadioButton>(form, "rbExit").Checked = true;
+                Ui.Find<Button>(form, "btnSure").PerformClick();
+                Assert.Equal(new Dictionary<string, string> { { "exitOrHide", "0" }, { "noTips", "1" } }, main.ReadXmlNode(LogOutPath()));
+                Assert.True(CloseAsks(main));
                 Assert.True(main.Visible);
 
-                main.exitFlag = true;
-                LogOut form = Session.Open<LogOut>(main);
+                // Hide without asking: the settings read back, and closing hides the window to the tray.
                 Ui.Find<RadioButton>(form, "rbHide").Checked = true;
                 Ui.Find<CheckBox>(form, "chbNotips").Checked = true;
                 Ui.Find<Button>(form, "btnSure").PerformClick();
                 Assert.Equal(new Dictionary<string, string> { { "exitOrHide", "1" }, { "noTips", "0" } }, main.ReadXmlNode(LogOutPath()));
-                LogOut again = new LogOut();
-                Assert.True(Ui.Find<RadioButton>(again, "rbHide").Checked);
-                Assert.True(Ui.Find<CheckBox>(again, "chbNotips").Checked);
-                again.Dispose();
-
-                // Not asking and hiding: closing hides the window to the tray.
-                main.CloseAll(null, null);
+                using (LogOut again = new LogOut())
+                {
+                    Assert.True(Ui.Find<RadioButton>(again, "rbHide").Checked);
+                    Assert.True(Ui.Find<CheckBox>(again, "chbNotips").Checked);
+                }
+                main.exitFlag = true;
+                Assert.False(CloseAsks(main));
                 Assert.False(main.Visible);
                 Assert.True(main.notifyIcon1.Visible);
             }
@@ -326,6 +324,22 @@ namespace TalmeNo.Tests
             {
                 System.IO.File.WriteAllText(LogOutPath(), saved);
             }
+        }
+
+        /// <summary>Closes the main window as its exit button does; true when the exit prompt came up (it is cancelled).</summary>
+        private static bool CloseAsks(OPMain main)
+        {
+            bool asked = false;
+            main.exitFlag = true;
+            Ui.MessageBoxes(() => main.CloseAll(null, null), Once(w =>
+            {
+                if (w is LogOut && w.Modal)
+                {
+                    asked = true;
+                    Ui.Find<Button>(w, "btnCancel").PerformClick();
+                }
+            }));
+            return asked;
         }
 
         [Fact]
