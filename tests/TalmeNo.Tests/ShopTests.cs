@@ -346,7 +346,6 @@ namespace TalmeNo.Tests
         public void ShortcutTilesAreAddedAndRemovedOnTheDeskAndOpenTheirForms()
         {
             OPMain main = Session.LogIn();
-            Control desk = Ui.Find<Control>(main, "superTabControlPanel1");
             Desk(main, "menuAddShortCut", "UserList");
             Desk(main, "menuAddShortCut", "StoreSet");
             Assert.Equal(new[] { "UserList:F1:1", "StoreSet:F2:2" }, Local("SELECT Formname || ':' || Shortcut || ':' || OrderId FROM mer_user_shortcut WHERE Username = 'admin' ORDER BY OrderId"));
@@ -366,6 +365,16 @@ namespace TalmeNo.Tests
             main.CloseSubWindow("UserList");
             main.showForm("F1");
             Assert.Equal("StoreSet", main.stcMain.SelectedTab.Name);
+            Desk(main, "menuAddShortCut", "UserList");
+            Assert.Equal(new[] { "StoreSet:F2:1", "UserList:F1:2" }, Local("SELECT Formname || ':' || Shortcut || ':' || OrderId FROM mer_user_shortcut ORDER BY OrderId"));
+
+            // Another role is offered only what it may open.
+            foreach (string code in new[] { "QX103", "QX141" })
+            {
+                new MerPromissionService().InsertRoleLinkPromission(new MerRolePromission { Rolecode = "clerk", Promissioncode = code });
+            }
+            ToolStripMenuItem offered = Desk(Session.LogIn("xiao", "clerk"), "menuAddShortCut", null);
+            Assert.Equal(new[] { "StoreSet" }, offered.DropDownItems.Cast<ToolStripItem>().Select(i => i.Name));
         }
 
         [Fact]
