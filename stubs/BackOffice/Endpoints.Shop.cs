@@ -36,8 +36,7 @@ namespace BackOffice
                     .Where(u => r.Get("rolecode") == string.Empty || u.Get("rolecode") == r.Get("rolecode"))
                     .Where(u => Shop.InStore(store, u, r))
                     .Select(u => Shop.Named(store, u)).ToList();
-                Reply reply = Shop.Page(rows, r);
-                return reply;
+                return Shop.Page(rows, r);
             });
             server.Register("dataSynchronization/getUserinfoByUsername.do", r => store.Get("user", r, "merid", "username"));
             server.Register("dataSynchronization/newUserinfo.do", r => store.Save("user", r, "038", "merid", "username"));
