@@ -9,10 +9,7 @@ using TalmeNo.Models;
 
 namespace TalmeNo.OPForm
 {
-    public class RoleAdd : Office2007Form { public RoleAdd(params object[] a) { } }
-    public class UserSearch : Office2007Form { public UserSearch(params object[] a) { } }
     public class MemberCountConsumeSearch : Office2007Form { public MemberCountConsumeSearch(params object[] a) { } }
-    public class StoreSearch : Office2007Form { public StoreSearch(params object[] a) { } }
     public class ReportRFMSearch : Office2007Form { public ReportRFMSearch(params object[] a) { } }
     public class ReportIncomeSearch : Office2007Form { public ReportIncomeSearch(params object[] a) { } }
 }
