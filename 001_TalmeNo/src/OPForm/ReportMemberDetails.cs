@@ -182,6 +182,7 @@ namespace TalmeNo.OPForm
                     if (XmlHelper.GetInstance().TurnXmlToList<Mermemberinfo>(xml) != null)
 					{
                         lstMerMemberinfos = (IList<Mermemberinfo>)XmlHelper.GetInstance().TurnXmlToList<Mermemberinfo>(xml)["list"];
+                        _excelInfo = lstMerMemberinfos;
                         recordsCount = Convert.ToInt32(XmlHelper.GetInstance().TurnXmlToList<MerProductInfo>(xml)["totalnumber"]);
 					}
 					// Rounds up so a partial page counts as a page. For example, 45 records at 20

@@ -16,14 +16,11 @@ namespace TalmeNo.OPForm
     public class PaConsumList : Office2007Form { public PaConsumList(params object[] a) { } }
     public class NewPictureAndWordsMsg : Office2007Form { public NewPictureAndWordsMsg(params object[] a) { } }
     public class NewMutiMessage : Office2007Form { public NewMutiMessage(params object[] a) { } }
-    public class MemberCountConsumeSearch : Office2007Form { public MemberCountConsumeSearch(params object[] a) { } }
     public class CustomerSortAdd : Office2007Form { public CustomerSortAdd(params object[] a) { } }
     public class UserSearch : Office2007Form { public UserSearch(params object[] a) { } }
     public class SupplierSearch : Office2007Form { public SupplierSearch(params object[] a) { } }
     public class SupplierAdd : Office2007Form { public SupplierAdd(params object[] a) { } }
     public class StoreSearch : Office2007Form { public StoreSearch(params object[] a) { } }
-    public class ReportRFMSearch : Office2007Form { public ReportRFMSearch(params object[] a) { } }
-    public class ReportIncomeSearch : Office2007Form { public ReportIncomeSearch(params object[] a) { } }
     public class OrderCheck : Office2007Form { public OrderCheck(params object[] a) { } }
     public class InventorylistParameter : Office2007Form { public InventorylistParameter(params object[] a) { } }
     public class InventoryRecordDetials : Office2007Form { public InventoryRecordDetials(params object[] a) { } }

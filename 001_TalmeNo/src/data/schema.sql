@@ -156,6 +156,39 @@ CREATE TABLE mer_card_storage (Id INTEGER PRIMARY KEY AUTOINCREMENT, Cscode TEXT
 CREATE TABLE mer_card_storage_details (Id INTEGER PRIMARY KEY AUTOINCREMENT, Merid TEXT, Code TEXT, Cardno TEXT,
   Status TEXT, Adddate TEXT, Saledate TEXT, Pincarddate TEXT, Cscode TEXT, Storecode TEXT);
 
+-- Reports: orders with their lines (returns are orders of status 3 pointing back to the original
+-- order) and count records, as the data download keeps them locally. Truename, Levelname and
+-- Storename shown with them come from joins.
+CREATE TABLE mer_order (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Orderid TEXT, Merid TEXT,
+  Membercode TEXT, Adddate TEXT, Orderamount REAL, Discountamount REAL, Amount INTEGER,
+  Status TEXT DEFAULT '0', Theyshow TEXT, Creator TEXT, Originalorder TEXT, Refundableamount REAL,
+  Ordercredit REAL, Refundablecredit REAL, Username TEXT, Cardamount REAL, Cashamount REAL, Bankamount REAL,
+  Hongbaoamount REAL, Checkamount REAL, Scoreamount REAL, ScorePayScore REAL, Otheramount REAL,
+  Bankcardno TEXT, Note TEXT, Referno TEXT, Invoiceno TEXT, Termdate TEXT, Storecode TEXT, Modifydate TEXT,
+  Uploaddate TEXT, Clientuniquekey TEXT, Truename TEXT, Levelname TEXT, Proname TEXT, Storename TEXT,
+  Startdate TEXT, Enddate TEXT, Starttime TEXT, Endtime TEXT, Lastdate TEXT, Retails REAL, Hangaoorderid TEXT,
+  Szcardtrk2 TEXT, Szpasswd TEXT, Szmoney TEXT, Szcardno TEXT, Funtype TEXT, Mobile TEXT, Alipayamount REAL,
+  Alipayaccount TEXT, Alipaystatus TEXT, Originalamount REAL, Typeflag TEXT, Hasinventory TEXT, Paytype TEXT,
+  Tenpayamount TEXT, Method TEXT, Sendpay REAL, Randomcode TEXT, Reductionmoney REAL, Address TEXT,
+  Sendmember TEXT, Tel TEXT, Frommicroweb TEXT, Szposconds TEXT, Laiyuan TEXT, Paystate TEXT,
+  Couponname TEXT);
+
+CREATE TABLE mer_consuming_record (Id INTEGER PRIMARY KEY AUTOINCREMENT, Code TEXT, Orgid INTEGER, Merid TEXT,
+  Proname TEXT, Price REAL, Amount INTEGER, Discountfactor REAL, Prefreightamount REAL, Originalamount REAL,
+  Integral REAL, Adddate TEXT, Note TEXT, Status TEXT DEFAULT '0', Orderid TEXT, Type TEXT, Isbargin TEXT,
+  Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Proretailprice REAL, Proisbargainprice TEXT,
+  Probargainprice REAL, Enablescore TEXT, Enablediscount TEXT, Proid TEXT);
+
+CREATE TABLE mer_staff_count (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Countcode TEXT,
+  Membercode TEXT, Czcash REAL, Proid TEXT, Cztype TEXT, Note TEXT, Cardamount REAL, Cashamount REAL,
+  Bankamount REAL, Scoreamount REAL, Hongbaoamount REAL, Checkamount REAL, ScorePayScore REAL, Otheramount REAL,
+  Creator TEXT, Adddate TEXT, Bankcardno TEXT, Storecode TEXT, Countcredit REAL, Modifydate TEXT, Uploaddate TEXT,
+  Clientuniquekey TEXT, Username TEXT, Truename TEXT, Levelname TEXT, Proname TEXT, DeductCount INTEGER,
+  RemainCount INTEGER, Validity TEXT, Storename TEXT, Rechargecount INTEGER, Startdate TEXT, Enddate TEXT,
+  Szcardtrk2 TEXT, Szpasswd TEXT, Szmoney TEXT, Szcardno TEXT, Itemcode TEXT, Sziteminfo TEXT, Flag TEXT,
+  Szbalance TEXT, Szrrn TEXT, Slocaldate TEXT, Slocaltime TEXT, Sexpire TEXT, Countitemstr TEXT,
+  Proretailprice TEXT, Originalamount REAL, Hasinventory TEXT);
+
 -- Left menu ------------------------------------------------------------------------------------
 INSERT INTO mer_promission (Promissioncode, Title, Actions, Thetype, Orderby, Parentid) VALUES
  ('QX118', '会员管理', 'Members', '1', 1, '0'),
