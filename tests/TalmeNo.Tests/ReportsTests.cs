@@ -120,7 +120,7 @@ namespace TalmeNo.Tests
         {
             return Ui.MessageBoxes(() => Button(report, "tsbSearch").PerformClick(), w =>
             {
-                if ((w is MemberCountConsumeSearch || w is ReportRFMSearch) && w.Visible && w.Tag == null)
+                if ((w is MemberCountConsumeSearch || w is ReportRFMSearch || w is ReportIncomeSearch) && w.Visible && w.Tag == null)
                 {
                     w.Tag = "filled";
                     if (member != null)
@@ -172,7 +172,7 @@ namespace TalmeNo.Tests
             TreeView tree = Ui.Find<TreeView>(reports, "tvReportsCategory");
             Assert.Equal(new[] { "营业报表:收入统计报表,退货统计报表", "会员报表:会员详细查看,会员充值记录表,会员计次统计报表,会员RFM分析" },
                 tree.Nodes.Cast<TreeNode>().Select(n => n.Text + ":" + string.Join(",", n.Nodes.Cast<TreeNode>().Select(c => c.Text))));
-            Panel pane = Ui.Find<SplitContainer>(reports, "splitContainer1").Panel2;
+            SplitterPanel pane = Ui.Find<SplitContainer>(reports, "splitContainer1").Panel2;
             List<string> opened = new List<string>();
             foreach (TreeNode report in tree.Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()))
             {
@@ -182,6 +182,11 @@ namespace TalmeNo.Tests
                 opened.Add(form.GetType().Name);
             }
             Assert.Equal(new[] { "ReportIncomeStatistics", "ReportProductionReturn", "ReportMemberDetails", "ReportMemberRechargeRecords", "ReportMemberCount", "ReportRFM" }, opened);
+
+            // The open report follows the pane when the pane is resized.
+            SplitContainer split = Ui.Find<SplitContainer>(reports, "splitContainer1");
+            split.SplitterDistance += 100;
+            Assert.Equal(pane.Size, pane.Controls.OfType<Form>().Single().Size);
         }
 
         [Fact]
@@ -326,6 +331,9 @@ namespace TalmeNo.Tests
             Assert.Equal("C1", Rows(counts).Single()[1]);
             ReportRFM rfm = Open<ReportRFM>("会员RFM分析");
             Assert.Equal(new[] { "查询开始时间不能大于结束时间！" }, Search(rfm, null, DateTime.Today, DateTime.Today.AddDays(-1)));
+            ReportIncomeStatistics income = Open<ReportIncomeStatistics>("收入统计报表");
+            Button(income, "tsbSearch").Visible = true;
+            Assert.Equal(new[] { "查询开始时间不能大于结束时间！" }, Search(income, null, DateTime.Today, DateTime.Today.AddDays(-1)));
         }
 
         [Fact]

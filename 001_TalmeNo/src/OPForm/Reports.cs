@@ -25,7 +25,15 @@ namespace TalmeNo.OPForm
         #region 方法实现
 
         [DllImport("user32.dll", EntryPoint = "LockWindowUpdate")]
-        private extern static bool LockWindowUpdate(IntPtr hWndLock);
+        private extern static bool User32LockWindowUpdate(IntPtr hWndLock);
+
+        /// <summary>
+        /// 锁定窗口重绘；user32 只在 Windows 上有，其他系统（Mono）不锁定
+        /// </summary>
+        private static bool LockWindowUpdate(IntPtr hWndLock)
+        {
+            return Environment.OSVersion.Platform == PlatformID.Win32NT && User32LockWindowUpdate(hWndLock);
+        }
 
         private void Reports_Load(object sender, EventArgs e)
         {
