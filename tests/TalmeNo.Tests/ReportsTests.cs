@@ -133,7 +133,10 @@ namespace TalmeNo.Tests
                     w.BeginInvoke((Action)(() =>
                     {
                         Ui.Find<ButtonX>(w, "btnSearch").PerformClick();
-                        w.Close();
+                        if (!w.IsDisposed)
+                        {
+                            w.Close();
+                        }
                     }));
                 }
             });
