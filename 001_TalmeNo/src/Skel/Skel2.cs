@@ -9,9 +9,6 @@ using TalmeNo.Models;
 
 namespace TalmeNo.OPForm
 {
-    public class MemberCountConsumeSearch : Office2007Form { public MemberCountConsumeSearch(params object[] a) { } }
-    public class ReportRFMSearch : Office2007Form { public ReportRFMSearch(params object[] a) { } }
-    public class ReportIncomeSearch : Office2007Form { public ReportIncomeSearch(params object[] a) { } }
 }
 namespace TalmeNo.Common.Util
 {

@@ -285,6 +285,16 @@ CREATE TABLE mer_sale_details (ID INTEGER PRIMARY KEY AUTOINCREMENT, Merid TEXT,
   Discountmoney REAL, Salemoney REAL, Whcode TEXT, Whname TEXT, Status TEXT DEFAULT '0', Notes TEXT, Adddate TEXT,
   Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Orgid INTEGER);
 
+CREATE TABLE mer_staff_count (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Countcode TEXT,
+  Membercode TEXT, Czcash REAL, Proid TEXT, Cztype TEXT, Note TEXT, Cardamount REAL, Cashamount REAL,
+  Bankamount REAL, Scoreamount REAL, Hongbaoamount REAL, Checkamount REAL, ScorePayScore REAL, Otheramount REAL,
+  Creator TEXT, Adddate TEXT, Bankcardno TEXT, Storecode TEXT, Countcredit REAL, Modifydate TEXT, Uploaddate TEXT,
+  Clientuniquekey TEXT, Username TEXT, Truename TEXT, Levelname TEXT, Proname TEXT, DeductCount INTEGER,
+  RemainCount INTEGER, Validity TEXT, Storename TEXT, Rechargecount INTEGER, Startdate TEXT, Enddate TEXT,
+  Szcardtrk2 TEXT, Szpasswd TEXT, Szmoney TEXT, Szcardno TEXT, Itemcode TEXT, Sziteminfo TEXT, Flag TEXT,
+  Szbalance TEXT, Szrrn TEXT, Slocaldate TEXT, Slocaltime TEXT, Sexpire TEXT, Countitemstr TEXT,
+  Proretailprice TEXT, Originalamount REAL, Hasinventory TEXT);
+
 -- Left menu ------------------------------------------------------------------------------------
 INSERT INTO mer_promission (Promissioncode, Title, Actions, Thetype, Orderby, Parentid) VALUES
  ('QX118', '会员管理', 'Members', '1', 1, '0'),
