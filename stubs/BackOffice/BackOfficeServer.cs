@@ -29,6 +29,7 @@ namespace BackOffice
         private readonly Dictionary<string, Func<Dictionary<string, string>, Reply>> routes = new Dictionary<string, Func<Dictionary<string, string>, Reply>>(StringComparer.OrdinalIgnoreCase);
         private readonly HashSet<string> authReplies = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, Func<string[], string>> soapMethods = new Dictionary<string, Func<string[], string>>();
+        private readonly Dictionary<string, Func<string, byte[], byte[]>> rawRoutes = new Dictionary<string, Func<string, byte[], byte[]>>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, string> clientKeys = new Dictionary<string, string>();
 
         public RecordStore Store { get; private set; }
@@ -55,7 +56,15 @@ namespace BackOffice
         }
 
         /// <summary>
-        /// 登记 SOAP 方法：service 为 Monitor 或 AuthorizeService，参数依次为 in0..inN
+        /// 登记收发字节的地址（数据同步、更新包）：prefix 为路径第一段，handler(路径, 请求体) 回应答，null 为 404
+        /// </summary>
+        public void RegisterRaw(string prefix, Func<string, byte[], byte[]> handler)
+        {
+            rawRoutes[prefix] = handler;
+        }
+
+        /// <summary>
+        /// 登记 SOAP 方法：service 为 Monitor、AuthorizeService 或 sms（更新程序），参数依次为 in0..inN
         /// </summary>
         public void RegisterSoap(string service, string method, Func<string[], string> handler)
         {
@@ -98,6 +107,12 @@ namespace BackOffice
             try
             {
                 string path = context.Request.Url.AbsolutePath.TrimStart('/');
+                Func<string, byte[], byte[]> raw;
+                if (rawRoutes.TryGetValue(path.Split('/')[0], out raw))
+                {
+                    HandleRaw(context, path, raw);
+                    return;
+                }
                 string body;
                 using (StreamReader reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
                 {
@@ -109,7 +124,7 @@ namespace BackOffice
                     {
                         answer = HandleDo(path, body);
                     }
-                    else if (path == "Monitor" || path == "AuthorizeService")
+                    else if (path == "Monitor" || path == "AuthorizeService" || path == "sms")
                     {
                         answer = HandleSoap(path, body);
                         contentType = "text/xml; charset=utf-8";
@@ -132,6 +147,26 @@ namespace BackOffice
             context.Response.ContentType = contentType;
             context.Response.ContentLength64 = data.Length;
             context.Response.OutputStream.Write(data, 0, data.Length);
+            context.Response.Close();
+        }
+
+        private void HandleRaw(HttpListenerContext context, string path, Func<string, byte[], byte[]> handler)
+        {
+            MemoryStream body = new MemoryStream();
+            context.Request.InputStream.CopyTo(body);
+            byte[] answer;
+            lock (sync)
+            {
+                answer = handler(path, body.ToArray());
+            }
+            if (answer == null)
+            {
+                context.Response.StatusCode = 404;
+                answer = new byte[0];
+            }
+            context.Response.ContentType = "application/octet-stream";
+            context.Response.ContentLength64 = answer.Length;
+            context.Response.OutputStream.Write(answer, 0, answer.Length);
             context.Response.Close();
         }
 

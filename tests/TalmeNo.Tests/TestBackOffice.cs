@@ -2,6 +2,7 @@ using System;
 using System.Configuration;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using BackOffice;
 using TalmeNo.Common.Util;
@@ -10,7 +11,7 @@ namespace TalmeNo.Tests
 {
     /// <summary>
     /// Starts the BackOffice stand-in in-process on a free port and points
-    /// OPStaticVar.ServiceOnlineUrl and the SOAP addresses at it, once for a test class.
+    /// OPStaticVar.ServiceOnlineUrl, the SOAP addresses and the data sync at it, once for a test class.
     /// </summary>
     public class TestBackOffice : IDisposable
     {
@@ -38,6 +39,8 @@ namespace TalmeNo.Tests
             ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(OPStaticVar).Assembly.GetType("TalmeNo.Properties.Settings").GetProperty("Default").GetValue(null, null);
             settings["xfbsys_com_mirolio_cloud_Monitor"] = OPStaticVar.ServiceOnlineUrl + "Monitor";
             settings["xfbsys_AuthorizeService_Monitor"] = OPStaticVar.ServiceOnlineUrl + "AuthorizeService";
+            // The data sync's address (appSettings DataSynUrl) is read once into its instance.
+            typeof(DataSynHelper).GetField("server", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(DataSynHelper.GetInstance(), OPStaticVar.ServiceOnlineUrl + "datasyn");
         }
 
         private static int FreePort()

@@ -2,6 +2,8 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Runtime.InteropServices;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 
@@ -46,6 +48,17 @@ namespace TalmeNo.Tests
             // Mono may run a type initializer (OPStaticVar's reads the database) as soon as a
             // method using the type is compiled, so the database is there from the start.
             Fresh();
+            // The main window's daily data sync (OPMain.UploadFiles) is due when MISCfg.ini's last
+            // sync date is a day old or missing; only a test that sets it back makes it run.
+            LastSync(new DateTime(2099, 1, 1));
+        }
+
+        /// <summary>Sets the date of the last data sync in MISCfg.ini (UPDATE=, as OPCommon.RecordUpTime writes it).</summary>
+        public static void LastSync(DateTime date)
+        {
+            string ini = Path.Combine(Application.StartupPath, "MISCfg.ini");
+            string text = Regex.Replace(File.ReadAllText(ini, Encoding.Default), @"\s*\[UPLOAD\]\s*UPDATE=[^\r\n]*", "").TrimEnd();
+            File.WriteAllText(ini, text + "\r\n\r\n[UPLOAD]\r\nUPDATE=" + date.ToString("yyyy-MM-dd HH:mm:ss") + "\r\n", Encoding.Default);
         }
 
         /// <summary>

@@ -899,7 +899,8 @@ namespace TalmeNo.OPForm
         }
         /// <summary>
         /// Signs in once when first started (result code "00" means success), then every 5 minutes
-        /// (300000 ms) records the upload time when OPCommon.CampareDate allows it.
+        /// (300000 ms), when OPCommon.CampareDate allows it (once a day), runs the data sync and records
+        /// the upload time.
         /// </summary>
         private static void DoService()
         {
@@ -921,6 +922,12 @@ namespace TalmeNo.OPForm
                 {
                     if (OPCommon.CampareDate())
                     {
+                        //数据同步：上传本地数据、下载其他终端的数据，在主窗口线程上进行（进度窗口）
+                        OPStaticVar.OPMainInstance.Invoke(new MethodInvoker(() =>
+                        {
+                            DataSynHelper.GetInstance().DoUpload();
+                            DataSynHelper.GetInstance().DownloadZip();
+                        }));
                         OPCommon.RecordUpTime();
                     }
                 }

@@ -9,7 +9,8 @@ using System.Resources;
 using System.Threading;
 using TalmeNo.Common.Log;
 using System.Data;
-using System.Data.OleDb;
+using OleDbConnection = Mono.Data.Sqlite.SqliteConnection;
+using OleDbCommand = Mono.Data.Sqlite.SqliteCommand;
 
 namespace TalmeNoUpdater
 {
@@ -51,7 +52,7 @@ namespace TalmeNoUpdater
                 Version UpdateVersion = new Version(updates[0]);//新版本
                 url = updates[2] + "AutoupdateService.xml";//URL
                 sqlstr = updates[4];
-                FileVersionInfo AppFileVersion = FileVersionInfo.GetVersionInfo(Environment.CurrentDirectory + "\\xfbsys.exe");
+                FileVersionInfo AppFileVersion = FileVersionInfo.GetVersionInfo(Environment.CurrentDirectory + "\\zenrorel.exe");
                 Version appVersion = new Version(AppFileVersion.FileVersion);
 
                 if (UpdateVersion > appVersion)
@@ -75,9 +76,9 @@ namespace TalmeNoUpdater
         private void initUpdateEnvironment()
         {
 
-            if (ifExist("xfbsys"))
+            if (ifExist("zenrorel"))
             {
-                closeExe("xfbsys");
+                closeExe("zenrorel");
             }
 
         }

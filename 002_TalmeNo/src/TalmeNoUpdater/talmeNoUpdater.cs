@@ -11,7 +11,8 @@ using System.Threading;
 using TalmeNo.Common.Log;
 using System.ComponentModel;
 using System.Data;
-using System.Data.OleDb;
+using OleDbConnection = Mono.Data.Sqlite.SqliteConnection;
+using OleDbCommand = Mono.Data.Sqlite.SqliteCommand;
 
 namespace TalmeNoUpdater
 {
@@ -56,7 +57,7 @@ namespace TalmeNoUpdater
                 url = updates[2] + "AutoupdateService.xml";//URL
                 sqlstr = updates[4];
 
-                FileVersionInfo AppFileVersion = FileVersionInfo.GetVersionInfo(Environment.CurrentDirectory + "\\xfbsys.exe");
+                FileVersionInfo AppFileVersion = FileVersionInfo.GetVersionInfo(Environment.CurrentDirectory + "\\zenrorel.exe");
                 Version appVersion = new Version(AppFileVersion.FileVersion);
 
                 if (UpdateVersion > appVersion)
@@ -80,9 +81,9 @@ namespace TalmeNoUpdater
         public void InitUpdateEnvironment()
         {
 
-            if (IfExist("xfbsys"))
+            if (IfExist("zenrorel"))
             {
-                CloseExe("xfbsys");
+                CloseExe("zenrorel");
             }
 
         }

@@ -126,7 +126,7 @@ namespace TalmeNo.Common.Util
                         issue.AppendChild(title);
                         title.AppendChild(titleText);
                     }
-                    issue.SetAttribute("ACTION", uploadDate != DateTime.MinValue && modifyDate != DateTime.MinValue && modifyDate > uploadDate ? "SET" : "ADD");
+                    issue.AppendChild(doc.CreateElement("ACTION")).InnerText = uploadDate != DateTime.MinValue && modifyDate != DateTime.MinValue && modifyDate > uploadDate ? "SET" : "ADD";
                 }
                 string xmlFileName = OPStaticVar.xmlDir + "\\" + OPStaticVar.UniqueKey
                     + "_" + typeof(T).Name + ".txt";
