@@ -1,4 +1,4 @@
-// Stand-in for the maker's back office: HttpListener on 127.0.0.1, the key handling and the SOAP path.
+// Stand-in for the maker's back office: HttpListener on 127.0.0.1, the key handling, the SOAP path and the byte routes.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -12,7 +12,7 @@ using TalmeNo.Common.Util;
 namespace BackOffice
 {
     /// <summary>
-    /// 后台替身：*.do 接口（加密报文）与 SOAP 服务（/Monitor、/AuthorizeService），记录放在内存
+    /// 后台替身：*.do 接口（加密报文）、SOAP 服务（/Monitor、/AuthorizeService、/sms）与收发字节的地址（/datasyn、/update/…），记录放在内存
     /// </summary>
     public class BackOfficeServer : IDisposable
     {

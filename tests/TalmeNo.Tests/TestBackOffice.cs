@@ -39,7 +39,8 @@ namespace TalmeNo.Tests
             ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(OPStaticVar).Assembly.GetType("TalmeNo.Properties.Settings").GetProperty("Default").GetValue(null, null);
             settings["xfbsys_com_mirolio_cloud_Monitor"] = OPStaticVar.ServiceOnlineUrl + "Monitor";
             settings["xfbsys_AuthorizeService_Monitor"] = OPStaticVar.ServiceOnlineUrl + "AuthorizeService";
-            // The data sync's address (appSettings DataSynUrl) is read once into its instance.
+            // The data sync reads its address (appSettings DataSynUrl of zenrorel.exe.config, which the
+            // test host does not read) once into its instance.
             typeof(DataSynHelper).GetField("server", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(DataSynHelper.GetInstance(), OPStaticVar.ServiceOnlineUrl + "datasyn");
         }
 
