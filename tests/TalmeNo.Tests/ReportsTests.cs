@@ -220,9 +220,6 @@ namespace TalmeNo.Tests
             Assert.Equal(3, rows.Count);
             Assert.Equal("共3条记录，每页30条,共1页", Pager(report));
 
-            // The form's design hides 查询 and 导出; what they run still works.
-            Assert.False(Button(report, "tsbExport").Visible);
-            Button(report, "tsbExport").Visible = true;
             List<string[]> sheet = Export(report);
             Assert.Equal(new[] { "序号", "收入店面", "会员号", "会员姓名", "收入来源", "结账方式", "应收金额", "实收金额", "现金支付", "银行卡支付", "储值支付", "积分支付", "其他支付", "操作员", "操作时间", "备注" }, sheet[0]);
             Assert.Equal(new[] { "2", "总店", "M100", "张三", "会员充值", "现金支付+银行卡支付", "100.00", "100.00", "60.00", "40.00", "0.00", "0.00", "0.00", "admin", Day(2), "" }, sheet[2]);
@@ -238,7 +235,6 @@ namespace TalmeNo.Tests
             Assert.Equal(new[] { "M200", "李雷", "", "总店", "0.00", "0.00" }, rows[1].Skip(1).Take(6));
             Assert.Equal("共2条记录，每页30条,共1页", Pager(report));
 
-            Button(report, "tsbExport").Visible = true;
             Assert.Equal(new[] { "1", "M100", "张三", "金卡", "总店", "26.00", "0.00", "6200000000000001", "李四", "2026-01-05 10:00:00", "13800000001", "男", "1990-01-01" }, Export(report)[1]);
         }
 

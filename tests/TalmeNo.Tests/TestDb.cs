@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -66,6 +67,11 @@ namespace TalmeNo.Tests
         /// </summary>
         public static void Fresh()
         {
+            // The windows the last test left open go first: they slow every later test down.
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                form.Dispose();
+            }
             if (pristine == null)
             {
                 pristine = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "mslib32.pristine");

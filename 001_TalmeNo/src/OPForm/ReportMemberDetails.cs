@@ -403,7 +403,6 @@ namespace TalmeNo.OPForm
             this.tsbExport.Name = "tsbExport";
             this.tsbExport.Size = new System.Drawing.Size(52, 27);
             this.tsbExport.Text = "导出";
-            this.tsbExport.Visible = false;
             this.tsbExport.Click += new System.EventHandler(this.tsbExport_Click);
             // 
             // tsbRefesh

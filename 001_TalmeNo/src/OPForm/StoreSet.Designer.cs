@@ -82,7 +82,6 @@ namespace TalmeNo.OPForm
             this.toolStripButton3.Name = "toolStripButton3";
             this.toolStripButton3.Size = new System.Drawing.Size(52, 22);
             this.toolStripButton3.Text = "删除";
-            this.toolStripButton3.Visible = false;
             this.toolStripButton3.Click += new System.EventHandler(this.tsbDeleteStore_Click);
             // 
             // toolStripButton4
@@ -92,7 +91,6 @@ namespace TalmeNo.OPForm
             this.toolStripButton4.Name = "toolStripButton4";
             this.toolStripButton4.Size = new System.Drawing.Size(52, 22);
             this.toolStripButton4.Text = "查询";
-            this.toolStripButton4.Visible = false;
             this.toolStripButton4.Click += new System.EventHandler(this.toolStripButton4_Click);
             // 
             // toolStripLabel1
