@@ -46,10 +46,11 @@ namespace TalmeNo.Tests
         }
 
         [Fact]
-        public void TheDailySyncUploadsAMemberThatAnotherTerminalDownloadsAndChangesBack()
+        public void TheDailySyncUploadsAMemberAndAProductThatAnotherTerminalDownloadsAndChangesBack()
         {
             Terminal("T1");
             Sql("INSERT INTO mer_member_info (Merid, Username, Truename, Mobile, Sumscore, Status, Modifydate) VALUES ('M001', 'M0001', '张三', '13800000001', 10, '0', datetime('now','localtime', '-1 hour'))");
+            new MerProductInfoService().InsertMerProductInfo(new MerProductInfo { Merid = "M001", Proid = "P01", Proname = "洗车", Proretailprice = 30 });
             TestDb.LastSync(DateTime.Today.AddDays(-1));
             OPMain.bStop = true;
             OPMain main = Session.LogIn();
@@ -57,22 +58,24 @@ namespace TalmeNo.Tests
             Pump(() => File.ReadAllText(Path.Combine(Application.StartupPath, "MISCfg.ini")).Contains("UPDATE=" + DateTime.Today.ToString("yyyy-MM-dd")));
             Assert.Equal("数据下载", CloseProgress());
 
-            Assert.Equal("ADD", Assert.Single(store.Table("datasyn")).Get("row").Split(new[] { "<ACTION>" }, StringSplitOptions.None)[1].Substring(0, 3));
+            Assert.Equal(new[] { "Mermemberinfo", "MerProductInfo" }, store.Table("datasyn").Select(r => r.Get("type")));
+            Assert.Equal("ADD", store.Table("datasyn")[0].Get("row").Split(new[] { "<ACTION>" }, StringSplitOptions.None)[1].Substring(0, 3));
             Assert.NotEqual("", Sql("SELECT Uploaddate FROM mer_member_info WHERE Username = 'M0001'"));
             File.Copy(db, terminalA, true);
             main.Close();
 
-            // Another terminal gets the member; it then changes the member's points and sends them.
+            // Another terminal gets the member and the product; it then changes the member's points and sends them.
             TestDb.Fresh();
             Terminal("T2");
             DataSynHelper.GetInstance().DownloadZip();
             CloseProgress();
             Assert.Equal("张三|13800000001|10.0", Sql("SELECT Truename, Mobile, Sumscore FROM mer_member_info WHERE Merid = 'M001' AND Username = 'M0001'"));
+            Assert.Equal("洗车|30.0", Sql("SELECT Proname, Proretailprice FROM mer_product_info WHERE Merid = 'M001' AND Proid = 'P01'"));
             Thread.Sleep(1100);
             new MemberRegistService().UpdateMenberSumscore(new Mermemberinfo { Merid = "M001", Username = "M0001", Sumscore = 25 });
             DataSynHelper.GetInstance().DoUpload();
             CloseProgress();
-            Assert.Equal(2, store.Table("datasyn").Count);
+            Assert.Equal(3, store.Table("datasyn").Count);
 
             // The first terminal takes the change and not its own member back.
             File.Copy(terminalA, db, true);

@@ -295,6 +295,63 @@ CREATE TABLE mer_staff_count (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGE
   Szbalance TEXT, Szrrn TEXT, Slocaldate TEXT, Slocaltime TEXT, Sexpire TEXT, Countitemstr TEXT,
   Proretailprice TEXT, Originalamount REAL, Hasinventory TEXT);
 
+-- Data sync: records the jobs keep in the back office (rules, commissions, counted and timed items, gifts,
+-- roles, card sales, payments); here only as the data download leaves them, and uploaded again when changed.
+CREATE TABLE mer_card_commision (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Ccode TEXT,
+  Levelname TEXT, Storecode TEXT, Postcode TEXT, Unit TEXT, Note TEXT, Status TEXT DEFAULT '0', Levelname1 TEXT,
+  Storename TEXT, Postname TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Adddate TEXT);
+
+CREATE TABLE mer_charging_rule (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Chcode TEXT,
+  Proid TEXT, Billingcycle TEXT, Isfull TEXT, Note TEXT, Proretailprice REAL, Status TEXT DEFAULT '0', Adddate TEXT,
+  Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Enablescore TEXT, Enablediscount TEXT);
+
+CREATE TABLE mer_count_comision (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Ccode TEXT,
+  Proid TEXT, Storecode TEXT, Postcode TEXT, State TEXT, Unit TEXT, Note TEXT, Storename TEXT, Postname TEXT,
+  Proname TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Adddate TEXT);
+
+CREATE TABLE mer_count_history (Id INTEGER PRIMARY KEY AUTOINCREMENT, Countitemcode TEXT, Orgid INTEGER,
+  RecordId TEXT, Merid TEXT, Membercode TEXT, Proid TEXT, ProductName TEXT, Count INTEGER, Adddate TEXT, Note TEXT,
+  Usercode TEXT, TrueName TEXT, StoreCode TEXT, StoreName TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT);
+
+CREATE TABLE mer_count_items (Id INTEGER PRIMARY KEY AUTOINCREMENT, Countitemcode TEXT, Orgid INTEGER, Merid TEXT,
+  Countcode TEXT, Proid TEXT, Remaincount INTEGER, Rechargecount INTEGER, Adddate TEXT, Cash REAL, Credit REAL,
+  Validity TEXT, Note TEXT, Proname TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Storecode TEXT,
+  Countitemstr TEXT);
+
+CREATE TABLE mer_gift_info (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Giftid TEXT,
+  Giftname TEXT, Gifttype TEXT, Credit INTEGER, Amount INTEGER, Expdate TEXT, Expdates TEXT, Giftimage TEXT,
+  Giftishidden TEXT, Level TEXT, Adddate TEXT, Note TEXT, Status TEXT DEFAULT '0', Describe TEXT, Sortcode TEXT,
+  Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Storecode TEXT, Storename TEXT, Flag TEXT, Islist TEXT);
+
+CREATE TABLE mer_overtime_rule (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Chargeid TEXT,
+  Time1 REAL, Time2 REAL, Note TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT, Adddate TEXT,
+  Status TEXT DEFAULT '0');
+
+CREATE TABLE mer_prepaid_commision (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Ccode TEXT,
+  Cash1 REAL, Cash2 REAL, Storecode TEXT, Postcode TEXT, Unit TEXT, Note TEXT, Storename TEXT, Postname TEXT,
+  Status TEXT DEFAULT '0', Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT);
+
+CREATE TABLE mer_role (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Rolecode TEXT, Merid TEXT, Rolename TEXT,
+  Roleorder INTEGER, Adddate TEXT, Note TEXT, Status TEXT DEFAULT '0', Modifydate TEXT, Uploaddate TEXT,
+  Clientuniquekey TEXT, Storecode TEXT, Storename TEXT, Promissioncodestr TEXT, Flag TEXT);
+
+CREATE TABLE mer_salecard_record (ID INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Firstvalue REAL,
+  Salecardamount REAL, Cardtk2 TEXT, Membercode TEXT, Adddate TEXT, Note TEXT, Cashamount REAL, Bankamount REAL,
+  Operateman TEXT, Saleman TEXT, Storecode TEXT, Bankcardnum TEXT, Recordid TEXT, Modifydate TEXT, Uploaddate TEXT,
+  Clientuniquekey TEXT, Szcardtrk2 TEXT, Szpasswd TEXT, Szbalance TEXT, Szcardno TEXT, Rechargeamount REAL);
+
+CREATE TABLE mer_time_history (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Hcode TEXT,
+  Membercode TEXT, Proid TEXT, Sumcash REAL, Starttime TEXT, Endtime TEXT, State TEXT, Usercode TEXT, Note TEXT,
+  Mid INTEGER, Username TEXT, Truename TEXT, Proretailprice REAL, Proname TEXT, Cardamount REAL, Cashamount REAL,
+  Bankamount REAL, Scoreamount REAL, Hongbaoamount REAL, Checkamount REAL, ScorePayScore REAL, Otheramount REAL,
+  Creator TEXT, Adddate TEXT, Bankcardno TEXT, Storecode TEXT, Timecredit REAL, Modifydate TEXT, Uploaddate TEXT,
+  Clientuniquekey TEXT, Sumscore TEXT, Totalscore TEXT, Szcardno TEXT, Szcardtrk2 TEXT, Szpasswd TEXT,
+  Billingcycle TEXT, Amount TEXT);
+
+CREATE TABLE mer_payment (Id INTEGER PRIMARY KEY AUTOINCREMENT, Orgid INTEGER, Merid TEXT, Card REAL, Other REAL,
+  Cash REAL, Bank REAL, Orderid TEXT, Bankcardno TEXT, Note TEXT, Adddate TEXT, Invoiceno TEXT, Batchno TEXT,
+  Referno TEXT, HCode TEXT, CCode TEXT, Modifydate TEXT, Uploaddate TEXT, Clientuniquekey TEXT);
+
 -- Left menu ------------------------------------------------------------------------------------
 INSERT INTO mer_promission (Promissioncode, Title, Actions, Thetype, Orderby, Parentid) VALUES
  ('QX118', '会员管理', 'Members', '1', 1, '0'),
