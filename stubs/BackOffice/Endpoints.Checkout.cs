@@ -38,13 +38,13 @@ namespace BackOffice
                     .Where(row => name == string.Empty || row.Get("proid") == name || row.Get("proname").Contains(name))
                     .Where(row => r.Get("isonshelves") == string.Empty || row.Get("isonshelves") == r.Get("isonshelves"))
                     .ToList();
-                return rows.Count == 0 ? Reply.Fail("022") : Page(rows, r);
+                return rows.Count == 0 ? Reply.Fail("022") : RecordStore.Page(rows, r);
             });
 
             //下单：新建订单（同号未付订单、挂单或微网站订单则改写），明细在 orderdetailstr；计库存时检查库存，不足回 072
             server.Register("online/makeOrderForCash.do", r =>
             {
-                List<Dictionary<string, string>> lines = OrderLines(r);
+                List<Dictionary<string, string>> lines = Row.Items(r.Get("orderdetailstr"));
                 if (r.Get("hasinventory") == "0")
                 {
                     foreach (Dictionary<string, string> line in lines)
@@ -64,7 +64,7 @@ namespace BackOffice
             });
 
             //挂单：订单状态 2，备注 theyshow；回会员卡余额
-            server.Register("online/savaLockOrder.do", r => SaveOrder(store, r, OrderLines(r), "2"));
+            server.Register("online/savaLockOrder.do", r => SaveOrder(store, r, Row.Items(r.Get("orderdetailstr")), "2"));
 
             //挂单数与挂单列表；带 orderid 时先把该挂单改为请求的状态（取单）
             server.Register("online/GetLockOrderCount.do", r =>
@@ -128,53 +128,9 @@ namespace BackOffice
 
         private static Reply MerchantList(RecordStore store, string table, Dictionary<string, string> request, params string[] filters)
         {
-            return Page(MerchantRows(store, table, request)
+            return RecordStore.Page(MerchantRows(store, table, request)
                 .Where(row => filters.All(f => request.Get(f) == string.Empty || row.Get(f) == request.Get(f)))
                 .ToList(), request);
-        }
-
-        private static Reply Page(List<Dictionary<string, string>> rows, Dictionary<string, string> request)
-        {
-            int page, size;
-            IEnumerable<Dictionary<string, string>> shown = rows;
-            if (int.TryParse(request.Get("skipnumber"), out size) && size > 0)
-            {
-                if (!int.TryParse(request.Get("currentpage"), out page) || page < 1)
-                {
-                    page = 1;
-                }
-                shown = rows.Skip((page - 1) * size).Take(size);
-            }
-            return Reply.Of(shown.Select(Row.Copy).ToList(), rows.Count);
-        }
-
-        /// <summary>
-        /// 订单明细 orderdetailstr：&lt;xml&gt;&lt;item&gt;字段…&lt;/item&gt;…&lt;/xml&gt;
-        /// </summary>
-        private static List<Dictionary<string, string>> OrderLines(Dictionary<string, string> request)
-        {
-            List<Dictionary<string, string>> lines = new List<Dictionary<string, string>>();
-            if (request.Get("orderdetailstr") == string.Empty)
-            {
-                return lines;
-            }
-            System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
-            doc.LoadXml(request.Get("orderdetailstr"));
-            foreach (System.Xml.XmlNode item in doc.DocumentElement.ChildNodes)
-            {
-                Dictionary<string, string> line = Row.New();
-                foreach (System.Xml.XmlNode field in item.ChildNodes)
-                {
-                    line[field.Name] = field.InnerText;
-                }
-                lines.Add(line);
-            }
-            return lines;
-        }
-
-        private static string Now()
-        {
-            return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
         }
 
         /// <summary>
@@ -195,7 +151,7 @@ namespace BackOffice
             {
                 store.Save("order", request, "028", "merid", "orderid");
                 order = store.Find("order", request, "merid", "orderid");
-                order["adddate"] = Now();
+                order["adddate"] = Row.Now();
             }
             else
             {
@@ -302,7 +258,7 @@ namespace BackOffice
                 }
             }
             order["status"] = "1";
-            order["modifydate"] = Now();
+            order["modifydate"] = Row.Now();
 
             //计库存的商品减库存
             foreach (Dictionary<string, string> line in store.Table("consume").Where(row => row.Get("merid") == order.Get("merid") && row.Get("orderid") == order.Get("orderid")))

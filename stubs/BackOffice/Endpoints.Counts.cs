@@ -75,7 +75,7 @@ namespace BackOffice
             //进场：记下进场时间
             server.Register("online/saveTimeHistory.do", r =>
             {
-                r["starttime"] = Counts.Now();
+                r["starttime"] = Row.Now();
                 r["adddate"] = r["starttime"];
                 return store.Save("timehistory", r, "028", "merid", "hcode");
             });
@@ -120,7 +120,7 @@ namespace BackOffice
                 {
                     return Reply.Fail("022");
                 }
-                List<Dictionary<string, string>> items = Items(r.Get("countitemstr"));
+                List<Dictionary<string, string>> items = Row.Items(r.Get("countitemstr"));
                 if (r.Get("hasinventory") == "0")
                 {
                     foreach (Dictionary<string, string> item in items)
@@ -141,7 +141,7 @@ namespace BackOffice
                 Members.Add(member, "szbalance", -Members.Amount(r, "cardamount"));
                 Members.Add(member, "sumscore", Members.Amount(r, "countcredit") - Members.Amount(r, "scorepayscore"));
 
-                string now = Now();
+                string now = Row.Now();
                 foreach (Dictionary<string, string> item in items)
                 {
                     Dictionary<string, string> product = Product(store, item.Get("proid"));
@@ -162,7 +162,7 @@ namespace BackOffice
 
             public static Reply CountConsume(RecordStore store, Dictionary<string, string> r)
             {
-                List<Dictionary<string, string>> histories = Items(r.Get("countitemstr"));
+                List<Dictionary<string, string>> histories = Row.Items(r.Get("countitemstr"));
                 foreach (Dictionary<string, string> h in histories)
                 {
                     Dictionary<string, string> item = store.Find("countitems", h, "countitemcode");
@@ -179,7 +179,7 @@ namespace BackOffice
                 {
                     Dictionary<string, string> item = store.Find("countitems", h, "countitemcode");
                     item["remaincount"] = ((int)(Members.Amount(item, "remaincount") - Members.Amount(h, "count"))).ToString();
-                    h["adddate"] = Now();
+                    h["adddate"] = Row.Now();
                     store.Save("counthistory", h, "028", "recordid");
                 }
                 return Reply.Ok();
@@ -207,7 +207,7 @@ namespace BackOffice
 
                 r.Remove("sumscore");
                 r.Remove("szpasswd");
-                r["endtime"] = Now();
+                r["endtime"] = Row.Now();
                 r["state"] = "1";
                 store.Edit("timehistory", r, "merid", "hcode");
                 string payment = string.Join(" + ", new[] { "cardamount:储值卡支付", "cashamount:现金支付", "bankamount:银行卡支付", "checkamount:支票支付", "hongbaoamount:红包支付", "scoreamount:积分支付", "otheramount:其他方式支付" }
@@ -292,7 +292,7 @@ namespace BackOffice
                 t["username"] = operateman;
                 t["creator"] = operateman;
                 t["note"] = r.Get("note");
-                t["adddate"] = Now();
+                t["adddate"] = Row.Now();
                 store.Save("transaction", t, "028", "orderid", "consumetype");
             }
 
@@ -323,33 +323,6 @@ namespace BackOffice
             public static Dictionary<string, string> Product(RecordStore store, string proid)
             {
                 return store.Table("product").FirstOrDefault(p => p.Get("proid") == proid && proid != string.Empty);
-            }
-
-            /// <summary>
-            /// 客户端 TurnEntityToXMLStr 的列表：&lt;xml&gt;&lt;item&gt;&lt;字段&gt;…&lt;/item&gt;…&lt;/xml&gt;
-            /// </summary>
-            private static List<Dictionary<string, string>> Items(string xml)
-            {
-                List<Dictionary<string, string>> items = new List<Dictionary<string, string>>();
-                if (xml == string.Empty)
-                {
-                    return items;
-                }
-                XmlDocument doc = new XmlDocument();
-                doc.LoadXml(xml);
-                foreach (XmlNode node in doc.DocumentElement.ChildNodes)
-                {
-                    if (node.NodeType == XmlNodeType.Element)
-                    {
-                        items.Add(Row.Parse(node.OuterXml));
-                    }
-                }
-                return items;
-            }
-
-            public static string Now()
-            {
-                return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             }
         }
     }

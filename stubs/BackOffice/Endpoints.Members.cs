@@ -104,7 +104,7 @@ namespace BackOffice
             server.Register("unionfb/Import/ImportExcel/setImportExcel.do", r =>
             {
                 List<Dictionary<string, string>> duplicates = new List<Dictionary<string, string>>();
-                foreach (Dictionary<string, string> row in ImportRows(r.Get("listforimport")))
+                foreach (Dictionary<string, string> row in Row.Items(r.Get("listforimport")))
                 {
                     if (MobileTaken(store, row))
                     {
@@ -147,19 +147,6 @@ namespace BackOffice
             return request.Get("mobile") != string.Empty && store.Table(Members.Table).Any(row =>
                 row.Get("merid") == request.Get("merid") && row.Get("mobile") == request.Get("mobile")
                 && row.Get("username") != request.Get("username"));
-        }
-
-        /// <summary>
-        /// 导入列表 &lt;xml&gt;&lt;item&gt;字段…&lt;/item&gt;…&lt;/xml&gt; 的各行
-        /// </summary>
-        private static IEnumerable<Dictionary<string, string>> ImportRows(string xml)
-        {
-            System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
-            doc.LoadXml(xml);
-            foreach (System.Xml.XmlNode item in doc.DocumentElement.ChildNodes)
-            {
-                yield return Row.Parse(item.OuterXml);
-            }
         }
     }
 }

@@ -110,11 +110,6 @@ namespace BackOffice
                 { "7", "待审核" }, { "6", "已确认" }, { "8", "配送中" }, { "9", "已送达" }, { "1", "已完成" }
             };
 
-            internal static string Now()
-            {
-                return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-            }
-
             internal static string Money(double value)
             {
                 return value.ToString("0.00", CultureInfo.InvariantCulture);
@@ -125,24 +120,6 @@ namespace BackOffice
                 Reply reply = Reply.Ok();
                 reply.Fields["count"] = count.ToString();
                 return reply;
-            }
-
-            /// <summary>
-            /// 按 currentpage（从 1 起）与 skipnumber（每页条数）取一页；totalnumber 为全部条数
-            /// </summary>
-            internal static Reply Page(List<Dictionary<string, string>> rows, Dictionary<string, string> request)
-            {
-                int page, size;
-                List<Dictionary<string, string>> shown = rows;
-                if (int.TryParse(request.Get("skipnumber"), out size) && size > 0)
-                {
-                    if (!int.TryParse(request.Get("currentpage"), out page) || page < 1)
-                    {
-                        page = 1;
-                    }
-                    shown = rows.Skip((page - 1) * size).Take(size).ToList();
-                }
-                return Reply.Of(shown, rows.Count);
             }
 
             /// <summary>
@@ -233,7 +210,7 @@ namespace BackOffice
                     record["truename"] = member == null ? "散客" : member.Get("truename");
                     record["memberlevelname"] = LevelName(store, member);
                 }
-                return Page(records.OrderByDescending(row => row.Get("adddate"), StringComparer.Ordinal).ToList(), request);
+                return RecordStore.Page(records.OrderByDescending(row => row.Get("adddate"), StringComparer.Ordinal).ToList(), request);
             }
 
             internal static Reply OrderInfos(RecordStore store, Dictionary<string, string> request)
@@ -306,7 +283,7 @@ namespace BackOffice
                         return copy;
                     })
                     .ToList();
-                return Page(rows, request);
+                return RecordStore.Page(rows, request);
             }
 
             internal static Reply ReturnGoods(RecordStore store, Dictionary<string, string> request)
@@ -415,7 +392,7 @@ namespace BackOffice
                 refund["refundableamount"] = Money(0);
                 refund["cardamount"] = Money(cardPart);
                 refund["cashamount"] = Money(money - cardPart);
-                refund["adddate"] = Now();
+                refund["adddate"] = Row.Now();
                 store.Table("order").Add(refund);
                 if (member != null && (cardPart != 0 || creditBack != creditTaken))
                 {
@@ -471,7 +448,7 @@ namespace BackOffice
                     }
                     rows.Add(copy);
                 }
-                return Page(rows, request);
+                return RecordStore.Page(rows, request);
             }
 
             /// <summary>
@@ -492,7 +469,7 @@ namespace BackOffice
                 }
                 preorder["verifystore"] = request.Get("reservationstore");
                 preorder["verifystorename"] = preorder.Get("reservationstorename");
-                preorder["verifydate"] = Now();
+                preorder["verifydate"] = Row.Now();
                 return Reply.PlainText("1");
             }
 

@@ -198,7 +198,7 @@ namespace BackOffice
                 Members.Add(member, "szbalance", amount);
                 Dictionary<string, string> recharge = store.Find("recharge", request, "rechargecode");
                 recharge["status"] = "1";
-                recharge["adddate"] = Now();
+                recharge["adddate"] = Row.Now();
                 Transaction(store, request, member, "充值", amount, 0);
                 return Trading(request, member);
             }
@@ -270,7 +270,7 @@ namespace BackOffice
                 row["amount"] = amount.ToString("0.00", CultureInfo.InvariantCulture);
                 row["credit"] = credit.ToString("0.00", CultureInfo.InvariantCulture);
                 Copy(request, row, "cashamount", "cardamount", "bankamount", "checkamount", "otheramount", "storecode", "creator", "operateman");
-                row["adddate"] = Now();
+                row["adddate"] = Row.Now();
                 store.Table("transaction").Add(row);
             }
 
@@ -363,11 +363,6 @@ namespace BackOffice
             {
                 double value;
                 return double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out value) ? value : 0;
-            }
-
-            private static string Now()
-            {
-                return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             }
         }
     }

@@ -20,11 +20,11 @@ namespace BackOffice
                 switch (r.Get("typemthod"))
                 {
                     case "income":
-                        return Page(ReportsArea.Income(store, r), r);
+                        return RecordStore.Page(ReportsArea.Income(store, r), r);
                     case "generalStatistics":
-                        return Page(ReportsArea.MemberDetails(store, r), r);
+                        return RecordStore.Page(ReportsArea.MemberDetails(store, r), r);
                     case "rechargeReport":
-                        return Page(ReportsArea.Recharges(store, r), r);
+                        return RecordStore.Page(ReportsArea.Recharges(store, r), r);
                     default:
                         return Reply.Fail("65");
                 }

@@ -36,7 +36,7 @@ namespace BackOffice
                     .Where(u => r.Get("rolecode") == string.Empty || u.Get("rolecode") == r.Get("rolecode"))
                     .Where(u => Shop.InStore(store, u, r))
                     .Select(u => Shop.Named(store, u)).ToList();
-                return Shop.Page(rows, r);
+                return RecordStore.Page(rows, r);
             });
             server.Register("dataSynchronization/getUserinfoByUsername.do", r => store.Get("user", r, "merid", "username"));
             server.Register("dataSynchronization/newUserinfo.do", r => store.Save("user", r, "038", "merid", "username"));
@@ -149,24 +149,6 @@ namespace BackOffice
                     copy["storename"] = shop.Get("storename");
                 }
                 return copy;
-            }
-
-            /// <summary>
-            /// 按 currentpage（从 1 起）与 skipnumber（每页条数）分页，totalnumber 为总数
-            /// </summary>
-            internal static Reply Page(List<Dictionary<string, string>> rows, Dictionary<string, string> request)
-            {
-                int page, size;
-                List<Dictionary<string, string>> shown = rows;
-                if (int.TryParse(request.Get("skipnumber"), out size) && size > 0)
-                {
-                    if (!int.TryParse(request.Get("currentpage"), out page) || page < 1)
-                    {
-                        page = 1;
-                    }
-                    shown = rows.Skip((page - 1) * size).Take(size).ToList();
-                }
-                return Reply.Of(shown, rows.Count);
             }
 
             internal static IEnumerable<Dictionary<string, string>> Promissions(RecordStore store, Dictionary<string, string> role)

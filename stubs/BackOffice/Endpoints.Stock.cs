@@ -123,7 +123,7 @@ namespace BackOffice
             //盘点单：记单据与明细，商品库存改为盘点库存
             server.Register("supplychain/insertMerInventoryDetails.do", r =>
             {
-                List<Dictionary<string, string>> lines = StockLines(r.Get("merinventorydetailsstr"));
+                List<Dictionary<string, string>> lines = Row.Items(r.Get("merinventorydetailsstr"));
                 if (lines.Count == 0)
                 {
                     return Reply.Fail("65");
@@ -135,7 +135,7 @@ namespace BackOffice
                 }
                 Dictionary<string, string> header = store.Find("inventory", r, "merid", "incode");
                 header.Remove("merinventorydetailsstr");
-                header["adddate"] = StockNow();
+                header["adddate"] = Row.Now();
                 header["whname"] = StockName(store, "warehouse", header, "whcode", "whname");
                 header["sortname"] = StockSortName(store, header.Get("merid"), header.Get("prosortcode"));
                 foreach (Dictionary<string, string> line in lines)
@@ -201,17 +201,7 @@ namespace BackOffice
             {
                 return Reply.Fail("022");
             }
-            int page, size;
-            IEnumerable<Dictionary<string, string>> shown = rows;
-            if (int.TryParse(request.Get("skipnumber"), out size) && size > 0)
-            {
-                if (!int.TryParse(request.Get("currentpage"), out page) || page < 1)
-                {
-                    page = 1;
-                }
-                shown = rows.Skip((page - 1) * size).Take(size);
-            }
-            return Reply.Of(shown.Select(Row.Copy).ToList(), rows.Count);
+            return RecordStore.Page(rows, request);
         }
 
         /// <summary>
@@ -233,35 +223,6 @@ namespace BackOffice
             key["merid"] = merid;
             key["sortcode"] = sortcode;
             return StockName(store, "consumingsort", key, "sortcode", "sortname");
-        }
-
-        private static string StockNow()
-        {
-            return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-        }
-
-        /// <summary>
-        /// 明细串 &lt;xml&gt;&lt;item&gt;字段…&lt;/item&gt;…&lt;/xml&gt; 的各行
-        /// </summary>
-        private static List<Dictionary<string, string>> StockLines(string xml)
-        {
-            List<Dictionary<string, string>> lines = new List<Dictionary<string, string>>();
-            if (xml == string.Empty)
-            {
-                return lines;
-            }
-            System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
-            doc.LoadXml(xml);
-            foreach (System.Xml.XmlNode item in doc.DocumentElement.ChildNodes)
-            {
-                Dictionary<string, string> line = Row.New();
-                foreach (System.Xml.XmlNode field in item.ChildNodes)
-                {
-                    line[field.Name] = field.InnerText;
-                }
-                lines.Add(line);
-            }
-            return lines;
         }
 
         /// <summary>
@@ -339,7 +300,7 @@ namespace BackOffice
             {
                 return Reply.Fail(edit ? "022" : "028");
             }
-            List<Dictionary<string, string>> lines = StockLines(request.Get(doc.Lines));
+            List<Dictionary<string, string>> lines = Row.Items(request.Get(doc.Lines));
             List<Dictionary<string, string>> old = edit ? StockDocLines(store, doc, header) : new List<Dictionary<string, string>>();
             if (!MoveStock(store, request.Get("merid"), lines, doc.Sign, old))
             {
@@ -354,7 +315,7 @@ namespace BackOffice
             {
                 store.Save(doc.Table, request, "028", "merid", doc.Key);
                 header = store.Find(doc.Table, request, "merid", doc.Key);
-                header["adddate"] = StockNow();
+                header["adddate"] = Row.Now();
             }
             header.Remove(doc.Lines);
             header["supname"] = StockName(store, "supplier", header, "supcode", "supname");

@@ -44,6 +44,36 @@ namespace BackOffice
             return record;
         }
 
+        /// <summary>
+        /// 明细串 &lt;xml&gt;&lt;item&gt;字段…&lt;/item&gt;…&lt;/xml&gt; 的各行；空串为没有行
+        /// </summary>
+        public static List<Dictionary<string, string>> Items(string xml)
+        {
+            List<Dictionary<string, string>> items = new List<Dictionary<string, string>>();
+            if (xml == string.Empty)
+            {
+                return items;
+            }
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml(xml);
+            foreach (XmlNode node in doc.DocumentElement.ChildNodes)
+            {
+                if (node.NodeType == XmlNodeType.Element)
+                {
+                    items.Add(Parse(node.OuterXml));
+                }
+            }
+            return items;
+        }
+
+        /// <summary>
+        /// 记录里的时间：yyyy-MM-dd HH:mm:ss
+        /// </summary>
+        public static string Now()
+        {
+            return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+        }
+
         public static string Get(this Dictionary<string, string> record, string field)
         {
             string value;
@@ -158,9 +188,16 @@ namespace BackOffice
         /// </summary>
         public Reply List(string table, Dictionary<string, string> request, params string[] filters)
         {
-            List<Dictionary<string, string>> rows = Table(table)
+            return Page(Table(table)
                 .Where(row => filters.All(f => request.Get(f) == string.Empty || row.Get(f) == request.Get(f)))
-                .ToList();
+                .ToList(), request);
+        }
+
+        /// <summary>
+        /// 按 currentpage（从 1 起）与 skipnumber（每页条数）取一页；totalnumber 为全部条数
+        /// </summary>
+        public static Reply Page(List<Dictionary<string, string>> rows, Dictionary<string, string> request)
+        {
             int page, size;
             List<Dictionary<string, string>> shown = rows;
             if (int.TryParse(request.Get("skipnumber"), out size) && size > 0)
