@@ -288,6 +288,39 @@ namespace TalmeNo.Tests
         }
 
         [Fact]
+        public void LevelsAreAddedAndEditedInTheLevelList()
+        {
+            LevelList form = Session.Open<LevelList>(Session.LogIn());
+            List<string> texts = Ui.MessageBoxes(() => Tool(form, "tsbAdd").PerformClick(), Once(w =>
+            {
+                if (w is LevelAdd)
+                {
+                    Ui.Find<Button>(w, "btnOK").PerformClick();
+                    Ui.Find<TextBox>(w, "txtLevelname").Text = "钻石会员";
+                    Ui.Find<TextBox>(w, "txtDicount").Text = "0.8";
+                    Ui.Find<TextBox>(w, "txtCredit").Text = "2";
+                    Ui.Find<TextBox>(w, "txtSellcash").Text = "100";
+                    Ui.Find<Button>(w, "btnOK").PerformClick();
+                }
+            }));
+            Assert.Equal(new[] { "必要信息不可为空！" }, texts);
+            ListView rows = Ui.Find<ListView>(form, "lvLevelList");
+            Assert.Equal(new[] { "钻石会员", "0.80", "2.00", "永久", "0.00", "100.00" }, rows.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(1).Take(6).Select(c => c.Text));
+
+            rows.Items[0].Selected = true;
+            Ui.MessageBoxes(() => Tool(form, "tsbEdit").PerformClick(), Once(w =>
+            {
+                if (w is LevelAdd)
+                {
+                    Ui.Find<TextBox>(w, "txtDicount").Text = "0.75";
+                    Ui.Find<Button>(w, "btnOK").PerformClick();
+                }
+            }));
+            MerMemberLevel level = Assert.Single(new MerLevelService().GetMerMeberLevelRecords());
+            Assert.Equal(new object[] { "钻石会员", 0.75, 2.0, 100.0, rows.Items[0].Text }, new object[] { level.Levelname, level.Dicount, level.Credit, level.Sellcash, level.Levelcode });
+        }
+
+        [Fact]
         public void ExtendedFieldsAreAddedEditedAndDeletedEachKeepingItsOwnColumn()
         {
             MemberInfoExtendList form = Session.Open<MemberInfoExtendList>(Session.LogIn());

@@ -29,6 +29,8 @@ namespace TalmeNo.OPForm
         private void InitializeComponent()
         {
             this.toolStrip1 = new TalmeNo.Common.Control.ToolStripEx();
+            this.tsbAdd = new System.Windows.Forms.ToolStripButton();
+            this.tsbEdit = new System.Windows.Forms.ToolStripButton();
             this.tsbRefresh = new System.Windows.Forms.ToolStripButton();
             this.lvLevelList = new TalmeNo.Common.Util.ListViewEx();
             this.colLevelcode = new System.Windows.Forms.ColumnHeader();
@@ -52,12 +54,28 @@ namespace TalmeNo.OPForm
             // 
             this.toolStrip1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsbAdd,
+            this.tsbEdit,
             this.tsbRefresh});
             this.toolStrip1.Location = new System.Drawing.Point(0, 0);
             this.toolStrip1.Name = "toolStrip1";
             this.toolStrip1.Size = new System.Drawing.Size(1037, 27);
             this.toolStrip1.TabIndex = 0;
             this.toolStrip1.Text = "toolStrip1";
+            // 
+            // tsbAdd
+            // 
+            this.tsbAdd.Name = "tsbAdd";
+            this.tsbAdd.Size = new System.Drawing.Size(52, 24);
+            this.tsbAdd.Text = "新增";
+            this.tsbAdd.Click += new System.EventHandler(this.tsbAdd_Click);
+            // 
+            // tsbEdit
+            // 
+            this.tsbEdit.Name = "tsbEdit";
+            this.tsbEdit.Size = new System.Drawing.Size(52, 24);
+            this.tsbEdit.Text = "修改";
+            this.tsbEdit.Click += new System.EventHandler(this.tsbEdit_Click);
             // 
             // tsbRefresh
             // 
@@ -188,6 +206,8 @@ namespace TalmeNo.OPForm
         #endregion
 
         private TalmeNo.Common.Control.ToolStripEx toolStrip1;
+        private System.Windows.Forms.ToolStripButton tsbAdd;
+        private System.Windows.Forms.ToolStripButton tsbEdit;
         private System.Windows.Forms.ToolStripButton tsbRefresh;
         private TalmeNo.Common.Util.ListViewEx lvLevelList;
         private System.Windows.Forms.ColumnHeader colLevelcode;
