@@ -90,6 +90,8 @@ namespace BackOffice
             server.RegisterSoap("Monitor", "MER_WXSET_MESSAGE", a => SaveSoapRow(store, "wxsetmessage", MessageRow, a, "merid", "code"));
             server.RegisterSoap("Monitor", "MER_WXSET_COMPLEXMESSAGE", a => SaveSoapRow(store, "wxsetcomplexmessage", ComplexMessageRow, a, "merid", "code"));
             server.RegisterSoap("Monitor", "MER_WXSET_CUSTOMMENU", a => SaveSoapRow(store, "wxsetcustommenu", CustomMenuRow, a, "merid", "code"));
+            //多图文的一篇：按商户号、编码与所含单图文保存或修改（修改时被替换的篇状态为 1）
+            server.RegisterSoap("Monitor", "MER_WXSET_MULTMESSAGE", a => SaveSoapRow(store, "wxsetmultmessage", MultMessageRow, a, "merid", "code", "submsgcode"));
             //选用模板：公众号原来的模板由新选的替换
             server.RegisterSoap("Monitor", "MER_WXSET_WSTEMPLATE", a =>
             {

@@ -27,7 +27,7 @@ namespace TalmeNo.Tests
         {
             TestDb.Fresh();
             store = backOffice.Server.Store;
-            foreach (string table in new[] { "wxsetpublicroad", "wxsetautoreply", "wxsetkeyreplykey", "wxsetmessage", "wxsetcomplexmessage", "wxsetcustommenu", "wxsetmenupublish",
+            foreach (string table in new[] { "wxsetpublicroad", "wxsetautoreply", "wxsetkeyreplykey", "wxsetmessage", "wxsetcomplexmessage", "wxsetcustommenu", "wxsetmenupublish", "wxsetmultmessage",
                 "wxsetwstemplate", "wxsetwstemplatelib", "wxsetwstemplatetype", "wxsetwstfunctionlib" })
             {
                 store.Table(table).Clear();
@@ -328,6 +328,36 @@ namespace TalmeNo.Tests
             Assert.Equal(new[] { "您确认要删除吗？", "删除失败，该单图文已经存在于多图文；如想删除，请先删除其存在的多图文！" },
                 Ui.MessageBoxes(((Button)member.Controls[1]).PerformClick, null, DialogResult.OK));
             Assert.Equal(2, new MerWxsetAutoReplyService().GetWxsetComplexMessage("").Count);
+        }
+
+        [Fact]
+        public void AMultiArticleMessageAndTheArticlesAnEditReplacesAreSentToTheCloud()
+        {
+            WeChatConfig form = OpenBound();
+            foreach (string code in new[] { "C1", "C2" })
+            {
+                new MerWxsetAutoReplyService().InsertWxsetComplexMessage(new MerWxsetComplexMessage { Code = code, Prsetcode = "PR1", Msgtype = "11", Title = "图文" + code });
+            }
+            Ui.Find<TabControl>(form, "tcWeixinConfig").SelectedIndex = 3;
+            Ui.Find<TabControl>(form, "tcMaterialManage").SelectedIndex = 1;
+            Dialog<NewMutiMessage>(() => Click(form, "button1"), w =>
+            {
+                foreach (ListViewItem item in Ui.Find<ListView>(w, "lvMessages").Items)
+                {
+                    item.Checked = true;
+                }
+                Click(w, "btnSave");
+            });
+            Func<string[]> sent = () => store.Table("wxsetmultmessage").Select(r => r.Get("submsgcode") + " " + r.Get("order") + " " + r.Get("status") + " " + r.Get("prsetcode")).ToArray();
+            Assert.Equal(new[] { "C1 1 0 PR1", "C2 2 0 PR1" }, sent());
+
+            Dialog<NewMutiMessage>(() => ((Button)Ui.Find<Panel>(form, "plMutiMsgMT").Controls.OfType<EditMutiMsg>().Single().Controls[1]).PerformClick(), w =>
+            {
+                Ui.Find<ListView>(w, "lvMessages").Items[0].Checked = false;
+                Click(w, "btnSave");
+            });
+            Assert.Equal(new[] { "C1 1 1 PR1", "C2 1 0 PR1" }, sent());
+            Assert.Equal(store.Table("wxsetmultmessage")[0].Get("code"), store.Table("wxsetmultmessage")[1].Get("code"));
         }
 
         [Fact]

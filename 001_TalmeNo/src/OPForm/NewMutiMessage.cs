@@ -3,18 +3,22 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
+using TalmeNo.com.mirolio.cloud;
 using TalmeNo.Common.DB.Service;
+using TalmeNo.Common.Log;
 using TalmeNo.Common.Util;
 using TalmeNo.Models;
 
 namespace TalmeNo.OPForm
 {
     /// <summary>
-    /// 新建或修改多图文消息：勾选的单图文按列表顺序成为多图文的各篇（第一篇为大图），各篇的编码相同
+    /// 新建或修改多图文消息：勾选的单图文按列表顺序成为多图文的各篇（第一篇为大图），各篇的编码相同；
+    /// 各篇与修改时被替换的各篇（状态 1）如单图文一样上传
     /// </summary>
     public partial class NewMutiMessage : Office2007Form
     {
         private MerWxsetAutoReplyService mearService = new MerWxsetAutoReplyService();
+        private Monitor mon = new Monitor();
         private SelectPictureAndWords _spaw;
         private string _prcode;
         private string _typecode;
@@ -102,32 +106,57 @@ namespace TalmeNo.OPForm
                 MessageBox.Show("请选择图文消息！", OPStaticVar.TipTitle);
                 return;
             }
-            string code = _code;
-            if (code == null)
+            try
             {
-                code = string.Format("{0:yyyyMMddHHmmss}", DateTime.Now) + DateTime.Now.Millisecond.ToString();
+                string code = _code;
+                IList<MerWxsetMultMessage> replaced = new List<MerWxsetMultMessage>();
+                if (code == null)
+                {
+                    code = string.Format("{0:yyyyMMddHHmmss}", DateTime.Now) + DateTime.Now.Millisecond.ToString();
+                }
+                else
+                {
+                    replaced = mearService.GetWxsetMultMessageByCode(code);
+                    mearService.DeleteWxsetMultMessageBycode(code);
+                }
+                for (int i = 0; i < selected.Count; i++)
+                {
+                    MerWxsetMultMessage article = new MerWxsetMultMessage();
+                    article.Code = code;
+                    article.Prsetcode = _prcode;
+                    article.Typecode = ((OptionKeyValue)cbbType.SelectedItem).Key;
+                    article.Msgtype = "12";
+                    article.Submsgcode = Convert.ToString(selected[i].Tag);
+                    article.Order = i + 1;
+                    mearService.InsertWxsetMultMessage(article);
+                }
+                // 重新读出以取得本地 ID 上传；被替换的各篇先以状态 1 上传
+                string ret = "00";
+                foreach (MerWxsetMultMessage article in replaced.Concat(mearService.GetWxsetMultMessageByCode(code)))
+                {
+                    string status = replaced.Contains(article) ? "1" : "0";
+                    string one = mon.MER_WXSET_MULTMESSAGE(article.ID.ToString(), code, OPStaticVar.MerID, _prcode, article.Typecode, article.Msgtype, article.Submsgcode, article.Order.ToString(), article.Adddate.ToString("yyyy-MM-dd HH:mm:ss"), "", "", OPStaticVar.UniqueKey, "", "", "", status);
+                    ret = ret == "00" ? one : ret;
+                }
+                if (ret == "00")
+                {
+                    MessageBox.Show("保存成功！", OPStaticVar.TipTitle);
+                }
+                else
+                {
+                    MessageBox.Show("保存失败：" + OPCommon.GetRetMessage(ret), OPStaticVar.TipTitle);
+                }
+                if (_spaw != null)
+                {
+                    _spaw.InitMutiMsgInfoControls(_typecode);
+                }
+                DialogResult = DialogResult.OK;
             }
-            else
+            catch (Exception ex)
             {
-                mearService.DeleteWxsetMultMessageBycode(code);
+                cErrLog.WriteLog("----保存多图文失败：" + ex.ToString());
+                MessageBox.Show("保存失败：" + ex.Message, OPStaticVar.TipTitle);
             }
-            for (int i = 0; i < selected.Count; i++)
-            {
-                MerWxsetMultMessage article = new MerWxsetMultMessage();
-                article.Code = code;
-                article.Prsetcode = _prcode;
-                article.Typecode = ((OptionKeyValue)cbbType.SelectedItem).Key;
-                article.Msgtype = "12";
-                article.Submsgcode = Convert.ToString(selected[i].Tag);
-                article.Order = i + 1;
-                mearService.InsertWxsetMultMessage(article);
-            }
-            MessageBox.Show("保存成功！", OPStaticVar.TipTitle);
-            if (_spaw != null)
-            {
-                _spaw.InitMutiMsgInfoControls(_typecode);
-            }
-            DialogResult = DialogResult.OK;
         }
 
         private void btnCancel_Click(object sender, EventArgs e)

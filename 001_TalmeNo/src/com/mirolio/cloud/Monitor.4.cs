@@ -113,6 +113,29 @@ namespace TalmeNo.com.mirolio.cloud {
         
         [return: System.Xml.Serialization.XmlElementAttribute("out", IsNullable=true)]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://webservice.weixin.com", ResponseNamespace="http://webservice.weixin.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string MER_WXSET_MULTMESSAGE([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in0, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in1, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in2, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in3, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in4, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in5, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in6, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in7, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in8, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in9, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in10, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in11, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in12, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in13, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in14, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in15) {
+            object[] results = this.Invoke("MER_WXSET_MULTMESSAGE", new object[] {
+                        in0,
+                        in1,
+                        in2,
+                        in3,
+                        in4,
+                        in5,
+                        in6,
+                        in7,
+                        in8,
+                        in9,
+                        in10,
+                        in11,
+                        in12,
+                        in13,
+                        in14,
+                        in15});
+            return ((string)(results[0]));
+        }
+        
+        [return: System.Xml.Serialization.XmlElementAttribute("out", IsNullable=true)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://webservice.weixin.com", ResponseNamespace="http://webservice.weixin.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string MER_WXSET_CUSTOMMENUDELETE([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in0, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in1, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string in2) {
             object[] results = this.Invoke("MER_WXSET_CUSTOMMENUDELETE", new object[] {
                         in0,
