@@ -1,4 +1,6 @@
+using System;
 using System.Linq;
+using System.Reflection;
 using System.Web.Security;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
@@ -64,6 +66,18 @@ namespace TalmeNo.Tests
             SuperTabItem tab = main.stcMain.SelectedTab;
             Assert.Equal("Reports", tab.Name);
             Assert.IsType<Reports>(Assert.Single(tab.AttachedControl.Controls.OfType<Form>()));
+        }
+
+        [Fact]
+        public void TheTitlesNoviceGuideLinkReopensTheGuide()
+        {
+            OPMain main = Session.LogIn();
+            Label link = Ui.Find<Label>(main, "lblNoviceGuide");
+            Assert.True(link.Visible);
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(link, new object[] { EventArgs.Empty });
+            OPNoviceGuide guide = Application.OpenForms.OfType<OPNoviceGuide>().Single();
+            Assert.True(guide.Visible);
+            guide.Close();
         }
     }
 }

@@ -182,6 +182,25 @@ namespace TalmeNo.Tests
         }
 
         [Fact]
+        public void AnOrdersDetailsReprintItsReceipt()
+        {
+            OPMain main = LogIn();
+            Order("O1001", "M001", "cardamount", 50, "可乐(P01)", 10, 2, "蛋糕(P02)", 30, 1);
+            ConSumRecordList records = Session.Open<ConSumRecordList>(main);
+            bool shown = false;
+            List<string> texts = Dialogs(() => DoubleClick(Ui.Find<ListView>(records, "lvConsumList"), 0), (typeof(ConsumDetails), d =>
+            {
+                shown = Ui.Find<Button>(d, "btnprint").Visible;
+                Click(d, "btnprint");
+                d.Close();
+            }));
+            Assert.True(shown);
+            PrinterParam receipt = ConsumDetails.PrinterParamList.Single();
+            Assert.Equal(new[] { "O1001", "50.00", "消费收银" }, new[] { receipt.OrderID, receipt.ActualAmt, receipt.Consumetype });
+            Assert.Equal(new[] { "No printers are installed." }, texts);
+        }
+
+        [Fact]
         public void RefundFromTheRecordsNeedsTheSupervisorsKeyAndRefundsTheLocalOrderOnce()
         {
             OPMain main = LogIn();
@@ -247,8 +266,10 @@ namespace TalmeNo.Tests
             ListView orders = Ui.Find<ListView>(refund, "lvOrderList");
             Assert.Equal(new[] { "O2001", "O2002" }, orders.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text).OrderBy(t => t));
 
-            // The filter narrows the list to one order number.
-            Dialogs(() => Ui.Find<ToolStrip>(refund, "toolStrip1").Items.Cast<ToolStripItem>().Single(i => i.Name == "btnFilter").PerformClick(),
+            // The filter (查询) narrows the list to one order number.
+            ToolStripItem filter = Ui.Find<ToolStrip>(refund, "toolStrip1").Items["btnFilter"];
+            Assert.True(filter.Available);
+            Dialogs(() => filter.PerformClick(),
                 (typeof(FilterOrder), d =>
                 {
                     Ui.Find<TextBox>(d, "txtOrderid").Text = "O2001";

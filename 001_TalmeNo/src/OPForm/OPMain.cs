@@ -874,6 +874,11 @@ namespace TalmeNo.OPForm
         {
             OPStaticVar.OPMainInstance.exitFlag = true;
         }
+        //新手指引
+        private void lblNoviceGuide_Click(object sender, EventArgs e)
+        {
+            OPNoviceGuide.ShowNoviceGuide();
+        }
         private void pc_Click(object sender, EventArgs e)
         {
             OPStaticVar.OPMainInstance.exitFlag = true;
@@ -1631,72 +1636,7 @@ namespace TalmeNo.OPForm
                         _mTR.alipayaccount = item.alipayaccount;
                         _mTR.Tenpayamount = item.tenpayamount;                        
                         _mtrList.Add(_mTR);
-                        PrinterParam p = new PrinterParam();
-                        p.Szinvoice = item.Szinvoice;
-                        p.Sumnum = item.orderamount.ToString("0.00");
-                        int sumNum = 0;
-                        double sumCost = 0.0;
-                        p.OrderItem = "";
-                        if (!string.IsNullOrEmpty(item.Prostr))
-                        {
-                            IList<MerConsumingRecord> resList1 = (IList<MerConsumingRecord>)XmlHelper.GetInstance().GetChannellist<MerConsumingRecord>(item.Prostr)["list"];
-                            if (resList1 != null)
-                            {
-                                foreach (MerConsumingRecord info in resList1)
-                                {
-                                    sumNum = sumNum + info.Amount;
-                                    sumCost = sumCost + info.Prefreightamount;
-                                    // Splits product names into 3-character lines for the narrow
-                                    // receipt, e.g. "ABCDEFG" becomes "ABC", "DEF", then "G"
-                                    // padded on the price line.
-                                    while (info.Proname.Length > 3)
-                                    {
-                                        p.OrderItem = p.OrderItem + info.Proname.Substring(0, 3) + "\r\n";
-                                        info.Proname = info.Proname.Substring(3);
-                                    }
-                                    // Columns: name, unit price, discounted price (price ×
-                                    // Discountfactor), quantity, line total.
-                                    p.OrderItem = p.OrderItem + info.Proname.PadRight(3) + " " + info.Price.ToString("0.00").PadRight(4) + " " + (info.Price * info.Discountfactor).ToString("0.00").PadRight(4) + " " + info.Amount.ToString().PadRight(2) + " " + info.Prefreightamount.ToString("0.00").PadRight(5) + "\r\n";
-                                }
-                            }
-                        }
-                        p.Summary = "            " + sumNum + "  " + sumCost.ToString("0.00");
-                        p.Thiscredit = string.IsNullOrEmpty(item.ordercredit) ? "0.00" : item.ordercredit;
-                        p.Totalcredit = item.availablecredit.ToString("0.00");
-                        p.Remainvalue = item.Addmt.ToString("0.00");
-                        p.Changes = "0.00";
-                        // Ids longer than 18 characters wrap after 18 and show 3 more on an
-                        // indented line. Such ids need at least 21 characters or the order is
-                        // skipped by the catch.
-                        if (item.orderid.Length > 18)
-                        {
-                            p.OrderID = item.orderid.Substring(0, 18) + "\r\n     " + item.orderid.Substring(18, 3);
-                        }
-                        else
-                        {
-                            p.OrderID = item.orderid;
-                        }
-                        // Every payment method other than this exact text is printed as a WeChat
-                        // scan.
-                        if (item.paymethod == "支付宝支付")
-                        {
-                            p.PaymentItem = "支付宝扫码         " + item.orderamount;
-
-                        }
-                        else
-                        {
-                            p.PaymentItem = "微信扫码         " + item.orderamount;
-                        }
-                        p.Operateperson = OPStaticVar.LoginUserInfo.Truename;
-                        string printDate = item.adddate.ToString("yyyy-MM-dd HH:mm:ss");
-                        // Drops the first two characters so the year prints with two digits, in
-                        // "yy-MM-dd HH:mm:ss" form.
-                        p.PrintDate = printDate.Substring(2, printDate.Length - 2);
-                        // Pre-discount total minus amount paid, e.g. 120.00 - 100.00 gives
-                        // "20.00".
-                        p.Sum = (sumCost - item.orderamount).ToString("0.00");
-                        p.ActualAmt = item.orderamount.ToString("0.00");
-                        p.Consumetype = item.consumetype;
+                        PrinterParam p = GetPrinterParam(item);
                         if (!p.PrintDate.Equals(DateTime.MinValue))
                         {
                             _Plist.Add(p);
@@ -1706,6 +1646,80 @@ namespace TalmeNo.OPForm
                 }
             }
             return list;
+        }
+
+        /// <summary>
+        /// The receipt of an order as the order details give it (also reprinted from ConsumDetails).
+        /// </summary>
+        public static PrinterParam GetPrinterParam(GetMerOrderInfoResponse item)
+        {
+            PrinterParam p = new PrinterParam();
+            p.Szinvoice = item.Szinvoice;
+            p.Sumnum = item.orderamount.ToString("0.00");
+            int sumNum = 0;
+            double sumCost = 0.0;
+            p.OrderItem = "";
+            if (!string.IsNullOrEmpty(item.Prostr))
+            {
+                IList<MerConsumingRecord> resList1 = (IList<MerConsumingRecord>)XmlHelper.GetInstance().GetChannellist<MerConsumingRecord>(item.Prostr)["list"];
+                if (resList1 != null)
+                {
+                    foreach (MerConsumingRecord info in resList1)
+                    {
+                        sumNum = sumNum + info.Amount;
+                        sumCost = sumCost + info.Prefreightamount;
+                        // Splits product names into 3-character lines for the narrow
+                        // receipt, e.g. "ABCDEFG" becomes "ABC", "DEF", then "G"
+                        // padded on the price line.
+                        while (info.Proname.Length > 3)
+                        {
+                            p.OrderItem = p.OrderItem + info.Proname.Substring(0, 3) + "\r\n";
+                            info.Proname = info.Proname.Substring(3);
+                        }
+                        // Columns: name, unit price, discounted price (price ×
+                        // Discountfactor), quantity, line total.
+                        p.OrderItem = p.OrderItem + info.Proname.PadRight(3) + " " + info.Price.ToString("0.00").PadRight(4) + " " + (info.Price * info.Discountfactor).ToString("0.00").PadRight(4) + " " + info.Amount.ToString().PadRight(2) + " " + info.Prefreightamount.ToString("0.00").PadRight(5) + "\r\n";
+                    }
+                }
+            }
+            p.Summary = "            " + sumNum + "  " + sumCost.ToString("0.00");
+            p.Thiscredit = string.IsNullOrEmpty(item.ordercredit) ? "0.00" : item.ordercredit;
+            p.Totalcredit = item.availablecredit.ToString("0.00");
+            p.Remainvalue = item.Addmt.ToString("0.00");
+            p.Changes = "0.00";
+            // Ids longer than 18 characters wrap after 18 and show 3 more on an
+            // indented line. Such ids need at least 21 characters or the order is
+            // skipped by the catch.
+            if (item.orderid.Length > 18)
+            {
+                p.OrderID = item.orderid.Substring(0, 18) + "\r\n     " + item.orderid.Substring(18, 3);
+            }
+            else
+            {
+                p.OrderID = item.orderid;
+            }
+            // Every payment method other than this exact text is printed as a WeChat
+            // scan.
+            if (item.paymethod == "支付宝支付")
+            {
+                p.PaymentItem = "支付宝扫码         " + item.orderamount;
+
+            }
+            else
+            {
+                p.PaymentItem = "微信扫码         " + item.orderamount;
+            }
+            p.Operateperson = OPStaticVar.LoginUserInfo.Truename;
+            string printDate = item.adddate.ToString("yyyy-MM-dd HH:mm:ss");
+            // Drops the first two characters so the year prints with two digits, in
+            // "yy-MM-dd HH:mm:ss" form.
+            p.PrintDate = printDate.Substring(2, printDate.Length - 2);
+            // Pre-discount total minus amount paid, e.g. 120.00 - 100.00 gives
+            // "20.00".
+            p.Sum = (sumCost - item.orderamount).ToString("0.00");
+            p.ActualAmt = item.orderamount.ToString("0.00");
+            p.Consumetype = item.consumetype;
+            return p;
         }
         #endregion
 
@@ -2165,7 +2179,7 @@ namespace TalmeNo.OPForm
             this.lblNoviceGuide.Size = new System.Drawing.Size(67, 14);
             this.lblNoviceGuide.TabIndex = 15;
             this.lblNoviceGuide.Text = "新手指引";
-            this.lblNoviceGuide.Visible = false;
+            this.lblNoviceGuide.Click += new System.EventHandler(this.lblNoviceGuide_Click);
             // 
             // pannaltop
             // 

@@ -715,7 +715,6 @@ namespace TalmeNo.OPForm
             this.btnFilter.Name = "btnFilter";
             this.btnFilter.Size = new System.Drawing.Size(52, 22);
             this.btnFilter.Text = "查询";
-            this.btnFilter.Visible = false;
             this.btnFilter.Click += new System.EventHandler(this.btnFilter_Click);
             // 
             // tsbRefresh

@@ -310,9 +310,9 @@ namespace TalmeNo.OPForm
         #region 独立收银通过订单ID查询订单消费的信息
         private void GetGetMerOrderInfoList()
         {
-            // The parsed result is kept only in this local and is not used after the method
-            // returns.
+            // The order's receipt fills the print list, which shows 打印小票.
             IList<GetMerOrderInfoResponse> _merInfoResponse = new List<GetMerOrderInfoResponse>();
+            PrinterParamList = new List<PrinterParam>();
             try
             {
                 var merOrderRequset = new GetMerOrderInfoRequest();
@@ -325,11 +325,16 @@ namespace TalmeNo.OPForm
                 {
                     _merInfoResponse = (IList<GetMerOrderInfoResponse>)XmlHelper.GetInstance().TurnXmlToList<GetMerOrderInfoResponse>(mdata)["list"];
                 }
+                foreach (GetMerOrderInfoResponse item in _merInfoResponse)
+                {
+                    PrinterParamList.Add(OPMain.GetPrinterParam(item));
+                }
             }
             catch (Exception ex)
             {
                 cErrLog.WriteLog("根据订单ID获取订单信息失败，原因：" + ex.Message);
             }
+            btnprint.Visible = PrinterParamList.Count > 0;
         }
 
         #endregion
