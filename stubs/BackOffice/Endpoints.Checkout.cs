@@ -250,9 +250,10 @@ namespace BackOffice
                 return Reply.Fail("032");
             }
 
+            //付款只记付款所定的（各付款方式、可退金额与积分等），订单金额、优惠仍是下单时的
             foreach (KeyValuePair<string, string> f in request)
             {
-                if (!Row.IsHeader(f.Key) && f.Value != string.Empty && f.Key != "szpasswd")
+                if (!Row.IsHeader(f.Key) && f.Value != string.Empty && !new[] { "szpasswd", "orderamount", "discountamount", "originalamount" }.Contains(f.Key))
                 {
                     order[f.Key] = f.Value;
                 }

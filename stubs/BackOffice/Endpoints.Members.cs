@@ -10,7 +10,7 @@ namespace BackOffice
         /// <summary>
         /// 会员资料中随会员级别带出的字段（MerMemberLevel 与 Mermemberinfo 同名的属性）
         /// </summary>
-        private static readonly string[] LevelFields = { "levelname", "dicount", "firstvalue", "firstcredit", "sellcash" };
+        private static readonly string[] LevelFields = { "levelname", "dicount", "credit", "firstvalue", "firstcredit", "sellcash" };
 
         /// <summary>
         /// 会员登记、修改时可改的资料字段
@@ -28,9 +28,12 @@ namespace BackOffice
                 return member == null ? Reply.Fail("022") : Reply.Of(WithLevel(store, member));
             });
 
-            //会员登记：手机号已被本商户会员使用时回 021
+            //会员登记：手机号已被本商户会员使用时回 021；卡余额从 0 起
             server.Register("dataSynchronization/saveMerMemberInfo.do", r =>
-                MobileTaken(store, r) ? Reply.Fail("021") : store.Save(Members.Table, r, "038", "merid", "username"));
+            {
+                r["szbalance"] = "0.00";
+                return MobileTaken(store, r) ? Reply.Fail("021") : store.Save(Members.Table, r, "038", "merid", "username");
+            });
 
             //会员修改：改资料与级别（levelcode），手机号被其他会员使用时回 021
             server.Register("dataSynchronization/updateMerMemberInfo.do", r =>
@@ -112,6 +115,7 @@ namespace BackOffice
                         continue;
                     }
                     row["status"] = "0";
+                    row["szbalance"] = "0.00";
                     row["adddate"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                     store.Save(Members.Table, row, "038", "merid", "username");
                 }
@@ -122,7 +126,7 @@ namespace BackOffice
         }
 
         /// <summary>
-        /// 会员记录的副本，加上其级别（memberlevelid）的名称、折扣、开卡金额等
+        /// 会员记录的副本，加上其级别（memberlevelid）的名称、折扣、积分比例、开卡金额等
         /// </summary>
         private static Dictionary<string, string> WithLevel(RecordStore store, Dictionary<string, string> member)
         {

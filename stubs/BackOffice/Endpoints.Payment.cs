@@ -61,7 +61,7 @@ namespace BackOffice
                 return Reply.Ok();
             });
 
-            //支付宝/微信支付结果写回订单（status 1 为已付）
+            //支付宝/微信支付结果写回订单（status 1 为已付）；可退金额为收银台给的实付金额，到账通知不给时为到账金额
             server.Register("online/alipayOrder.do", r =>
             {
                 Dictionary<string, string> order = store.Find("order", r, "orderid");
@@ -69,7 +69,8 @@ namespace BackOffice
                 {
                     return Reply.Fail("022");
                 }
-                Payments.Copy(r, order, "alipayamount", "alipayaccount", "alipaystatus", "ordercredit", "refundablecredit", "refundableamount", "status");
+                Payments.Copy(r, order, "alipayamount", "alipayaccount", "alipaystatus", "ordercredit", "refundablecredit", "status");
+                order["refundableamount"] = Members.Amount(r, "refundableamount") > 0 ? r.Get("refundableamount") : r.Get("alipayamount");
                 return Reply.Ok();
             });
 
@@ -163,7 +164,7 @@ namespace BackOffice
                 double credit = 0;
                 if (member != null)
                 {
-                    credit = Math.Round(Amount(request.Get("szmoney")) * CreditRate(store, member), 2);
+                    credit = Math.Round(Amount(request.Get("szmoney")) * Members.Amount(WithLevel(store, member), "credit"), 2);
                     Members.Add(member, "sumscore", credit);
                 }
                 if (card > 0 || credit > 0)
@@ -176,7 +177,7 @@ namespace BackOffice
             }
 
             /// <summary>
-            /// 会员充值：充值金额与赠送金额记入卡余额，记一条 recharge 和一条 transaction
+            /// 会员充值：充值金额与赠送金额记入卡余额，记一条 recharge（实收 actualamount 为充值金额）和一条 transaction
             /// </summary>
             internal static Reply Recharge(RecordStore store, Dictionary<string, string> request)
             {
@@ -198,6 +199,7 @@ namespace BackOffice
                 Members.Add(member, "szbalance", amount);
                 Dictionary<string, string> recharge = store.Find("recharge", request, "rechargecode");
                 recharge["status"] = "1";
+                recharge["actualamount"] = recharge.Get("rechargeamount");
                 recharge["adddate"] = Row.Now();
                 Transaction(store, request, member, "充值", amount, 0);
                 return Trading(request, member);
@@ -244,19 +246,6 @@ namespace BackOffice
                 reply.Fields["szbalance"] = mistakes.ToString();
                 reply.Fields["szrrn"] = Math.Max(0, 5 - mistakes).ToString();
                 return reply;
-            }
-
-            /// <summary>
-            /// 积分比例：会员自己的 credit，没有时取其等级（memberlevel）的 credit
-            /// </summary>
-            private static double CreditRate(RecordStore store, Dictionary<string, string> member)
-            {
-                if (Members.Amount(member, "credit") > 0)
-                {
-                    return Members.Amount(member, "credit");
-                }
-                Dictionary<string, string> level = store.Table("memberlevel").FirstOrDefault(l => l.Get("levelcode") == member.Get("levelcode") && l.Get("levelcode") != string.Empty);
-                return level == null ? 0 : Members.Amount(level, "credit");
             }
 
             private static void Transaction(RecordStore store, Dictionary<string, string> request, Dictionary<string, string> member, string type, double amount, double credit)

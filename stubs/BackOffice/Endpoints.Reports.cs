@@ -85,14 +85,15 @@ namespace BackOffice
             }
 
             /// <summary>
-            /// 会员明细：本商户的会员，带级别名称与登记店面
+            /// 会员明细：本商户的会员，带级别名称与登记店面（会员登记时的 storre）
             /// </summary>
             internal static List<Dictionary<string, string>> MemberDetails(RecordStore store, Dictionary<string, string> request)
             {
                 return MerchantRows(store, Members.Table, request).Select(member =>
                 {
                     Dictionary<string, string> row = WithLevel(store, member);
-                    row["storename"] = StoreName(store, member);
+                    row["storecode"] = member.Get("storre");
+                    row["storename"] = StoreName(store, row);
                     return row;
                 }).ToList();
             }

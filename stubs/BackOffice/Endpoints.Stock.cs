@@ -110,8 +110,8 @@ namespace BackOffice
                     {
                         Dictionary<string, string> row = Row.Copy(p);
                         row["sortcode"] = p.Get("sortid");
-                        row["sortname"] = StockSortName(store, p.Get("merid"), p.Get("sortid"));
-                        row["whname"] = p.Get("whname") != string.Empty ? p.Get("whname") : StockName(store, "warehouse", p, "whcode", "whname");
+                        row["protype"] = row["sortname"] = StockSortName(store, p.Get("merid"), p.Get("sortid"));
+                        row["whname"] = WarehouseName(store, p);
                         row["systemstoreage"] = row["actualstoreage"] = Members.Amount(p, "currentamount").ToString("0");
                         row["storeagespan"] = "0";
                         return row;
@@ -146,7 +146,7 @@ namespace BackOffice
                     Dictionary<string, string> product = StockRow(store, header.Get("merid"), line);
                     if (product != null)
                     {
-                        line["whname"] = product.Get("whname");
+                        line["whname"] = WarehouseName(store, product);
                         line["title"] = product.Get("title");
                         product["currentamount"] = Members.Amount(line, "actualstoreage").ToString("0");
                     }
@@ -212,6 +212,14 @@ namespace BackOffice
             Dictionary<string, string> found = row.Get(key) == string.Empty ? null
                 : store.Table(table).FirstOrDefault(t => t.Get("merid") == row.Get("merid") && t.Get(key) == row.Get(key));
             return found == null ? string.Empty : found.Get(field);
+        }
+
+        /// <summary>
+        /// 商品的仓库名称：商品的 whname，没有时为其仓库（whcode）的名称
+        /// </summary>
+        private static string WarehouseName(RecordStore store, Dictionary<string, string> product)
+        {
+            return product.Get("whname") != string.Empty ? product.Get("whname") : StockName(store, "warehouse", product, "whcode", "whname");
         }
 
         /// <summary>
@@ -334,7 +342,7 @@ namespace BackOffice
                     line["proname"] = product.Get("proname");
                     line["title"] = product.Get("title");
                     line["whcode"] = product.Get("whcode");
-                    line["whname"] = product.Get("whname") != string.Empty ? product.Get("whname") : StockName(store, "warehouse", product, "whcode", "whname");
+                    line["whname"] = WarehouseName(store, product);
                 }
                 store.Table(doc.LinesTable).Add(line);
             }

@@ -91,17 +91,19 @@ namespace BackOffice
         }
 
         /// <summary>
-        /// 把目录中的文件（含子目录）发布为更新，版本号取其中 zenrorel.exe 的文件版本
+        /// 把目录中的文件（含子目录）发布为更新，版本号取其中 zenrorel.exe 的文件版本；
+        /// 目录中的 update.sql 不是更新的文件，而是升级 SQL（以 ; 分隔的语句）
         /// </summary>
         public static void PublishUpdate(RecordStore store, string folder)
         {
             folder = Path.GetFullPath(folder);
+            string sql = Path.Combine(folder, "update.sql");
             Dictionary<string, byte[]> files = new Dictionary<string, byte[]>();
-            foreach (string file in Directory.GetFiles(folder, "*", SearchOption.AllDirectories))
+            foreach (string file in Directory.GetFiles(folder, "*", SearchOption.AllDirectories).Where(f => f != sql))
             {
                 files[file.Substring(folder.Length).TrimStart(Path.DirectorySeparatorChar).Replace(Path.DirectorySeparatorChar, '/')] = File.ReadAllBytes(file);
             }
-            PublishUpdate(store, FileVersionInfo.GetVersionInfo(Path.Combine(folder, "zenrorel.exe")).FileVersion, null, files);
+            PublishUpdate(store, FileVersionInfo.GetVersionInfo(Path.Combine(folder, "zenrorel.exe")).FileVersion, File.Exists(sql) ? File.ReadAllText(sql).Trim() : null, files);
         }
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace BackOffice
     {
         /// <summary>
         /// BackOffice.exe [端口] [更新包目录]，端口默认 18080，只监听 127.0.0.1；
-        /// 给了目录时，把其中的文件发布为更新（版本取其中 zenrorel.exe 的文件版本）
+        /// 给了目录时，把其中的文件发布为更新（版本取其中 zenrorel.exe 的文件版本，升级 SQL 取其中的 update.sql）
         /// </summary>
         private static void Main(string[] args)
         {

@@ -28,7 +28,7 @@ namespace TalmeNo.Tests
         {
             TestDb.Fresh();
             store = backOffice.Server.Store;
-            foreach (string table in new[] { "consumingsort", "product", "package", "parelatedprinfo", "order", "consume", "transaction", "member", "paymethod", "recharge" })
+            foreach (string table in new[] { "consumingsort", "product", "package", "parelatedprinfo", "order", "consume", "transaction", "member", "memberlevel", "paymethod", "recharge" })
             {
                 store.Table(table).Clear();
             }
@@ -39,8 +39,10 @@ namespace TalmeNo.Tests
             Put("package", "packagecode", "PA1", "packagename", "下午茶", "isdiscount", "1", "iscredit", "1");
             Put("parelatedprinfo", "packagecode", "PA1", "productcode", "P001", "amount", "1", "subtatol", "18");
             Put("parelatedprinfo", "packagecode", "PA1", "productcode", "P002", "amount", "1", "subtatol", "12");
+            // A Gold member as registration leaves it: the level's discount and points rate come with the level.
+            Put("memberlevel", "levelcode", "L1", "levelname", "金卡", "dicount", "0.8", "credit", "1");
             Put("member", "username", "M100", "truename", "张三", "cardno", "6200000000000001", "cardtrk2", "6200000000000001=0000", "mobile", "13800000001",
-                "szbalance", "200.00", "sumscore", "10", "dicount", "0.8", "credit", "1", "levelname", "金卡", "status", "0", "password", "123456");
+                "szbalance", "200.00", "sumscore", "10", "memberlevelid", "L1", "credit", "0", "status", "0", "password", "123456");
             Put("paymethod", "method", "cashpay", "description", "现金");
             Put("paymethod", "method", "cardpay", "description", "储值卡");
         }
@@ -423,6 +425,8 @@ namespace TalmeNo.Tests
             List<string> messages = Ui.MessageBoxes(() => Ui.Find<ButtonX>(recharge, "btnRecharge").PerformClick(), w => Pay(w, "cashpay"));
             Assert.Single(messages); // the receipt printer's own error
             Assert.Equal("300.00", store.Table("member").Single(m => m.Get("username") == "M100").Get("szbalance"));
+            Dictionary<string, string> record = store.Table("recharge").Single();
+            Assert.Equal(new[] { "100", "100", "100" }, new[] { record.Get("rechargeamount"), record.Get("cashpay"), record.Get("actualamount") });
             Assert.Equal("300.00", Ui.Find<TextBox>(recharge, "txtAvailableValue").Text);
             Assert.Equal("", amount.Text);
         }

@@ -31,7 +31,7 @@ namespace TalmeNo.Tests
         {
             TestDb.Fresh();
             store = backOffice.Server.Store;
-            foreach (string table in new[] { "member", "consumingsort", "product", "package", "parelatedprinfo", "paymethod", "countitems", "staffcount", "counthistory", "timehistory", "chargingrule", "overtimerule", "transaction" })
+            foreach (string table in new[] { "member", "consumingsort", "product", "package", "parelatedprinfo", "paymethod", "countitems", "staffcount", "counthistory", "timehistory", "chargingrule", "overtimerule", "transaction", "memberlevel" })
             {
                 store.Table(table).Clear();
             }
@@ -314,6 +314,42 @@ namespace TalmeNo.Tests
             Assert.Equal(new[] { "1", "24", "24" }, new[] { history.Get("state"), history.Get("sumcash"), history.Get("cardamount") });
             Assert.Equal(new[] { "276.00", "52.40" }, new[] { Member().Get("szbalance"), Member().Get("sumscore") });
             Assert.Equal("计时消费", store.Table("transaction").Single().Get("consumetype"));
+        }
+
+        [Fact]
+        public void ANewMemberIsCheckedOutOfATimedServiceAndPaysCash()
+        {
+            Put("memberlevel", "levelcode", "L1", "levelname", "普通会员");
+            OPMain main = Session.LogIn();
+            MemberRegistry registry = Session.Open<MemberRegistry>(main);
+            registry.txtTruename.Text = "王五";
+            registry.txtPhone.Text = "13812345678";
+            Ui.MessageBoxes(() => registry.tsbSave.PerformClick(), w =>
+            {
+                if (w is AddMemberSucceedly && w.Visible)
+                {
+                    Ui.Find<Button>(w, "btnOK").PerformClick();
+                }
+            });
+            Dictionary<string, string> member = store.Table("member").Single(m => m.Get("truename") == "王五");
+            Put("timehistory", "hcode", "H1", "membercode", member.Get("username"), "proid", "T01", "state", "0", "starttime", DateTime.Now.AddMinutes(-30).ToString("yyyy-MM-dd HH:mm:ss"));
+
+            TimeConsum tc = Session.Open<TimeConsum>(main);
+            ListView list = Ui.Find<ListView>(tc, "lvMemberList");
+            list.Items[0].Selected = true;
+            List<string> messages = Ui.MessageBoxes(() => Ui.Find<ButtonX>(tc, "buttonX2").PerformClick(), w =>
+            {
+                if (w.GetType().Name == "Cashier" && w.Visible && w.Tag == null)
+                {
+                    w.Tag = "paying";
+                    Ui.Find<ButtonX>(w, "btncashpay").PerformClick();
+                    w.BeginInvoke(new Action(() => Ui.Find<ButtonX>(w, "btnSubmit").PerformClick()));
+                }
+            });
+            Assert.Equal(new[] { "No printers are installed." }, messages);
+            Assert.Empty(list.Items);
+            Assert.Equal(new[] { "1", "10" }, new[] { store.Table("timehistory").Single().Get("state"), store.Table("timehistory").Single().Get("cashamount") });
+            Assert.Equal("0.00", member.Get("szbalance"));
         }
 
         [Theory]

@@ -420,7 +420,10 @@ namespace TalmeNo.Tests
         public void OnlinePaymentNoticesShowThePaidOrderOnceAndPrintIt()
         {
             OPMain main = LogIn();
-            Order("A1", "M001", "alipayamount", 88, "蛋糕(P02)", 88, 1);
+            // Unpaid, as the checkout left it before the buyer paid by Alipay.
+            Dictionary<string, string> order = Order("A1", "M001", "alipayamount", 88, "蛋糕(P02)", 88, 1);
+            order["status"] = "0";
+            order.Remove("refundableamount");
             Dictionary<string, string> notice = Row("merid", OPStaticVar.MerID, "storecode", "S1", "orderid", "A1", "totalfee", "88.00", "tradestatus", "TRADE_SUCCESS",
                 "buyeremail", "buyer@pay.example", "gmtcreate", "2026-12-01 10:05:00.0");
             store.Table("alipaynotify").Add(notice);
@@ -435,6 +438,13 @@ namespace TalmeNo.Tests
             OnlinePayDetails details = Application.OpenForms.OfType<OnlinePayDetails>().Single();
             Assert.Equal(new[] { "", "A1", "M001", "张三", "消费收银", "88.00", "支付宝支付" }, Cells(Ui.Find<ListView>(details, "lvConsumList").Items[0]).Take(7));
             details.Close();
+
+            // What the buyer paid can be refunded.
+            Assert.Equal(new[] { "1", "88" }, new[] { order["status"], order["refundableamount"] });
+            QuickRefund quick = Session.Open<QuickRefund>(main);
+            Ui.Find<TextBox>(quick, "txtOrderid").Text = "A1";
+            Ui.Find<TextBox>(quick, "txtAmt").Text = "88";
+            Assert.Equal(new[] { "退款成功，已退金额88元！", "No printers are installed." }, Ui.MessageBoxes(() => Click(quick, "btnBill")));
 
             // A WeChat payment is pushed once as well.
             Order("T1", "0", "tenpayamount", 25);

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using BackOffice;
@@ -33,16 +34,16 @@ namespace TalmeNo.Tests
         {
             TestDb.Fresh();
             store = backOffice.Server.Store;
-            foreach (string table in new[] { "order", "consume", "transaction", "member", "memberlevel", "recharge", "storefront", "paymethod" })
+            foreach (string table in new[] { "order", "consume", "transaction", "member", "memberlevel", "recharge", "storefront", "paymethod", "product" })
             {
                 store.Table(table).Clear();
             }
             merid = LicensedStore(out clientKey);
             Put("storefront", "storecode", "S1", "storename", "总店");
             Put("memberlevel", "levelcode", "L1", "levelname", "金卡");
-            Put("member", "username", "M100", "truename", "张三", "memberlevelid", "L1", "storecode", "S1", "cardno", "6200000000000001", "sumscore", "26",
+            Put("member", "username", "M100", "truename", "张三", "memberlevelid", "L1", "storre", "S1", "cardno", "6200000000000001", "sumscore", "26",
                 "mobile", "13800000001", "sex", "0", "birthday", "1990-01-01", "salesman", "李四", "adddate", "2026-01-05 10:00:00");
-            Put("member", "username", "M200", "truename", "李雷", "storecode", "S1", "sumscore", "0", "sex", "1", "adddate", "2026-02-01 09:00:00");
+            Put("member", "username", "M200", "truename", "李雷", "storre", "S1", "sumscore", "0", "sex", "1", "adddate", "2026-02-01 09:00:00");
             Put("paymethod", "method", "cashpay", "description", "现金");
             Sql("INSERT INTO mer_storefront (Merid, Storecode, Storename, Status) VALUES ('{0}', 'S1', '总店', '0');" +
                 "INSERT INTO mer_member_level (Merid, Levelcode, Levelname, Status) VALUES ('{0}', 'L1', '金卡', '0');" +
@@ -195,9 +196,12 @@ namespace TalmeNo.Tests
         [Fact]
         public void IncomeListsPaidOrdersRechargesAndCardSalesWithTheirPayments()
         {
-            QuicklyPay pay = Session.Open<QuicklyPay>(Session.LogIn());
-            Ui.Find<TextBox>(pay, "txtAmt").Text = "58.6";
-            Ui.MessageBoxes(() => Ui.Find<ButtonX>(pay, "btnBill").PerformClick(), w =>
+            Put("product", "proid", "P001", "proname", "咖啡", "proretailprice", "58.6", "enablediscount", "1", "enablescore", "1", "isonshelves", "0", "issale", "1");
+            ConsumCash checkout = Session.Open<ConsumCash>(Session.LogIn());
+            TextBox product = Ui.Find<TextBox>(checkout, "txtProduct");
+            product.Text = "P001";
+            typeof(ConsumCash).GetMethod("txtProduct_KeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(checkout, new object[] { product, new KeyPressEventArgs('\r') });
+            Ui.MessageBoxes(() => Ui.Find<ButtonX>(checkout, "btnBill").PerformClick(), w =>
             {
                 if (w is Cashier && w.Visible && w.Tag == null)
                 {
@@ -222,6 +226,7 @@ namespace TalmeNo.Tests
 
             List<string[]> sheet = Export(report);
             Assert.Equal(new[] { "序号", "收入店面", "会员号", "会员姓名", "收入来源", "结账方式", "应收金额", "实收金额", "现金支付", "银行卡支付", "储值支付", "积分支付", "其他支付", "操作员", "操作时间", "备注" }, sheet[0]);
+            Assert.Equal(new[] { "1", "总店", "", "", "消费收银", "现金支付", "58.60", "58.60", "58.60" }, sheet[1].Take(9));
             Assert.Equal(new[] { "2", "总店", "M100", "张三", "会员充值", "现金支付+银行卡支付", "100.00", "100.00", "60.00", "40.00", "0.00", "0.00", "0.00", "admin", Day(2), "" }, sheet[2]);
         }
 

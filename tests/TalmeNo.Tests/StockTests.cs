@@ -433,6 +433,8 @@ namespace TalmeNo.Tests
         public void StocktakingSetsTheCountedStockAndIsKeptInTheHistory()
         {
             StockSetup(5);
+            // The product names its warehouse by code only.
+            store.Table("product")[0].Remove("whname");
             Add("product", "proid", "P02", "proname", "可乐", "sortid", "SP1", "whcode", "W01", "currentamount", "0");
             InventoryList count = Session.Open<InventoryList>(main);
             Type(count, "txtProduction", "牛奶");
@@ -440,7 +442,7 @@ namespace TalmeNo.Tests
             Type(count, "txtProduction", "");
             Assert.Empty(Boxes(() => Click(count, "btnSearch")));
             TalmeNo.Common.Util.ListViewEx lv = Ui.Find<TalmeNo.Common.Util.ListViewEx>(count, "lvSupList");
-            Assert.Equal(new[] { "W01", "总仓", "", "P01", "矿泉水", "550ml", "瓶", "5", "5", "0", "SP1", "U01" }, Row0(lv));
+            Assert.Equal(new[] { "W01", "总仓", "饮料", "P01", "矿泉水", "550ml", "瓶", "5", "5", "0", "SP1", "U01" }, Row0(lv));
             Assert.Equal(1, lv.Items.Count);
             lv.Items[0].Selected = true;
             lv.SetSubItemEdited(lv.Items[0], 8);

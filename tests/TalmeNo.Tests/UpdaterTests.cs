@@ -80,13 +80,22 @@ namespace TalmeNo.Tests
         [Fact]
         public void ANewerVersionIsFetchedIntoTheStartFolderAndItsSqlRun()
         {
-            Endpoints.PublishUpdate(store, "9.0.0.1", "ALTER TABLE mer_member_extendinfo ADD COLUMN Extend9 TEXT;ALTER TABLE mer_member_extendinfo ADD COLUMN Extend10 TEXT",
-                new Dictionary<string, byte[]> { { "zenrorel.exe", Encoding.UTF8.GetBytes("第二版") }, { "data/说明.txt", Encoding.UTF8.GetBytes("新功能") } });
+            // The update folder, published as the back office's command line does: a newer program (an
+            // assembly of a later file version stands for it), a data file and the update's SQL.
+            string folder = start + "-update";
+            Directory.CreateDirectory(Path.Combine(folder, "data"));
+            byte[] newer = File.ReadAllBytes(typeof(ICSharpCode.SharpZipLib.Zip.ZipFile).Assembly.Location);
+            File.WriteAllBytes(Path.Combine(folder, "zenrorel.exe"), newer);
+            File.WriteAllText(Path.Combine(folder, "data", "说明.txt"), "新功能");
+            File.WriteAllText(Path.Combine(folder, "update.sql"), "ALTER TABLE mer_member_extendinfo ADD COLUMN Extend9 TEXT;\nALTER TABLE mer_member_extendinfo ADD COLUMN Extend10 TEXT;\n");
+            Endpoints.PublishUpdate(store, folder);
+            Directory.Delete(folder, true);
 
-            Assert.Empty(RunUpdater(() => Read("data/说明.txt") != null));
+            Assert.Empty(RunUpdater(() => Read("data/说明.txt") != null && File.ReadAllBytes(Path.Combine(start, "zenrorel.exe")).SequenceEqual(newer)));
 
-            Assert.Equal("第二版", Read("zenrorel.exe"));
+            Assert.Equal(newer, File.ReadAllBytes(Path.Combine(start, "zenrorel.exe")));
             Assert.Equal("新功能", Read("data/说明.txt"));
+            Assert.Null(Read("update.sql"));
             Assert.Equal(program, File.ReadAllBytes(Path.Combine(start, "AutoupdateBackup", "zenrorel.exe")));
             Process sqlite = Process.Start(new ProcessStartInfo("sqlite3", "\"" + Path.Combine(start, "mslib32.dll") + "\" \"SELECT count(*) FROM pragma_table_info('mer_member_extendinfo') WHERE name IN ('Extend9', 'Extend10')\"") { UseShellExecute = false, RedirectStandardOutput = true });
             Assert.Equal("2", sqlite.StandardOutput.ReadToEnd().Trim());
