@@ -32,7 +32,7 @@ namespace DevComponents.DotNetBar
         private const int HeaderHeight = 30;
 
         private readonly SubItemsCollection panels;
-        private readonly Panel itemArea;
+        private readonly ItemArea itemArea;
         private readonly ToolTip toolTip = new ToolTip();
         private readonly Dictionary<BaseItem, Button> views = new Dictionary<BaseItem, Button>();
         private SideBarPanelItem expandedPanel;
@@ -40,10 +40,9 @@ namespace DevComponents.DotNetBar
         public SideBar()
         {
             panels = new SubItemsCollection(RefreshView);
-            itemArea = new Panel();
+            itemArea = new ItemArea();
             itemArea.AutoScroll = true;
             itemArea.BackColor = SystemColors.Window;
-            itemArea.Layout += ItemAreaLayout;
             Controls.Add(itemArea);
         }
 
@@ -183,20 +182,28 @@ namespace DevComponents.DotNetBar
             }
         }
 
-        private void ItemAreaLayout(object sender, LayoutEventArgs e)
+        /// <summary>
+        /// The buttons of the expanded panel one under the other, as wide as the area less a
+        /// scroll bar when they need one. They are placed before the panel's own layout, where
+        /// Mono works out the scroll bars from where they are.
+        /// </summary>
+        private class ItemArea : Panel
         {
-            int y = itemArea.AutoScrollPosition.Y;
-            int total = 0;
-            int width = itemArea.ClientSize.Width;
-            foreach (Control control in itemArea.Controls)
+            protected override void OnLayout(LayoutEventArgs levent)
             {
-                control.SetBounds(0, y, width, control.Height);
-                y += control.Height;
-                total += control.Height;
-            }
-            if (itemArea.AutoScrollMinSize.Height != total)
-            {
-                itemArea.AutoScrollMinSize = new Size(0, total);
+                int total = 0;
+                foreach (Control control in Controls)
+                {
+                    total += control.Height;
+                }
+                int y = AutoScrollPosition.Y;
+                int width = ClientSize.Width - (total > ClientSize.Height ? SystemInformation.VerticalScrollBarWidth : 0);
+                foreach (Control control in Controls)
+                {
+                    control.SetBounds(0, y, width, control.Height);
+                    y += control.Height;
+                }
+                base.OnLayout(levent);
             }
         }
 

@@ -221,6 +221,7 @@ namespace TalmeNo.Tests
             Assert.Contains("卡内余额：110.00", receipt);
             Assert.Equal("6225880000000001", mic.txtCardno.Text);
             Assert.Equal("110.00", mic.txtAvailableValue.Text);
+            Assert.True(main.Enabled && mic.Enabled);
             Assert.Equal(new[] { "6225880000000001", "110.00", "00", "1" }, new[] { member["cardno"], member["szbalance"], member["cardstat"], member["cardtype"] });
             Assert.Equal("00", card["status"]);
             Dictionary<string, string> transaction = Assert.Single(store.Table("transaction"));

@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using BackOffice;
 using DevComponents.DotNetBar;
@@ -398,6 +399,35 @@ namespace TalmeNo.Tests
             Dictionary<string, string> order = store.Table("order").Single();
             Assert.Equal(new[] { "58.6", "0", "1", "58.6" }, new[] { order.Get("orderamount"), order.Get("membercode"), order.Get("status"), order.Get("cashamount") });
             Assert.Equal("", amount.Text);
+        }
+
+        [Fact]
+        public void ThePaidCashierIsCollectedWithoutBeingLaidOutAgain()
+        {
+            List<System.Threading.Thread> layouts = new List<System.Threading.Thread>();
+            WeakReference cashier = PayQuickly(Session.Open<QuicklyPay>(Session.LogIn()), layouts);
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            Assert.False(cashier.IsAlive);
+            Assert.DoesNotContain(layouts, t => t != System.Threading.Thread.CurrentThread);
+        }
+
+        /// <summary>Pays 12.00 in cash through the cashier, which is watched for layouts and then let go.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static WeakReference PayQuickly(QuicklyPay pay, List<System.Threading.Thread> layouts)
+        {
+            WeakReference cashier = null;
+            Ui.Find<TextBox>(pay, "txtAmt").Text = "12";
+            Ui.MessageBoxes(() => Ui.Find<ButtonX>(pay, "btnBill").PerformClick(), w =>
+            {
+                if (w is Cashier && cashier == null)
+                {
+                    cashier = new WeakReference(w);
+                    w.Layout += (s, e) => layouts.Add(System.Threading.Thread.CurrentThread);
+                }
+                Pay(w, "cashpay");
+            });
+            return cashier;
         }
 
         [Fact]

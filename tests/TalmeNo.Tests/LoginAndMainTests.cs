@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Linq;
 using System.Web.Security;
 using System.Windows.Forms;
@@ -64,6 +65,23 @@ namespace TalmeNo.Tests
             SuperTabItem tab = main.stcMain.SelectedTab;
             Assert.Equal("Reports", tab.Name);
             Assert.IsType<Reports>(Assert.Single(tab.AttachedControl.Controls.OfType<Form>()));
+        }
+
+        [Fact]
+        public void TheMenuScrollsToTheLastEntryOfAGroupThatDoesNotFit()
+        {
+            OPMain main = Session.LogIn();
+            main.WindowState = FormWindowState.Normal;
+            main.Bounds = new Rectangle(0, 0, 1366, 768);
+            SideBar menu = Ui.Find<SideBar>(main, "sbMainMenu");
+            Ui.Find<Button>(main, menu.Panels.Cast<SideBarPanelItem>().Single(p => p.Text == "业务管理").Name).PerformClick();
+            Button last = Ui.Find<Button>(main, "CouponVerify");
+            ScrollableControl entries = (ScrollableControl)last.Parent;
+            Assert.True(last.Bottom > entries.ClientSize.Height);
+
+            entries.AutoScrollPosition = new Point(0, last.Bottom);
+            Assert.InRange(last.Top, 0, entries.ClientSize.Height - last.Height);
+            Assert.Equal("优惠券核销", last.Text);
         }
     }
 }

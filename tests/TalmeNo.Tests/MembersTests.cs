@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -62,6 +63,7 @@ namespace TalmeNo.Tests
             })));
 
             Assert.Contains(shown, w => w is SaleCard);
+            Assert.True(form.Enabled);
             Dictionary<string, string> member = Assert.Single(store.Table("member"));
             Assert.Equal(new[] { "张三", "13812345678", "L2", "0", "S1", "admin" },
                 new[] { "truename", "mobile", "memberlevelid", "status", "storre", "creator" }.Select(f => member[f]));
@@ -116,6 +118,7 @@ namespace TalmeNo.Tests
                 levels.SelectedNode = levels.Nodes[0].Nodes[0];
                 levels.SelectedNode = levels.Nodes[0];
                 Assert.Equal("共3条记录，每页2条,共2页", pager.Controls[3].Text);
+                Assert.All(new[] { 0, 1, 2, 5 }, i => Assert.True(DrawsText(pager.Controls[i]), pager.Controls[i].Text));
                 Assert.Equal(new[] { "M0001", "M0002" }, Column(rows, 2));
                 ((Button)pager.Controls[0]).PerformClick();
                 Assert.Equal(new[] { "M0003" }, Column(rows, 2));
@@ -432,6 +435,26 @@ namespace TalmeNo.Tests
             {
                 item.Selected = item.Index == index;
             }
+        }
+
+        /// <summary>Whether the control draws anything but its background inside its border.</summary>
+        private static bool DrawsText(Control control)
+        {
+            using (Bitmap image = new Bitmap(control.Width, control.Height))
+            {
+                control.DrawToBitmap(image, new Rectangle(Point.Empty, control.Size));
+                for (int x = 5; x < control.Width - 5; x++)
+                {
+                    for (int y = 5; y < control.Height - 5; y++)
+                    {
+                        if (image.GetPixel(x, y).ToArgb() != control.BackColor.ToArgb())
+                        {
+                            return true;
+                        }
+                    }
+                }
+            }
+            return false;
         }
 
         private static string[] Column(ListView list, int index)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -444,7 +445,12 @@ namespace TalmeNo.Tests
             Assert.Equal(1, lv.Items.Count);
             lv.Items[0].Selected = true;
             lv.SetSubItemEdited(lv.Items[0], 8);
-            lv.Controls.OfType<TextBox>().Single(t => t.Visible).Text = "7";
+            // The box shows over the cell in the area where Mono draws the rows.
+            Rectangle cell = lv.Items[0].SubItems[8].Bounds;
+            Control rows = (Control)typeof(ListView).GetField("item_control", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(lv);
+            TextBox box = (TextBox)rows.GetChildAtPoint(new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2), GetChildAtPointSkip.Invisible);
+            Assert.True(box.Bounds.Contains(cell));
+            box.Text = "7";
             Assert.Equal("2", lv.Items[0].SubItems[9].Text);
             Type(count, "txtNotes", "月底盘点");
             Assert.Equal(new[] { "保存成功！" }, Boxes(() => Click(count, "btnSave")));

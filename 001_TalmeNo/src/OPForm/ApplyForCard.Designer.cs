@@ -165,6 +165,7 @@ namespace TalmeNo.OPForm
             // cbbType
             // 
             this.cbbType.DisplayMember = "Text";
+            this.cbbType.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cbbType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbbType.ItemHeight = 17;
             this.cbbType.Items.AddRange(new object[] {

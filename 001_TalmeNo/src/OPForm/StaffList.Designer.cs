@@ -128,6 +128,7 @@ namespace TalmeNo.OPForm
             // 
             // tstxtPostName
             // 
+            this.tstxtPostName.TextBox.MinimumSize = new System.Drawing.Size(90, 0);
             this.tstxtPostName.Name = "tstxtPostName";
             this.tstxtPostName.Size = new System.Drawing.Size(90, 30);
             // 
