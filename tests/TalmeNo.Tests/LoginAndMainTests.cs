@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Web.Security;
@@ -78,6 +79,23 @@ namespace TalmeNo.Tests
             OPNoviceGuide guide = Application.OpenForms.OfType<OPNoviceGuide>().Single();
             Assert.True(guide.Visible);
             guide.Close();
+        }
+
+        [Fact]
+        public void TheMenuScrollsToTheLastEntryOfAGroupThatDoesNotFit()
+        {
+            OPMain main = Session.LogIn();
+            main.WindowState = FormWindowState.Normal;
+            main.Bounds = new Rectangle(0, 0, 1366, 768);
+            SideBar menu = Ui.Find<SideBar>(main, "sbMainMenu");
+            Ui.Find<Button>(main, menu.Panels.Cast<SideBarPanelItem>().Single(p => p.Text == "业务管理").Name).PerformClick();
+            Button last = Ui.Find<Button>(main, "CouponVerify");
+            ScrollableControl entries = (ScrollableControl)last.Parent;
+            Assert.True(last.Bottom > entries.ClientSize.Height);
+
+            entries.AutoScrollPosition = new Point(0, last.Bottom);
+            Assert.InRange(last.Top, 0, entries.ClientSize.Height - last.Height);
+            Assert.Equal("优惠券核销", last.Text);
         }
     }
 }
