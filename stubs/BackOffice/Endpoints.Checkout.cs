@@ -152,6 +152,10 @@ namespace BackOffice
                 store.Save("order", request, "028", "merid", "orderid");
                 order = store.Find("order", request, "merid", "orderid");
                 order["adddate"] = Row.Now();
+                if (order.Get("clientuniquekey") == string.Empty)
+                {
+                    order["clientuniquekey"] = Terminal(request);
+                }
             }
             else
             {
@@ -179,6 +183,14 @@ namespace BackOffice
             reply.Fields["orderid"] = order.Get("orderid");
             reply.Fields["szbalance"] = member == null ? string.Empty : member.Get("szbalance");
             return reply;
+        }
+
+        /// <summary>
+        /// 发请求的终端：商户号+店面号+终端号（即终端的 UniqueKey），记在它所下的订单上，随数据同步带到其本地订单
+        /// </summary>
+        private static string Terminal(Dictionary<string, string> request)
+        {
+            return request.Get("merid") + request.Get("storecode") + request.Get("sztermid");
         }
 
         /// <summary>

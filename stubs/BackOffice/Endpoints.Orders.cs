@@ -370,6 +370,7 @@ namespace BackOffice
                             {
                                 Dictionary<string, string> back = Row.Copy(line);
                                 back["orderid"] = refund["orderid"];
+                                back.Remove("code");
                                 back["amount"] = (Members.Amount(line, "amount") - left).ToString(CultureInfo.InvariantCulture);
                                 back["status"] = "1";
                                 store.Table("consume").Add(back);
@@ -385,6 +386,7 @@ namespace BackOffice
                 refund["membercode"] = order.Get("membercode");
                 refund["storecode"] = request.Get("storecode");
                 refund["storename"] = order.Get("storename");
+                refund["clientuniquekey"] = Terminal(request);
                 refund["creator"] = request.Get("creator");
                 refund["consumetype"] = "消费退货";
                 refund["status"] = "3";

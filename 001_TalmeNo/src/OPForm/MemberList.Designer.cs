@@ -346,7 +346,6 @@ namespace TalmeNo.OPForm
             this.tsbSearch.Name = "tsbSearch";
             this.tsbSearch.Size = new System.Drawing.Size(52, 22);
             this.tsbSearch.Text = "查询";
-            this.tsbSearch.Visible = false;
             this.tsbSearch.Click += new System.EventHandler(this.tsbSearch_Click);
             // 
             // tsbRefresh

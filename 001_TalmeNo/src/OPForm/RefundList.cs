@@ -316,10 +316,10 @@ namespace TalmeNo.OPForm
                 merprod.Status = "1";
                 merConRecordService.UpdateMerConSuming1(merprod);//把记账表中选中的退款商品状态改为avaliable为退款成功的商品
 
-                // The product name is expected to contain "(": the part before it is the first
-                // receipt line and the part after it the second. A name without "(" has no
-                // gName[1] and throws.
-                string[] gName = this.lvRefundList.Items[listcollection[i]].SubItems[1].Text.Split('(');
+                // The part of the product name before "(" is the first receipt line and the part
+                // after it the second; a name without "(" (the checkout keeps names so) has an
+                // empty second part.
+                string[] gName = (this.lvRefundList.Items[listcollection[i]].SubItems[1].Text + "(").Split('(');
                 _orderItem = _orderItem + gName[0] + "\r\n";
                 _orderItem += gName[1] + "    " + this.lvRefundList.Items[listcollection[i]].SubItems[2].Text +
                     "    " + this.lvRefundList.Items[listcollection[i]].SubItems[4].Text +
@@ -451,7 +451,7 @@ namespace TalmeNo.OPForm
                     merConRecordService.InsertMerConRecord(mcon);//插入退货商品到记账
                 }
                 //记录退款物品名称
-                string[] gName = this.lvRefundList.Items[listcollection[i]].SubItems[1].Text.Split('(');
+                string[] gName = (this.lvRefundList.Items[listcollection[i]].SubItems[1].Text + "(").Split('(');
                 _orderItem = _orderItem + gName[0] + "\r\n";
                 _orderItem += gName[1] + "  " + this.lvRefundList.Items[listcollection[i]].SubItems[2].Text +
                     "  " + this.lvRefundList.Items[listcollection[i]].SubItems[4].Text +
