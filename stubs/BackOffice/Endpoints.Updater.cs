@@ -139,7 +139,7 @@ namespace BackOffice
         /// <summary>
         /// 上传：分隔行、Content-Disposition（filename 为 终端唯一码_类名_序号.zip）、空行之后是 zip，
         /// 其中 &lt;类名大写S&gt; 下一行一条记录；后台记着的类型落到其表中（同键的改写非空字段，否则新增），
-        /// 算作已发给上传的终端，其余类型留给同商户的其他终端取。应答 &lt;Result&gt;&lt;status&gt;00&lt;/status&gt;&lt;/Result&gt;
+        /// 以所带的内容算作上传的终端已有，其余类型留给同商户的其他终端取。应答 &lt;Result&gt;&lt;status&gt;00&lt;/status&gt;&lt;/Result&gt;
         /// </summary>
         private static byte[] UploadSyn(RecordStore store, byte[] body, string text)
         {
@@ -160,7 +160,7 @@ namespace BackOffice
                         Dictionary<string, string> row = Row.New();
                         if (kept != null)
                         {
-                            foreach (PropertyInfo p in Model(type).GetProperties().Where(p => p.Name != "Id" && record[p.Name.ToUpper()] != null))
+                            foreach (PropertyInfo p in SynProperties(type).Where(p => record[p.Name.ToUpper()] != null))
                             {
                                 DateTime date;
                                 string value = record[p.Name.ToUpper()].InnerText;
@@ -171,8 +171,7 @@ namespace BackOffice
                             {
                                 store.Save(kept[0], row.Where(f => f.Value != string.Empty).ToDictionary(f => f.Key, f => f.Value, StringComparer.OrdinalIgnoreCase), null, keys);
                             }
-                            Dictionary<string, string> landed = store.Find(kept[0], row, keys);
-                            Sent(store, client, type, kept, landed)["row"] = SynEntity(type, kept, landed);
+                            Sent(store, client, type, kept, row)["row"] = SynEntity(type, kept, row);
                             continue;
                         }
                         row["clientid"] = client;
@@ -188,13 +187,14 @@ namespace BackOffice
 
         /// <summary>
         /// 下载：同商户其他终端上传而本终端还没取过的记录（all 为 1 时全部），加上后台记着的本商户记录中
-        /// 还没按现在的内容发给本终端的（发过的为 SET，否则 ADD），按类名写成 终端唯一码/类名.xml（GB2312）打进 zip；
+        /// 还没按现在的内容发给本终端的（发过的为 SET，否则 ADD；店面只发终端自己的及其上级），按类名写成 终端唯一码/类名.xml（GB2312）打进 zip；
         /// 应答为 一行说明、空行、zip、26 字节结束分隔
         /// </summary>
         private static byte[] DownloadSyn(RecordStore store, string text)
         {
             string merid = Regex.Match(text, "<merid>(.*?)</merid>").Groups[1].Value;
             string client = Regex.Match(text, "<clientid>(.*?)</clientid>").Groups[1].Value;
+            string storecode = Regex.Match(text, "<storecode>(.*?)</storecode>").Groups[1].Value;
             bool all = Regex.Match(text, "<all>(.*?)</all>").Groups[1].Value == "1";
             Dictionary<string, string> mark = store.Table("datasynclient").FirstOrDefault(c => c.Get("clientid") == client);
             if (mark == null)
@@ -211,10 +211,13 @@ namespace BackOffice
                 SynFile(files, row.Get("type")).Append(row.Get("row"));
             }
             mark["delivered"] = rows.Count.ToString();
+            //终端本地只有自己的店面及其上级店面（激活时写入的），终端按它们定自己的唯一码，所以别的店面不发给它
+            string parent = store.Table("storefront").Where(s => s.Get("merid") == merid && s.Get("storecode") == storecode).Select(s => s.Get("parentid")).FirstOrDefault();
             foreach (KeyValuePair<string, string[]> kept in SynRecords)
             {
                 HashSet<string> keys = new HashSet<string>();
-                foreach (Dictionary<string, string> row in store.Table(kept.Value[0]).Where(r => r.Get("merid") == merid).ToList())
+                foreach (Dictionary<string, string> row in store.Table(kept.Value[0]).Where(r => r.Get("merid") == merid).ToList()
+                    .Where(r => kept.Key != "MerStorefront" || r.Get("storecode") == storecode || r.Get("storecode") == parent))
                 {
                     Dictionary<string, string> sent = Sent(store, client, kept.Key, kept.Value, row);
                     string entity = SynEntity(kept.Key, kept.Value, row);
@@ -255,9 +258,13 @@ namespace BackOffice
             return file;
         }
 
-        private static Type Model(string type)
+        /// <summary>
+        /// 同步的模型属性：不含 Id（各方各有自己的）与图片（byte[]，不随同步）
+        /// </summary>
+        private static IEnumerable<PropertyInfo> SynProperties(string type)
         {
-            return typeof(TalmeNo.Models.MerOrder).Assembly.GetType("TalmeNo.Models." + type);
+            return typeof(TalmeNo.Models.MerOrder).Assembly.GetType("TalmeNo.Models." + type).GetProperties()
+                .Where(p => !p.Name.Equals("id", StringComparison.OrdinalIgnoreCase) && p.PropertyType != typeof(byte[]));
         }
 
         /// <summary>
@@ -283,12 +290,13 @@ namespace BackOffice
         }
 
         /// <summary>
-        /// 发给终端的一条记录（不含 ACTION 与结束标签）：模型的各属性（大写），值取记录中能转成属性类型的非空字段
+        /// 发给终端的一条记录（不含 ACTION 与结束标签）：模型的各属性（大写），值取记录中能转成属性类型的非空字段。
+        /// 上传的记录以它所带的内容算作该终端已有：落到表里后多出的字段（后台原有的）再发给它
         /// </summary>
         private static string SynEntity(string type, string[] kept, Dictionary<string, string> row)
         {
             StringBuilder entity = new StringBuilder("<").Append(type.ToUpper()).Append('>');
-            foreach (PropertyInfo p in Model(type).GetProperties().Where(p => p.PropertyType != typeof(byte[])))
+            foreach (PropertyInfo p in SynProperties(type))
             {
                 string value = row.Get(Field(kept, p.Name));
                 if (value != string.Empty && TypeDescriptor.GetConverter(p.PropertyType).IsValid(value))

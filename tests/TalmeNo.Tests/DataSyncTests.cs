@@ -253,6 +253,7 @@ namespace TalmeNo.Tests
             Terminal("T1");
             Put("role", "rolecode", "cashier", "rolename", "收银员", "storecode", "S1");
             Put("storefront", "storecode", "S1", "storename", "总店", "status", "0");
+            Put("storefront", "storecode", "S2", "storename", "东区店", "parentid", "S1", "status", "0");
             UserList users = Session.Open<UserList>(Session.LogIn());
             Ui.MessageBoxes(() => Ui.Find<ToolStrip>(users, "toolStrip1").Items["toolStripButton1"].PerformClick(), w =>
             {
@@ -269,6 +270,8 @@ namespace TalmeNo.Tests
             Assert.Equal("王五", store.Table("user").Single(u => u.Get("username") == "wang").Get("truename"));
 
             Sync();
+            // A terminal of the head store gets its own store, not the branch (its local stores decide its unique key).
+            Assert.Equal("S1", Sql("SELECT group_concat(Storecode) FROM mer_storefront"));
             OPStaticVar.LoginUserInfo = null;
             OPLogin login = new OPLogin(null);
             login.Show();

@@ -90,9 +90,9 @@ namespace TalmeNo.Tests
             }));
             Assert.Equal(new[] { "该店面编码已存在，请更改！" }, messages);
 
-            // Search: the user's own stores by part of the name; no match empties the list.
-            Search(form, "西区", "");
-            Assert.Equal(new[] { "西区店" }, Column(rows, 1));
+            // Search: among the stores the list shows, by part of the name; no match empties the list.
+            Search(form, "东区", "");
+            Assert.Equal(new[] { "东区旗舰店" }, Column(rows, 1));
             Assert.StartsWith("共1条记录", Ui.Find<Control>(form, "pageBar1").Controls[3].Text);
             Search(form, "南区", "");
             Assert.Empty(rows.Items);
