@@ -277,7 +277,16 @@ namespace TalmeNo.Tests
             login.Show();
             Ui.Find<TextBox>(login, "txtUsername").Text = "wang";
             Ui.Find<TextBox>(login, "txtPassword").Text = "123456";
-            Assert.Empty(Ui.MessageBoxes(() => Ui.Find<Button>(login, "btnLogin").PerformClick()));
+            // Without the novice guide, which an earlier test's window may have left disposed.
+            OPCommon.CreateInstance().SaveShowNoviceGuide(false);
+            try
+            {
+                Assert.Empty(Ui.MessageBoxes(() => Ui.Find<Button>(login, "btnLogin").PerformClick()));
+            }
+            finally
+            {
+                OPCommon.CreateInstance().SaveShowNoviceGuide(true);
+            }
             Assert.Equal("cashier", OPStaticVar.LoginUserInfo.Rolecode);
         }
 
