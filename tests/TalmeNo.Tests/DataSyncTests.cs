@@ -40,7 +40,7 @@ namespace TalmeNo.Tests
             TestDb.Fresh();
         }
 
-        private Dictionary<string, string> Put(string table, params string[] fields)
+        private void Put(string table, params string[] fields)
         {
             Dictionary<string, string> row = Row.New();
             row["merid"] = "M001";
@@ -49,7 +49,6 @@ namespace TalmeNo.Tests
                 row[fields[i]] = fields[i + 1];
             }
             store.Table(table).Add(row);
-            return row;
         }
 
         /// <summary>The daily sync as the main window runs it: upload, then download.</summary>
