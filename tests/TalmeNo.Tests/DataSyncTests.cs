@@ -155,9 +155,9 @@ namespace TalmeNo.Tests
             Ui.MessageBoxes(() => Ui.Find<ButtonX>(cc, "btnBill").PerformClick(), payCash);
             string orderid = store.Table("order").Single().Get("orderid");
             Refund refund = Session.Open<Refund>(main);
-            DoubleClick(Ui.Find<ListView>(refund, "lvOrderList"), 0);
+            Ui.DoubleClick(Ui.Find<ListView>(refund, "lvOrderList"), 0);
             ListView goods = Ui.Find<ListView>(refund, "lvProductList");
-            DoubleClick(goods, goods.Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text.StartsWith("蛋糕")).Index);
+            Ui.DoubleClick(goods, goods.Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text.StartsWith("蛋糕")).Index);
             Assert.Equal("退款成功，已退金额15.00元！", Ui.MessageBoxes(() => Ui.Find<Button>(refund, "btnRefund").PerformClick(), Supervisor)[0]);
 
             // Counts bought for a member.
@@ -316,14 +316,6 @@ namespace TalmeNo.Tests
         private static void Invoke(Form form, string method, params object[] args)
         {
             form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
-        }
-
-        private static void DoubleClick(ListView list, int index)
-        {
-            list.SelectedIndices.Clear();
-            list.Items[index].Selected = true;
-            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { EventArgs.Empty });
-            typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0) });
         }
 
         /// <summary>

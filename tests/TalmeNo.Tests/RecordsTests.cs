@@ -102,13 +102,6 @@ namespace TalmeNo.Tests
             Ui.Find<Button>(form, button).PerformClick();
         }
 
-        private static void DoubleClick(ListView list, int index)
-        {
-            list.Items[index].Selected = true;
-            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { EventArgs.Empty });
-            typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0) });
-        }
-
         private static string[] Cells(ListViewItem item)
         {
             return item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray();
@@ -160,7 +153,7 @@ namespace TalmeNo.Tests
 
             // The lines of a record.
             List<string[]> lines = null;
-            Dialogs(() => DoubleClick(list, 1), (typeof(ConsumDetails), d =>
+            Dialogs(() => Ui.DoubleClick(list, 1), (typeof(ConsumDetails), d =>
             {
                 lines = Ui.Find<ListView>(d, "lvConsumDetail").Items.Cast<ListViewItem>().Select(i => Cells(i).Skip(1).Take(3).ToArray()).ToList();
                 d.Close();
@@ -188,7 +181,7 @@ namespace TalmeNo.Tests
             Order("O1001", "M001", "cardamount", 50, "可乐(P01)", 10, 2, "蛋糕(P02)", 30, 1);
             ConSumRecordList records = Session.Open<ConSumRecordList>(main);
             bool shown = false;
-            List<string> texts = Dialogs(() => DoubleClick(Ui.Find<ListView>(records, "lvConsumList"), 0), (typeof(ConsumDetails), d =>
+            List<string> texts = Dialogs(() => Ui.DoubleClick(Ui.Find<ListView>(records, "lvConsumList"), 0), (typeof(ConsumDetails), d =>
             {
                 shown = Ui.Find<Button>(d, "btnprint").Visible;
                 Click(d, "btnprint");
@@ -277,7 +270,7 @@ namespace TalmeNo.Tests
                 }));
             Assert.Equal("O2001", Assert.Single(orders.Items.Cast<ListViewItem>()).SubItems[1].Text);
 
-            DoubleClick(orders, 0);
+            Ui.DoubleClick(orders, 0);
             Assert.Equal(new[] { "可乐(P01)", "蛋糕(P02)" }, Ui.Find<ListView>(refund, "lvProductList").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
             List<string> texts = Dialogs(() => Click(refund, "btnRefundAll"),
                 (typeof(RefundValidate), d =>
@@ -365,7 +358,7 @@ namespace TalmeNo.Tests
             Assert.Equal(new[] { "当前订单为【待审核】状态，请先确认订单！" }, Ui.MessageBoxes(() => carry.PerformClick()));
             Assert.Equal(new[] { "订单状态为【待审核】的订单不能结算！" }, Ui.MessageBoxes(() => Click(online, "btnToPay")));
 
-            DoubleClick(list, 0);
+            Ui.DoubleClick(list, 0);
             OrderCheck check = Application.OpenForms.OfType<OrderCheck>().Single();
             Assert.Equal(new[] { "W1", "待审核", "36.00", "张三（13800000001）" }, new[] { "lblOrderid", "lblStatus", "lblAmount", "lblMember" }.Select(n => Ui.Find<Control>(check, n).Text));
             Assert.Equal(new[] { "可乐(P01)", "12.00", "3" }, Cells(Ui.Find<ListView>(check, "lvOrderItems").Items[0]));

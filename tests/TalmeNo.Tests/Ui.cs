@@ -42,6 +42,15 @@ namespace TalmeNo.Tests
             return texts;
         }
 
+        /// <summary>Selects the list's row at index alone and double-clicks the list.</summary>
+        public static void DoubleClick(ListView list, int index)
+        {
+            list.SelectedIndices.Clear();
+            list.Items[index].Selected = true;
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { EventArgs.Empty });
+            typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0) });
+        }
+
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true).Single();
