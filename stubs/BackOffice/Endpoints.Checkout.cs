@@ -126,9 +126,13 @@ namespace BackOffice
                 && (row.Get("storecode") == string.Empty || request.Get("storecode") == string.Empty || row.Get("storecode") == request.Get("storecode")));
         }
 
+        /// <summary>
+        /// 本商户的列表，不含已删除的（status 1）
+        /// </summary>
         private static Reply MerchantList(RecordStore store, string table, Dictionary<string, string> request, params string[] filters)
         {
             return RecordStore.Page(MerchantRows(store, table, request)
+                .Where(row => row.Get("status") != "1")
                 .Where(row => filters.All(f => request.Get(f) == string.Empty || row.Get(f) == request.Get(f)))
                 .ToList(), request);
         }

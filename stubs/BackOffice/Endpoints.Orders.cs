@@ -188,7 +188,7 @@ namespace BackOffice
                         record[field] = order.Get(field);
                     }
                     record["weixinamount"] = order.Get("tenpayamount");
-                    record["consumetype"] = order.Get("consumetype") != string.Empty ? order.Get("consumetype") : "消费收银";
+                    record["consumetype"] = order.Get("consumetype") != string.Empty ? order.Get("consumetype") : order.Get("status") == "3" ? "消费退货" : "消费收银";
                     record["amount"] = order.Get("orderamount");
                     record["refundableamount"] = Money(Refundable(order));
                     record["username"] = order.Get("creator");
@@ -243,7 +243,7 @@ namespace BackOffice
                     {
                         info[field] = order.Get(field);
                     }
-                    info["consumetype"] = order.Get("consumetype") != string.Empty ? order.Get("consumetype") : "消费收银";
+                    info["consumetype"] = order.Get("consumetype") != string.Empty ? order.Get("consumetype") : order.Get("status") == "3" ? "消费退货" : "消费收银";
                     info["refundableamount"] = Money(Refundable(order));
                     info["ordercredit"] = order.Get("ordercredit");
                     info["alipaytradestatus"] = order.Get("alipaystatus");

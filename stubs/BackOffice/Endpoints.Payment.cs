@@ -133,7 +133,7 @@ namespace BackOffice
 
             /// <summary>
             /// 订单结账：订单须存在；储值卡部分核对卡状态、密码（连错 5 次锁卡）和余额后扣款，会员按等级积分比例得积分；
-            /// 订单记为已付（status 1）并记各付款方式金额；动了卡余额或积分时记一条 transaction
+            /// 订单记为已付（status 1）并记各付款方式金额、可退金额（实付）与本单积分；动了卡余额或积分时记一条 transaction
             /// </summary>
             internal static Reply Consume(RecordStore store, Dictionary<string, string> request)
             {
@@ -166,6 +166,7 @@ namespace BackOffice
                 {
                     credit = Math.Round(Amount(request.Get("szmoney")) * Members.Amount(WithLevel(store, member), "credit"), 2);
                     Members.Add(member, "sumscore", credit);
+                    Members.Add(member, "totalscore", credit);
                 }
                 if (card > 0 || credit > 0)
                 {
@@ -173,6 +174,8 @@ namespace BackOffice
                 }
                 Copy(request, order, "szmoney", "cashamount", "cardamount", "bankamount", "bankcardno", "checkamount", "otheramount", "note", "creator");
                 order["status"] = "1";
+                order["refundableamount"] = request.Get("szmoney");
+                order["ordercredit"] = credit.ToString(CultureInfo.InvariantCulture);
                 return Trading(request, member);
             }
 

@@ -169,6 +169,8 @@ namespace TalmeNo.Tests
         [Fact]
         public void CheckoutListsTheMerchantsGoodsAndMakesTheOrderBeforePayment()
         {
+            // A category deleted in 产品类别, as the data sync uploads it, is not listed.
+            Put("consumingsort", "sortcode", "C02", "sortname", "停售", "status", "1");
             OPMain main = Session.LogIn();
             ConsumCash cc = Session.Open<ConsumCash>(main);
             TreeView tree = Ui.Find<TreeView>(cc, "tvCsortList");
@@ -475,7 +477,8 @@ namespace TalmeNo.Tests
         [Fact]
         public void TheICCardPaysFromItsWalletAndIsRechargedWithAReceiptRecord()
         {
-            Sql("INSERT INTO mer_member_info (Merid, Username, Truename, Iccardno, Cardtrk2, Sumscore, Status) VALUES ('" + merid + "', 'M100', '张三', 'IC0000000001', '6200000000000001=0000', 10, '0');");
+            Sql("INSERT INTO mer_member_info (Merid, Username, Truename, Iccardno, Cardtrk2, Sumscore, Status, Memberlevelid) VALUES ('" + merid + "', 'M100', '张三', 'IC0000000001', '6200000000000001=0000', 10, '0', 'L1');" +
+                "INSERT INTO mer_member_level (Merid, Levelcode, Levelname, Status) VALUES ('" + merid + "', 'L1', '金卡', '0');");
             ICCard.Reader.TakeCard();
             OPMain main = Session.LogIn();
             ICCardConsume ic = Session.Open<ICCardConsume>(main);
@@ -483,8 +486,8 @@ namespace TalmeNo.Tests
             {
                 ICCard.Reader.PutCard("IC0000000001", 50m);
                 Wait(() => Ui.Find<TextBox>(ic, "txtMemNo").Text == "M100");
-                Assert.Equal(new[] { "IC0000000001", "50.00", "张三", "6200000000000001" },
-                    new[] { "txtICCardNo", "txtBalance", "txtName", "txtCardNo" }.Select(n => Ui.Find<TextBox>(ic, n).Text));
+                Assert.Equal(new[] { "IC0000000001", "50.00", "张三", "6200000000000001", "金卡" },
+                    new[] { "txtICCardNo", "txtBalance", "txtName", "txtCardNo", "txtMemLevel" }.Select(n => Ui.Find<TextBox>(ic, n).Text));
 
                 TextBox consume = Ui.Find<TextBox>(ic, "txtConsumeAmt");
                 Label tip = Ui.Find<Label>(ic, "lblTipMsg");

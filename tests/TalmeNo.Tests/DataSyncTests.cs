@@ -223,6 +223,10 @@ namespace TalmeNo.Tests
             Sync();
             Assert.Equal("0", store.Table("order").Single(o => o.Get("orderid") == orderid).Get("refundableamount"));
             Assert.Equal(new[] { "15.00", "20" }, store.Table("order").Where(o => o.Get("originalorder") == orderid).Select(o => o.Get("orderamount")).OrderBy(a => a));
+            // The records list it as a refund.
+            string back = store.Table("order").Single(o => o.Get("originalorder") == orderid && o.Get("orderamount") == "20").Get("orderid");
+            tool("刷新").PerformClick();
+            Assert.Equal("消费退货", list.Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == back).SubItems[6].Text);
         }
 
         [Fact]

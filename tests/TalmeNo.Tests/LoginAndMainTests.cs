@@ -23,9 +23,9 @@ namespace TalmeNo.Tests
             OPStaticVar.LoginUserInfo = null;
         }
 
-        private static void AddUser(string username, string password, string rolecode)
+        private static void AddUser(string username, string password, string rolecode, string status = "0")
         {
-            MerUserInfo user = new MerUserInfo { Username = username, Password = FormsAuthentication.HashPasswordForStoringInConfigFile(password, "MD5"), Rolecode = rolecode, Storecode = "S1", Status = "0" };
+            MerUserInfo user = new MerUserInfo { Username = username, Password = FormsAuthentication.HashPasswordForStoringInConfigFile(password, "MD5"), Rolecode = rolecode, Storecode = "S1", Status = status };
             new MerUserInfoServices().InsertMerUserInfoINIT(user);
         }
 
@@ -47,6 +47,19 @@ namespace TalmeNo.Tests
             Assert.Equal("admin", OPStaticVar.LoginUserInfo.Username);
             Assert.True(OPStaticVar.OPMainInstance.Visible);
             Assert.True(login.IsDisposed);
+        }
+
+        [Fact]
+        public void LoginTellsAStoppedUserThatItIsStopped()
+        {
+            AddUser("clerk", "123456", "cashier", "1");
+            OPLogin login = new OPLogin(null);
+            login.Show();
+            Ui.Find<TextBox>(login, "txtUsername").Text = "clerk";
+            Ui.Find<TextBox>(login, "txtPassword").Text = "123456";
+            Assert.Equal(new[] { "该用户已停用！" }, Ui.MessageBoxes(() => Ui.Find<Button>(login, "btnLogin").PerformClick()));
+            Assert.Null(OPStaticVar.LoginUserInfo);
+            login.Close();
         }
 
         [Fact]

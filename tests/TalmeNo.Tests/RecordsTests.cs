@@ -342,6 +342,30 @@ namespace TalmeNo.Tests
         }
 
         [Fact]
+        public void AQuickSaleIsQuicklyRefundedAndItsPointsTakenBack()
+        {
+            OPMain main = LogIn();
+            store.Table("member").Single()["credit"] = "1";
+            store.Table("paymethod").Add(Row("merid", OPStaticVar.MerID, "method", "cashpay", "description", "现金"));
+            QuicklyPay pay = Session.Open<QuicklyPay>(main);
+            Dialogs(() => Click(pay, "btnReadCard"), (typeof(MemberLogin), d =>
+            {
+                Ui.Find<TextBox>(d, "txtUserNameL").Text = Card;
+                Click(d, "btnSureLogin");
+            }));
+            Ui.Find<TextBox>(pay, "txtAmt").Text = "45.8";
+            Dialogs(() => Click(pay, "btnBill"), (typeof(Cashier), d => Click(d, "btncashpay")), (typeof(Cashier), d => Click(d, "btnSubmit")));
+            Dictionary<string, string> order = store.Table("order").Single();
+            Assert.Equal(new[] { "1", "45.8", "165.80" }, new[] { order["status"], order["refundableamount"], store.Table("member").Single()["sumscore"] });
+
+            QuickRefund quick = Session.Open<QuickRefund>(main);
+            Ui.Find<TextBox>(quick, "txtOrderid").Text = order["orderid"];
+            Ui.Find<TextBox>(quick, "txtAmt").Text = "45.8";
+            Assert.Equal(new[] { "退款成功，已退金额45.8元！", "No printers are installed." }, Ui.MessageBoxes(() => Click(quick, "btnBill")));
+            Assert.Equal(new[] { "0.00", "120.00" }, new[] { order["refundableamount"], store.Table("member").Single()["sumscore"] });
+        }
+
+        [Fact]
         public void OnlineOrdersAreConfirmedInTheirDetailsAndPaidAtTheCashier()
         {
             OPMain main = LogIn();

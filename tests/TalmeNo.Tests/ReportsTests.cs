@@ -47,7 +47,7 @@ namespace TalmeNo.Tests
             Put("paymethod", "method", "cashpay", "description", "现金");
             Sql("INSERT INTO mer_storefront (Merid, Storecode, Storename, Status) VALUES ('{0}', 'S1', '总店', '0');" +
                 "INSERT INTO mer_member_level (Merid, Levelcode, Levelname, Status) VALUES ('{0}', 'L1', '金卡', '0');" +
-                "INSERT INTO mer_member_info (Merid, Username, Truename, Memberlevelid, Storecode) VALUES ('{0}', 'M100', '张三', 'L1', 'S1'), ('{0}', 'M200', '李雷', '', 'S1');");
+                "INSERT INTO mer_member_info (Merid, Username, Truename, Memberlevelid, Storre) VALUES ('{0}', 'M100', '张三', 'L1', 'S1'), ('{0}', 'M200', '李雷', '', 'S1');");
         }
 
         /// <summary>What the licence check leaves: the terminal's store, as OPStaticVar.RefreshMerchantClientId reads it.</summary>
@@ -278,6 +278,16 @@ namespace TalmeNo.Tests
             Assert.Equal(new[] { "序号", "单据号", "会员号", "会员姓名", "会员级别", "计次项目", "剩余计次", "到期时间", "操作员", "操作店面", "操作时间", "备注" }, sheet[0]);
             Assert.Equal(new[] { "2", "C3", "M200", "李雷", "", "打蜡", "5", "2027-06-01", "cashier", "总店", Day(40), "" }, sheet[2]);
             Assert.Equal(3, sheet.Count);
+        }
+
+        [Fact]
+        public void ACountPurchaseShowsEachOfItsItemsWithItsCounts()
+        {
+            // As the data sync leaves a count purchase: its items and their counts in mer_count_items.
+            Sql("INSERT INTO mer_staff_count (Merid, Countcode, Membercode, Creator, Storecode, Adddate) VALUES ('{0}', 'C1', 'M100', 'admin', 'S1', '" + Day(1) + "');" +
+                "INSERT INTO mer_count_items (Merid, Countcode, Proname, Rechargecount, Remaincount, Validity) VALUES ('{0}', 'C1', '咖啡', 3, 3, '永久'), ('{0}', 'C1', '蛋糕', 1, 1, '永久');");
+            ReportMemberCount report = Open<ReportMemberCount>("会员计次统计报表");
+            Assert.Equal(new[] { "C1|咖啡|3|3|永久", "C1|蛋糕|1|1|永久" }, Rows(report).Select(r => string.Join("|", r[1], r[6], r[8], r[10], r[11])));
         }
 
         [Fact]

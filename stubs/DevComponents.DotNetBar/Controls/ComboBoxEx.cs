@@ -10,6 +10,23 @@ namespace DevComponents.DotNetBar.Controls
         public string WatermarkText { get; set; }
 
         /// <summary>
+        /// On .NET a list that is not owner-drawn (DrawMode.Normal) has rows of its font's height,
+        /// whatever ItemHeight the designer gives; Mono honours ItemHeight and leaves a row lower
+        /// than the font blank. So only owner-drawn boxes take the designer's height.
+        /// </summary>
+        public new int ItemHeight
+        {
+            get { return base.ItemHeight; }
+            set
+            {
+                if (DrawMode != DrawMode.Normal)
+                {
+                    base.ItemHeight = value;
+                }
+            }
+        }
+
+        /// <summary>
         /// Owner-drawn (DrawMode.OwnerDraw*) the control draws its items itself: the item's text.
         /// </summary>
         protected override void OnDrawItem(DrawItemEventArgs e)
