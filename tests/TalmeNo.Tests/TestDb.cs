@@ -72,6 +72,10 @@ namespace TalmeNo.Tests
             {
                 form.Dispose();
             }
+            // Their fonts and images are let go here, while no window draws: libgdiplus crashes when
+            // the finalizer frees a font as the window thread draws text.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             if (pristine == null)
             {
                 pristine = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "mslib32.pristine");
