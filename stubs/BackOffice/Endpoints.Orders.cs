@@ -173,6 +173,14 @@ namespace BackOffice
                 return method == null ? string.Empty : method[1];
             }
 
+            /// <summary>
+            /// 消费类型：订单自带的，否则退货单（status 3）为消费退货，其余为消费收银
+            /// </summary>
+            internal static string ConsumeType(Dictionary<string, string> order)
+            {
+                return order.Get("consumetype") != string.Empty ? order.Get("consumetype") : order.Get("status") == "3" ? "消费退货" : "消费收银";
+            }
+
             internal static Reply ConsumRecords(RecordStore store, Dictionary<string, string> request)
             {
                 Func<Dictionary<string, string>, bool> mine = row => row.Get("merid") == request.Get("merid")
@@ -188,7 +196,7 @@ namespace BackOffice
                         record[field] = order.Get(field);
                     }
                     record["weixinamount"] = order.Get("tenpayamount");
-                    record["consumetype"] = order.Get("consumetype") != string.Empty ? order.Get("consumetype") : order.Get("status") == "3" ? "消费退货" : "消费收银";
+                    record["consumetype"] = ConsumeType(order);
                     record["amount"] = order.Get("orderamount");
                     record["refundableamount"] = Money(Refundable(order));
                     record["username"] = order.Get("creator");
@@ -243,7 +251,7 @@ namespace BackOffice
                     {
                         info[field] = order.Get(field);
                     }
-                    info["consumetype"] = order.Get("consumetype") != string.Empty ? order.Get("consumetype") : order.Get("status") == "3" ? "消费退货" : "消费收银";
+                    info["consumetype"] = ConsumeType(order);
                     info["refundableamount"] = Money(Refundable(order));
                     info["ordercredit"] = order.Get("ordercredit");
                     info["alipaytradestatus"] = order.Get("alipaystatus");

@@ -47,7 +47,7 @@ namespace BackOffice
                 List<Dictionary<string, string>> recharges = MerchantRows(store, "recharge", request).ToList();
                 foreach (Dictionary<string, string> order in orders.Where(o => o.Get("status") == "1"))
                 {
-                    Dictionary<string, string> row = IncomeRow(store, order, order.Get("consumetype") != string.Empty ? order.Get("consumetype") : "消费收银",
+                    Dictionary<string, string> row = IncomeRow(store, order, OrdersArea.ConsumeType(order),
                         Members.Amount(order, "orderamount"), Members.Amount(order, "cashamount"), Members.Amount(order, "cardamount"), Members.Amount(order, "bankamount"),
                         Members.Amount(order, "scoreamount"), Sum(order, "otheramount", "checkamount", "alipayamount", "hongbaoamount"));
                     row["ordercode"] = order.Get("orderid");
