@@ -191,11 +191,12 @@ namespace BackOffice
                 {
                     Dictionary<string, string> record = Row.New();
                     foreach (string field in new[] { "orderid", "originalorder", "refundablecredit", "cardamount", "cashamount", "bankamount",
-                        "checkamount", "scoreamount", "alipayamount", "tenpayamount", "otheramount", "storename", "adddate" })
+                        "checkamount", "scoreamount", "alipayamount", "tenpayamount", "otheramount", "adddate" })
                     {
                         record[field] = order.Get(field);
                     }
                     record["weixinamount"] = order.Get("tenpayamount");
+                    record["storename"] = ReportsArea.StoreName(store, order);
                     record["consumetype"] = ConsumeType(order);
                     record["amount"] = order.Get("orderamount");
                     record["refundableamount"] = Money(Refundable(order));
@@ -247,11 +248,12 @@ namespace BackOffice
 
                     Dictionary<string, string> info = Row.New();
                     foreach (string field in new[] { "orderid", "orderamount", "originalorder", "refundablecredit", "cardamount", "cashamount", "bankamount",
-                        "scoreamount", "alipayamount", "otheramount", "tenpayamount", "storename", "adddate", "alipayaccount", "tablenum" })
+                        "scoreamount", "alipayamount", "otheramount", "tenpayamount", "adddate", "alipayaccount", "tablenum" })
                     {
                         info[field] = order.Get(field);
                     }
                     info["consumetype"] = ConsumeType(order);
+                    info["storename"] = ReportsArea.StoreName(store, order);
                     info["refundableamount"] = Money(Refundable(order));
                     info["ordercredit"] = order.Get("ordercredit");
                     info["alipaytradestatus"] = order.Get("alipaystatus");

@@ -159,7 +159,7 @@ namespace BackOffice
             /// <summary>
             /// 店面名称：商户的店面表 storefront（MerStorefront）中该 storecode 的 storename
             /// </summary>
-            private static string StoreName(RecordStore store, Dictionary<string, string> record)
+            internal static string StoreName(RecordStore store, Dictionary<string, string> record)
             {
                 Dictionary<string, string> shop = store.Table("storefront")
                     .FirstOrDefault(s => s.Get("merid") == record.Get("merid") && s.Get("storecode") == record.Get("storecode") && s.Get("storecode") != string.Empty);

@@ -29,7 +29,7 @@ namespace TalmeNo.Tests
         {
             TestDb.Fresh();
             store = backOffice.Server.Store;
-            foreach (string table in new[] { "member", "user", "order", "consume", "transaction", "preorder", "alipaynotify", "payinfo", "guanggao", "paymethod", "salereturn" })
+            foreach (string table in new[] { "member", "user", "order", "consume", "transaction", "preorder", "alipaynotify", "payinfo", "guanggao", "paymethod", "salereturn", "storefront" })
             {
                 store.Table(table).Clear();
             }
@@ -52,6 +52,7 @@ namespace TalmeNo.Tests
             store.Table("member").Add(Row("merid", OPStaticVar.MerID, "username", "M001", "truename", "张三", "mobile", "13800000001", "cardno", Card,
                 "levelname", "金卡", "szbalance", "80.00", "sumscore", "120.00", "password", "1234", "status", "0"));
             store.Table("user").Add(Row("merid", OPStaticVar.MerID, "storecode", "S1", "username", "boss", "licensekey", FormsAuthentication.HashPasswordForStoringInConfigFile("8888", "MD5")));
+            store.Table("storefront").Add(Row("merid", OPStaticVar.MerID, "storecode", "S1", "storename", "总店"));
             return main;
         }
 
@@ -59,7 +60,7 @@ namespace TalmeNo.Tests
         private Dictionary<string, string> Order(string orderid, string membercode, string pay, double amount, params object[] lines)
         {
             Dictionary<string, string> order = Row("merid", OPStaticVar.MerID, "orderid", orderid, "membercode", membercode, "orderamount", amount.ToString("0.00"),
-                pay, amount.ToString("0.00"), "refundableamount", amount.ToString("0.00"), "status", "1", "storecode", "S1", "storename", "总店",
+                pay, amount.ToString("0.00"), "refundableamount", amount.ToString("0.00"), "status", "1", "storecode", "S1",
                 "creator", "admin", "adddate", "2026-12-01 10:00:00");
             store.Table("order").Add(order);
             for (int i = 0; i < lines.Length; i += 3)
