@@ -237,25 +237,11 @@ namespace BackOffice
             }
             if (member != null && card > 0)
             {
-                if (member.Get("status") == "1")
+                Reply refused = Payments.CheckCard(member, request.Get("szpasswd"));
+                if (refused != null)
                 {
-                    return Reply.Fail("19");
-                }
-                //卡密码错误：szbalance 为已错次数，szrrn 为剩余次数，错满 5 次锁卡
-                if (member.Get("password") != string.Empty && member.Get("password") != request.Get("szpasswd"))
-                {
-                    int wrong = (int)Members.Amount(member, "mistaketimes") + 1;
-                    member["mistaketimes"] = wrong.ToString();
-                    if (wrong >= 5)
-                    {
-                        member["status"] = "1";
-                    }
-                    Reply refused = Reply.Fail("55");
-                    refused.Fields["szbalance"] = wrong.ToString();
-                    refused.Fields["szrrn"] = Math.Max(0, 5 - wrong).ToString();
                     return refused;
                 }
-                member["mistaketimes"] = "0";
                 if (Members.Amount(member, "szbalance") < card)
                 {
                     return Reply.Fail("51");

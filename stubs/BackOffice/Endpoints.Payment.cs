@@ -228,7 +228,7 @@ namespace BackOffice
             /// <summary>
             /// 锁定的卡回 19；卡有密码而密码不符时回 55（szbalance 已错次数，szrrn 剩余次数），错满 5 次锁卡
             /// </summary>
-            private static Reply CheckCard(Dictionary<string, string> member, string password)
+            internal static Reply CheckCard(Dictionary<string, string> member, string password)
             {
                 if (member.Get("status") == "1")
                 {
