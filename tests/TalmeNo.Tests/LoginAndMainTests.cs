@@ -30,9 +30,10 @@ namespace TalmeNo.Tests
         }
 
         [Fact]
-        public void LoginRefusesAWrongPasswordAndOpensTheMainWindowOnTheRightOne()
+        public void LoginRefusesAWrongPasswordOrAStoppedUserAndOpensTheMainWindowOnTheRightOne()
         {
             AddUser("admin", "123456", "admin");
+            AddUser("clerk", "123456", "cashier", "1");
             OPLogin login = new OPLogin(null);
             login.Show();
             Ui.Find<TextBox>(login, "txtUsername").Text = "admin";
@@ -42,24 +43,17 @@ namespace TalmeNo.Tests
             Assert.Null(OPStaticVar.LoginUserInfo);
             Assert.Equal("", Ui.Find<TextBox>(login, "txtPassword").Text);
 
+            Ui.Find<TextBox>(login, "txtUsername").Text = "clerk";
+            Ui.Find<TextBox>(login, "txtPassword").Text = "123456";
+            Assert.Equal(new[] { "该用户已停用！" }, Ui.MessageBoxes(() => Ui.Find<Button>(login, "btnLogin").PerformClick()));
+            Assert.Null(OPStaticVar.LoginUserInfo);
+
+            Ui.Find<TextBox>(login, "txtUsername").Text = "admin";
             Ui.Find<TextBox>(login, "txtPassword").Text = "123456";
             Assert.Empty(Ui.MessageBoxes(() => Ui.Find<Button>(login, "btnLogin").PerformClick()));
             Assert.Equal("admin", OPStaticVar.LoginUserInfo.Username);
             Assert.True(OPStaticVar.OPMainInstance.Visible);
             Assert.True(login.IsDisposed);
-        }
-
-        [Fact]
-        public void LoginTellsAStoppedUserThatItIsStopped()
-        {
-            AddUser("clerk", "123456", "cashier", "1");
-            OPLogin login = new OPLogin(null);
-            login.Show();
-            Ui.Find<TextBox>(login, "txtUsername").Text = "clerk";
-            Ui.Find<TextBox>(login, "txtPassword").Text = "123456";
-            Assert.Equal(new[] { "该用户已停用！" }, Ui.MessageBoxes(() => Ui.Find<Button>(login, "btnLogin").PerformClick()));
-            Assert.Null(OPStaticVar.LoginUserInfo);
-            login.Close();
         }
 
         [Fact]
