@@ -200,6 +200,8 @@ namespace TalmeNo.Tests
             OPMain main = Session.LogIn();
             ConsumCash cc = Session.Open<ConsumCash>(main);
             Assert.Equal(new[] { "商品不存在！" }, Ui.MessageBoxes(() => EnterProduct(cc, "P999")));
+            Put("product", "proid", "P003", "proname", "果汁", "sortid", "C01", "proretailprice", "8.5", "isonshelves", "0", "status", "1");
+            Assert.Equal(new[] { "商品不存在！" }, Ui.MessageBoxes(() => EnterProduct(cc, "P003")));
             Assert.Equal(new[] { "请先选择产品后再点击结账！" }, Ui.MessageBoxes(() => typeof(ConsumCash).GetMethod("btnBill_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cc, new object[] { null, EventArgs.Empty })));
 
             EnterProduct(cc, "P002");
