@@ -29,15 +29,14 @@ namespace BackOffice
             });
             server.Register("online/getProductListByPAcode.do", r => MerchantList(store, "parelatedprinfo", r, "packagecode"));
 
-            //按编码或名称找商品（已删除的除外）：proid 为编码；proname 为编码或名称（名称含输入即可）；找不到回 022
+            //按编码或名称找商品：proid 为编码；proname 为编码或名称（名称含输入即可）；要上架的（加入购物车）时不含已删除的；找不到回 022
             server.Register("online/getProductByCodeOrName.do", r =>
             {
                 string proid = r.Get("proid"), name = r.Get("proname");
                 List<Dictionary<string, string>> rows = MerchantRows(store, "product", r)
-                    .Where(row => row.Get("status") != "1")
                     .Where(row => proid == string.Empty || row.Get("proid") == proid)
                     .Where(row => name == string.Empty || row.Get("proid") == name || row.Get("proname").Contains(name))
-                    .Where(row => r.Get("isonshelves") == string.Empty || row.Get("isonshelves") == r.Get("isonshelves"))
+                    .Where(row => r.Get("isonshelves") == string.Empty || row.Get("isonshelves") == r.Get("isonshelves") && row.Get("status") != "1")
                     .ToList();
                 return rows.Count == 0 ? Reply.Fail("022") : RecordStore.Page(rows, r);
             });

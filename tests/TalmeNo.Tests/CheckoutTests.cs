@@ -180,6 +180,8 @@ namespace TalmeNo.Tests
 
             EnterProduct(cc, "P001");
             EnterProduct(cc, "咖啡");
+            // A product deleted since its package was made up is still named in the package.
+            store.Table("product").Single(p => p.Get("proid") == "P002")["status"] = "1";
             tree.SelectedNode = tree.Nodes[1].Nodes[0];
             typeof(ConsumCash).GetMethod("tvCsortList_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cc, new object[] { tree, EventArgs.Empty });
             Assert.Equal(new[] { "咖啡(P001)|2", "咖啡(P001)|1", "蛋糕(P002)|1" }, Cart(cc).Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + "|" + i.SubItems[3].Text));
