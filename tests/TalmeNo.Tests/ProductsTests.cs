@@ -178,9 +178,8 @@ namespace TalmeNo.Tests
                 }
                 PickFile(w, picture);
                 // The crop frame is taken with a double click once it is painted, as a user sees it first.
-                if (w is Form1 && w.Visible && Ui.Find<reSize.Img>(w, "img1").area.Width > 0 && answered.Add(w))
+                if (w is Form1 && w.Visible && Ui.Find<reSize.Img>(w, "img1") is reSize.Img frame && frame.area.Width > 0 && answered.Add(w))
                 {
-                    Control frame = Ui.Find<Control>(w, "img1");
                     w.BeginInvoke((Action)(() => typeof(Control).GetMethod("OnDoubleClick", Hidden).Invoke(frame, new object[] { EventArgs.Empty })));
                 }
             });
