@@ -125,8 +125,8 @@ namespace TalmeNo.Common.DB.Service
         }
 
         /// <summary>
-        /// The count takes no store code while the paged list below filters by the login store, so
-        /// their totals can differ.
+        /// The count filters by the login store, as the paged list below does, so their totals
+        /// agree.
         /// </summary>
         public object GetCanRefundOrderRecordsCount(string memberCode, string orderId, DateTime? orderDate)
         {
@@ -134,6 +134,7 @@ namespace TalmeNo.Common.DB.Service
             parameterObject.Merid = OPStaticVar.MerID;
             parameterObject.Clientuniquekey = OPStaticVar.UniqueKey;
             parameterObject.Membercode = memberCode;
+            parameterObject.Storecode = OPStaticVar.LoginUserInfo.Storecode;
             // An empty order id is left unset rather than passed as an empty string.
             if (!string.IsNullOrEmpty(orderId))
             {
