@@ -122,9 +122,10 @@ namespace TalmeNo.Common.DB.Service
             customMenu.Clientuniquekey =OPStaticVar.UniqueKey;
             customMenu.Status = "0";
             customMenu.Merid = OPStaticVar.MerID;
-            // Uses the same list statement as LoadWxsetCustomMenuList but reads a single object,
-            // so more than one active menu row makes it fail.
-            return SqlMap.QueryForObject<MerWxsetCustomMenu>("GetWxsetCustomMenu", customMenu);
+            // Uses the same list statement as LoadWxsetCustomMenuList and returns its first row,
+            // or null when there is none.
+            IList<MerWxsetCustomMenu> menus = SqlMap.QueryForList<MerWxsetCustomMenu>("GetWxsetCustomMenu", customMenu);
+            return menus != null && menus.Count > 0 ? menus[0] : null;
 
         }
         /// <summary>
