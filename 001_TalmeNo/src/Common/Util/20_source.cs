@@ -327,12 +327,12 @@ namespace TalmeNo.Common.Util
             fs.Close();
             sr.Close();
 
-            // Returns the word characters after "key=", so a value such as "1.5" comes back as
-            // "1". The key is placed in the pattern as given, and a key that only appears inside
+            // Returns the word characters and dots after "key=", so a value such as "1.5" comes
+            // back whole. The key is placed in the pattern as given, and a key that only appears inside
             // another name still matches.
             if (data.Contains(key))
             {
-                System.Text.RegularExpressions.Regex re = new System.Text.RegularExpressions.Regex("(?<=" + key + "=)\\w+");
+                System.Text.RegularExpressions.Regex re = new System.Text.RegularExpressions.Regex("(?<=" + key + "=)[\\w.]+");
                 System.Text.RegularExpressions.Match m = re.Match(data);
                 return m.Value;
             }
