@@ -25,6 +25,7 @@ namespace TalmeNo.Common.Util
         #region  
         //上传计数器
         private int uploadIndex;
+        private bool uploadOk;
         private object obj=new object();
         //下载计数器
         private int downloadIndex;
@@ -55,6 +56,7 @@ namespace TalmeNo.Common.Util
             OPForm.ProgressUtil.Instance.InitForm("数据上传", "数据同步中", 35);
 
             this.uploadIndex = 0;
+            this.uploadOk = true;
             DateTime uploadTime = this.getUploadDateTime();            
             try
             {
@@ -127,7 +129,7 @@ namespace TalmeNo.Common.Util
                 this.uploadTable<MerUserShortCut>(uploadTime);
 
                 this.uploadTable<MerRolePromission>(uploadTime);
-                return true;
+                return this.uploadOk;
             }
             catch (Exception)
             {
@@ -188,11 +190,13 @@ namespace TalmeNo.Common.Util
                 }
                 else
                 {
+                    this.uploadOk = false;
                     return false;
                 }
             }
             else
             {
+                this.uploadOk = false;
                 return false;
             }
             
@@ -306,7 +310,7 @@ namespace TalmeNo.Common.Util
                 postHeaderBytes.CopyTo(buffer, 0);
 
                 int size = r.Read(buffer, postHeaderBytes.Length, (int)fileLength);
-                postHeaderBytes.CopyTo(buffer, postHeaderBytes.Length + size);
+                boundaryBytes.CopyTo(buffer, postHeaderBytes.Length + size);
                 Stream postStream = request.GetRequestStream();
                 postStream.Write(buffer, 0, (int)length);           
                 postStream.Close();
@@ -558,8 +562,7 @@ namespace TalmeNo.Common.Util
                 br.Close();
                 responce.Close();
                 ZipHelper.GetInstance().UnZipFile(fileName);
-                this.SaveDownloadedXML();
-                return true;
+                return this.SaveDownloadedXML();
                
             }
             catch (Exception ex)
