@@ -71,6 +71,7 @@ namespace TalmeNo.Common.Util
                 }
             }
             //生成excel表每行数据
+            Dictionary<HorizontalAlignment, ICellStyle> styleCache = new Dictionary<HorizontalAlignment, ICellStyle>();
             if (dataList != null)
             {
                 for (int i = 0; i < dataList.Count; i++)
@@ -89,9 +90,14 @@ namespace TalmeNo.Common.Util
                         
                         cell = row.CreateCell(j);
 
-                        // A new font and style is created for every cell. The .xls format caps a
-                        // workbook at about 4000 cell styles, so large exports can hit that limit.
-                        ICellStyle style = GetCellStyle(workbook, column.HorAlignment);                        
+                        // One font and style is created per alignment and reused. The .xls format caps a
+                        // workbook at about 4000 cell styles.
+                        ICellStyle style;
+                        if (!styleCache.TryGetValue(column.HorAlignment, out style))
+                        {
+                            style = GetCellStyle(workbook, column.HorAlignment);
+                            styleCache[column.HorAlignment] = style;
+                        }
                         cell.CellStyle = style;
                         cell.SetCellValue(j < rowData.Count ? rowData[j] : "");
                     }
@@ -99,7 +105,7 @@ namespace TalmeNo.Common.Util
             }
 
             //写入excel文件
-            using (FileStream fs = new FileStream(filePath, FileMode.OpenOrCreate))
+            using (FileStream fs = new FileStream(filePath, FileMode.Create))
             {
                 workbook.Write(fs);
             }
