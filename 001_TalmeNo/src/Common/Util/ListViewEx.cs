@@ -178,11 +178,12 @@ namespace TalmeNo.Common.Util
 
         protected override void WndProc(ref Message m)
         {
-            // 276 and 277 are WM_HSCROLL and WM_VSCROLL. The text editor is hidden on scroll
-            // because it would no longer sit over its cell.
+            // 276 and 277 are WM_HSCROLL and WM_VSCROLL. The editors are hidden on scroll
+            // because they would no longer sit over their cells.
             if (m.Msg == 277 || m.Msg == 276)
             {
                 m_tb.Visible = false;
+                m_cb.Visible = false;
             }
             base.WndProc(ref m);
         }
@@ -268,9 +269,10 @@ namespace TalmeNo.Common.Util
 
         void lstb_Leave(object sender, EventArgs e)
         {
-            // Stops combo edits from reaching the sub-item once focus leaves. The combo box itself
-            // stays visible.
+            // Stops combo edits from reaching the sub-item once focus leaves, and hides the combo
+            // box.
             m_cb.TextChanged -= new EventHandler(m_lstb_TextChanged);
+            m_cb.Visible = false;
         }
 
         void m_lstb_TextChanged(object sender, EventArgs e)
