@@ -33,6 +33,8 @@ namespace TalmeNo.Common.Util
 
         private static OPCommon _instance;
 
+        private static readonly Random CodeRandom = new Random();
+
         private OPCommon()
         {
         }
@@ -719,7 +721,7 @@ namespace TalmeNo.Common.Util
                 sr.Close();
 
                 //设置正则表达式
-                String pat = @"(?<=MERCHANT_NAME=)\w{4}";
+                String pat = @"(?<=MERCHANT_NAME=)\w+";
 
                 //执行。
 
@@ -1305,8 +1307,9 @@ namespace TalmeNo.Common.Util
         /// </summary>
         public string GetUniqueCode2()
         {
-            System.Random r = new Random();
-            int a = r.Next(1000, 10000);
+            System.Random r = CodeRandom;
+            int a;
+            lock (r) { a = r.Next(1000, 10000); }
             // Produces 17 timestamp digits, 3 millisecond digits and 4 random digits, 24
             // characters in total.
             return String.Format("{0:yyyyMMddHHmmssfff}", DateTime.Now) + DateTime.Now.Millisecond.ToString().PadLeft(3, '0') + a.ToString();
@@ -1317,8 +1320,9 @@ namespace TalmeNo.Common.Util
         /// </summary>
         public string GetUniqueCode()
         {
-            System.Random r = new Random();
-            int a = r.Next(1000, 10000);
+            System.Random r = CodeRandom;
+            int a;
+            lock (r) { a = r.Next(1000, 10000); }
             // Produces 14 timestamp digits, 3 millisecond digits and 4 random digits, 21
             // characters in total.
             return String.Format("{0:yyyyMMddHHmmss}", DateTime.Now) + DateTime.Now.Millisecond.ToString().PadLeft(3, '0') + a.ToString();
