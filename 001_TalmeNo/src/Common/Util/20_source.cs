@@ -320,7 +320,7 @@ namespace TalmeNo.Common.Util
             // Reads MisConfigPath again on every call; a missing file throws to the caller.
             string data = "";
             //获取配置文件内容
-            System.IO.FileStream fs = new System.IO.FileStream(OPStaticVar.MisConfigPath, System.IO.FileMode.Open);
+            System.IO.FileStream fs = new System.IO.FileStream(OPStaticVar.MisConfigPath, System.IO.FileMode.Open, System.IO.FileAccess.Read);
             System.IO.StreamReader sr = new System.IO.StreamReader(fs, System.Text.Encoding.Default);
             data = sr.ReadToEnd();
             fs.Flush();

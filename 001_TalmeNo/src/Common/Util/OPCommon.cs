@@ -751,7 +751,7 @@ namespace TalmeNo.Common.Util
             try
             {
                 string fileContent = "";
-                FileStream filestream = new FileStream(OPStaticVar.MisConfigPath, FileMode.Open);
+                FileStream filestream = new FileStream(OPStaticVar.MisConfigPath, FileMode.Open, FileAccess.Read);
                 StreamReader sr = new StreamReader(filestream, Encoding.Default);
                 fileContent = sr.ReadToEnd();
                 filestream.Flush();

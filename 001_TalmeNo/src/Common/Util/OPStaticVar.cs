@@ -223,7 +223,7 @@ namespace TalmeNo.Common.Util
         {
             string data = "";
             //获取配置文件内容
-            System.IO.FileStream fs = new System.IO.FileStream(OPStaticVar.MisConfigPath, System.IO.FileMode.Open);
+            System.IO.FileStream fs = new System.IO.FileStream(OPStaticVar.MisConfigPath, System.IO.FileMode.Open, System.IO.FileAccess.Read);
             System.IO.StreamReader sr = new System.IO.StreamReader(fs, Encoding.Default);
             data = sr.ReadToEnd();
             fs.Flush();
