@@ -184,6 +184,7 @@ namespace TalmeNo.Common.Util
                 foreach (XmlNode node in root.ChildNodes)
                 {
                     object obj = Activator.CreateInstance(type);
+                    action = string.Empty;
                     //循环内层的每个节点
                     foreach (XmlNode item in node.ChildNodes)
                     {
