@@ -45,12 +45,13 @@ namespace TalmeNo.Common.Util
             }
             //压缩文件
             string zipFilePath = OPStaticVar.zipDir + "\\" + zipFileName;
-            createZipFile(filesPath, zipFilePath);
+            if (!createZipFile(filesPath, zipFilePath))
+            {
+                return false;
+            }
 
             //解压
-            UnZipFile(zipFilePath);
-
-            return true;
+            return UnZipFile(zipFilePath);
         }
 
         /// <summary>
