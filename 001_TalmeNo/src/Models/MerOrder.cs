@@ -286,11 +286,15 @@ namespace TalmeNo.Models
 			// tell a skipped copy from a copy of identical values.
 			if (src == null) { return; }
 			Adddate = src.Adddate;
+			Amount = src.Amount;
 			Bankamount = src.Bankamount;
 			Bankcardno = src.Bankcardno;
 			Cardamount = src.Cardamount;
 			Cashamount = src.Cashamount;
+			Checkamount = src.Checkamount;
 			Creator = src.Creator;
+			Discountamount = src.Discountamount;
+			Hongbaoamount = src.Hongbaoamount;
 			// Id is copied too, so after this call both objects carry the same identity. Saving
 			// this instance as a new row would then reuse the source's key.
 			Id = src.Id;
@@ -301,6 +305,8 @@ namespace TalmeNo.Models
 			Orderamount = src.Orderamount;
 			Ordercredit = src.Ordercredit;
 			Orderid = src.Orderid;
+			Orderids = src.Orderids;
+			Orgid = src.Orgid;
 			Originalorder = src.Originalorder;
 			Otheramount = src.Otheramount;
 			Referno = src.Referno;
