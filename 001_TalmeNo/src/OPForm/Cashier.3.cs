@@ -564,11 +564,10 @@ namespace TalmeNo.OPForm
 
             string oNumber = _orderid;
             // Order ids longer than 18 characters are split onto two lines; only characters 18 to
-            // 20 go on the second line, so Substring throws when the id is 19 or 20 characters
-            // long.
+            // 20 go on the second line.
             if (_orderid.Length > 18)
             {
-                oNumber = _orderid.Substring(0, 18) + "\r\n     " + _orderid.Substring(18, 3);
+                oNumber = _orderid.Substring(0, 18) + "\r\n     " + _orderid.Substring(18, Math.Min(3, _orderid.Length - 18));
             }
             else
             {
@@ -992,9 +991,11 @@ namespace TalmeNo.OPForm
                 btnSubmit.Text = "支付中……";
                 btnSubmit.Enabled = false;
 
-                // Handlers are added each time this runs, so running it again without removing
-                // them makes each tick fire more than once.
+                // Handlers are added each time this runs; they are removed first so each fires
+                // once per tick.
+                aTimer.Elapsed -= new System.Timers.ElapsedEventHandler(OnTenPaySMTimedEvent);
                 aTimer.Elapsed += new System.Timers.ElapsedEventHandler(OnTenPaySMTimedEvent);
+                countDownTimer.Tick -= new EventHandler(countDownTimer_Tick);
                 countDownTimer.Tick += new EventHandler(countDownTimer_Tick);
                 countDownTimer.Interval = 1000;
                 countDownTimer.Start();

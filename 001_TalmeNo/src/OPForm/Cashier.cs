@@ -430,10 +430,10 @@ namespace TalmeNo.OPForm
         private void doPrint()
         {
             // Order numbers longer than 18 characters are wrapped onto a second, indented receipt
-            // line. Substring(18, 3) needs at least 21 characters, so a length of 19 or 20 throws.
+            // line.
             if (_orderid.Length > 18)
             {
-                param.OrderID = _orderid.Substring(0, 18) + "\r\n     " + _orderid.Substring(18, 3);
+                param.OrderID = _orderid.Substring(0, 18) + "\r\n     " + _orderid.Substring(18, Math.Min(3, _orderid.Length - 18));
             }
             else
             {

@@ -1552,10 +1552,10 @@ namespace TalmeNo.OPForm
         public void PrintNote(string score)
         {
             // Long order numbers are wrapped for the receipt: 18 characters, a newline and an
-            // indent, then 3 more. Substring(18, 3) needs at least 21 characters. neworderid is
+            // indent, then up to 3 more. neworderid is
             // set only by MakeOrder, so printing needs an order to have been made first.
             if (neworderid.Trim().Length > 18)
-                param.OrderID = neworderid.Substring(0, 18) + "\r\n     " + neworderid.Substring(18, 3);
+                param.OrderID = neworderid.Substring(0, 18) + "\r\n     " + neworderid.Substring(18, Math.Min(3, neworderid.Length - 18));
             else
                 param.OrderID = neworderid;
 

@@ -1687,12 +1687,11 @@ namespace TalmeNo.OPForm
             p.Totalcredit = item.availablecredit.ToString("0.00");
             p.Remainvalue = item.Addmt.ToString("0.00");
             p.Changes = "0.00";
-            // Ids longer than 18 characters wrap after 18 and show 3 more on an
-            // indented line. Such ids need at least 21 characters or the order is
-            // skipped by the catch.
+            // Ids longer than 18 characters wrap after 18 and show up to 3 more on an
+            // indented line.
             if (item.orderid.Length > 18)
             {
-                p.OrderID = item.orderid.Substring(0, 18) + "\r\n     " + item.orderid.Substring(18, 3);
+                p.OrderID = item.orderid.Substring(0, 18) + "\r\n     " + item.orderid.Substring(18, Math.Min(3, item.orderid.Length - 18));
             }
             else
             {
