@@ -502,6 +502,7 @@ namespace TalmeNo.OPForm
                 {
                     // Cancelling keeps the form open with its timers still polling.
                     e.Cancel = true;
+                    return;
                 }
                 else
                 {
