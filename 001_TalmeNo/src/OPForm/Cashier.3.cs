@@ -301,10 +301,15 @@ namespace TalmeNo.OPForm
             consumType = "";
 
             // Both timers are stopped so that polling and the countdown do not continue after the
-            // cashier leaves the payment page.
+            // cashier leaves the payment page. The polling handlers are detached, so the next
+            // payment page polls only its own way.
             if (aTimer != null)
             {
                 aTimer.Stop();
+                aTimer.Elapsed -= new System.Timers.ElapsedEventHandler(OnAliPaySMTimedEvent);
+                aTimer.Elapsed -= new System.Timers.ElapsedEventHandler(OnTenPaySMTimedEvent);
+                aTimer.Elapsed -= new System.Timers.ElapsedEventHandler(OnTimedEvent);
+                aTimer.Elapsed -= new System.Timers.ElapsedEventHandler(OnTenTiaomaPay);
             }
             if (countDownTimer != null)
             {

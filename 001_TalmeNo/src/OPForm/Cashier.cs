@@ -481,10 +481,12 @@ namespace TalmeNo.OPForm
                 string ret = HttpHelper.SendPostHttpRequest<Mermemberinfo>(url, reqInfo);
                 Mermemberinfo resInfo = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(ret);
                 // The balance is read again after the sale so the receipt shows the balance after
-                // payment. A null response or a non-numeric Szbalance throws here, after the
-                // payment has already been accepted.
-                param.Remainvalue = double.Parse(resInfo.Szbalance).ToString("0.00"); //储值余额
-                param.Totalcredit = resInfo.Sumscore.ToString("0.00"); //总积分
+                // payment. A null response or a non-numeric Szbalance is printed as 0.00, since
+                // the payment has already been accepted.
+                double remain = 0;
+                if (resInfo != null) double.TryParse(resInfo.Szbalance, out remain);
+                param.Remainvalue = remain.ToString("0.00"); //储值余额
+                param.Totalcredit = resInfo == null ? "0.00" : resInfo.Sumscore.ToString("0.00"); //总积分
             }
             else
             {
@@ -878,11 +880,13 @@ namespace TalmeNo.OPForm
                 }
                 btnSubmit.Text = "支付中……";
                 btnSubmit.Enabled = false;
-                // The handler is added with += every time this button is pressed. Pressing it
-                // twice attaches OnAliPaySMTimedEvent twice, and a success then runs two
-                // settlements and prints twice. The same holds for countDownTimer_Tick.
+                // Any earlier subscription is removed before the handler is added, so pressing
+                // this button twice still leaves one OnAliPaySMTimedEvent handler. The same holds
+                // for countDownTimer_Tick.
+                aTimer.Elapsed -= new System.Timers.ElapsedEventHandler(OnAliPaySMTimedEvent);
                 aTimer.Elapsed += new System.Timers.ElapsedEventHandler(OnAliPaySMTimedEvent);
                 countDownTimer.Interval = 1000;
+                countDownTimer.Tick -= new EventHandler(countDownTimer_Tick);
                 countDownTimer.Tick += new EventHandler(countDownTimer_Tick);
                 countDownTimer.Start();
                 // The server is polled every 5 seconds, while the countdown display ticks every
