@@ -194,7 +194,7 @@ namespace TalmeNo.Tests
                     Ui.Find<Button>(w, "btnSearch").PerformClick();
                 }
             });
-            Assert.Equal(orderid, Assert.Single(list.Items.Cast<ListViewItem>()).Text);
+            Assert.Equal(orderid, Assert.Single(list.Items.Cast<ListViewItem>()).SubItems[1].Text);
             tool("刷新").PerformClick();
             list.Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == orderid).Selected = true;
             List<string> texts = Ui.MessageBoxes(() => tool("退款").PerformClick(), w =>

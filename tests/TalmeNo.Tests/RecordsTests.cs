@@ -171,7 +171,7 @@ namespace TalmeNo.Tests
                     Ui.Find<TextBox>(d, "txtMembercode").Text = "M001";
                     Click(d, "btnSearch");
                 }));
-            Assert.Equal(new[] { "L1", "M001", null, "消费收银", "12.00", "12.00" }, Cells(Assert.Single(list.Items.Cast<ListViewItem>())).Take(6).Select(t => t == "" ? null : t));
+            Assert.Equal(new[] { null, "L1", null, "M001", null, null, "消费收银", "12.00", "0.00", "0.00", "现金支付", "12.00" }, Cells(Assert.Single(list.Items.Cast<ListViewItem>())).Take(12).Select(t => t == "" ? null : t));
             Assert.StartsWith("共1条记录", Ui.Find<Control>(records, "pageBar1").Controls[3].Text);
         }
 

@@ -440,17 +440,21 @@ namespace TalmeNo.OPForm
                         {
                             refundablecredit = 0;
                         }
-                        // These rows start with OrderId at index 0 and have no placeholder, so
-                        // their sub-item positions differ from the column headers and from the
-                        // rows built by getConsumList.
-                        ListViewItem lvi = new ListViewItem(new string[]{morder.OrderId,  
+                        double amount1;
+                        string typeName = getPayType(morder, out amount1);
+                        // These rows follow the column headers, with the hidden placeholder at
+                        // index 0, like the rows built by getConsumList.
+                        ListViewItem lvi = new ListViewItem(new string[]{"", morder.OrderId,
+                    morder.Originalorder,
                     morder.Membername,
                     morder.Truename,
+                    morder.Memberlevelname,
                     morder.ConsumeType,
                     morder.Amount.ToString("0.00"),
-                    morder.Cashamount.ToString("0.00"),
-                    morder.Alipayamount.ToString("0.00"),
-                    morder.Weixinamount.ToString("0.00"),
+                    refundableamount.ToString("0.00"),
+                    refundablecredit.ToString("0.00"),
+                    typeName,
+                    amount1.ToString("0.00"),
                     morder.StoreName,
                     Convert.ToString(morder.AddDate),
                     morder.UserName});
@@ -501,20 +505,15 @@ namespace TalmeNo.OPForm
                     {
                         refundablecredit = 0;
                     }
-                    // These rows carry one amount per tender in separate cells. The columns have
-                    // one method and one amount, so the later cells show under the later headers
-                    // or beyond them.
+                    double amount1;
+                    string typeName = getPayType(morder, out amount1);
+                    // These rows carry one payment method and its amount, matching the columns.
                     ListViewItem lvi = new ListViewItem(new string[]{"",morder.OrderId, morder.Originalorder ,morder.MemberCode ,morder.Membername,
                     morder.Memberlevelname,morder.ConsumeType,morder.Amount.ToString("0.00"), 
                     refundableamount.ToString("0.00"),
                     refundablecredit.ToString("0.00"),
-                    morder.Cardamount.ToString("0.00"),
-                    morder.Cashamount.ToString("0.00"),
-                    morder.Bankamount.ToString("0.00"),
-                    morder.Scoreamount.ToString("0.00"),
-                    morder.Alipayamount.ToString("0.00"),
-					morder.Tenpayamount.ToString("0.00"),
-					morder.Otheramount.ToString("0.00"),
+                    typeName,
+                    amount1.ToString("0.00"),
                     morder.StoreName,
                     Convert.ToString(morder.AddDate),
                     morder.UserName});
@@ -522,6 +521,21 @@ namespace TalmeNo.OPForm
                     lvConsumList.Items.Add(lvi);
                 }
             }
+        }
+
+        // The first nonzero tender, in the same order as getConsumList, names the payment method.
+        private static string getPayType(MerTransactionRecord morder, out double amount1)
+        {
+            amount1 = 0;
+            if (!morder.Cardamount.Equals(0.0)) { amount1 = morder.Cardamount; return "储值卡支付"; }
+            if (!morder.Cashamount.Equals(0.0)) { amount1 = morder.Cashamount; return "现金支付"; }
+            if (!morder.Bankamount.Equals(0.0)) { amount1 = morder.Bankamount; return "银行卡支付"; }
+            if (!morder.Checkamount.Equals(0.0)) { amount1 = morder.Checkamount; return "支票支付"; }
+            if (!morder.Scoreamount.Equals(0.0)) { amount1 = morder.Scoreamount; return "积分支付"; }
+            if (!morder.Alipayamount.Equals(0.0)) { amount1 = morder.Alipayamount; return "支付宝支付"; }
+            if (!morder.Weixinamount.Equals(0.0)) { amount1 = morder.Weixinamount; return "微信支付"; }
+            if (!morder.Otheramount.Equals(0.0)) { amount1 = morder.Otheramount; return "其他方式支付"; }
+            return "";
         }
 
         protected override void Dispose(bool disposing)
