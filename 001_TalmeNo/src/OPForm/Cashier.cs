@@ -448,10 +448,9 @@ namespace TalmeNo.OPForm
             // the year first.
             param.PrintDate = dateStr.Substring(2, dateStr.Length - 2);
 
-            // Masks the card number as its first 6 and last 4 characters. A non-empty number
-            // shorter than 10 characters makes Substring throw. "无" is the marker checked below to
-            // skip the balance lookup.
-            param.ValueCardno = string.IsNullOrEmpty(lblCardno.Text) ? "无" : lblCardno.Text.Substring(0, 6) + "******" + lblCardno.Text.Substring(lblCardno.Text.Length - 4, 4);
+            // Masks the card number as its first 6 and last 4 characters; a number shorter than 10
+            // characters prints whole. "无" is the marker checked below to skip the balance lookup.
+            param.ValueCardno = string.IsNullOrEmpty(lblCardno.Text) ? "无" : lblCardno.Text.Length < 10 ? lblCardno.Text : lblCardno.Text.Substring(0, 6) + "******" + lblCardno.Text.Substring(lblCardno.Text.Length - 4, 4);
 
             param.PaymentItem = consumType; //支付信息
             param.Sumnum = string.IsNullOrEmpty(txtCustomerFee.Text.Trim()) ? lblTotalAmount.Text.Trim() : txtCustomerFee.Text.Trim(); //总消费金额

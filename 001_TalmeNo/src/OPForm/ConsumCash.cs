@@ -1141,6 +1141,7 @@ namespace TalmeNo.OPForm
             catch (Exception e)
             {
                 MessageBox.Show(e.ToString());
+                return;
             }
             // After a successful payment the cart is frozen until it is cleared or a new member is
             // read.
@@ -1571,7 +1572,7 @@ namespace TalmeNo.OPForm
             }
             else
             {
-                param.PrintDate = orderTime + "\r\n储值卡号:" + _cardno.Substring(0, 6) + "******" + _cardno.Substring(_cardno.Length - 4, 4);
+                param.PrintDate = orderTime + "\r\n储值卡号:" + (_cardno != null && _cardno.Length >= 10 ? _cardno.Substring(0, 6) + "******" + _cardno.Substring(_cardno.Length - 4, 4) : string.Empty);
                 param.Remainvalue = lblValue.Text;
             }
             //消费项目（消费方式）
@@ -2125,9 +2126,10 @@ namespace TalmeNo.OPForm
 
              }
             getAmountNumber();
-            // The shown total is replaced by the order amount from the micro-site. getAmountNumber
-            // runs first, so only this label differs from the row sums.
-            lbDiscount.Text = OrderAmount.ToString("0.00");
+            // When an amount is given, the shown total is replaced by the order amount from the
+            // micro-site. getAmountNumber runs first, so only this label differs from the row sums.
+            if (double.TryParse(orderamount, out OrderAmount))
+                lbDiscount.Text = OrderAmount.ToString("0.00");
             // The list is disabled so the imported rows cannot be edited.
             lvCsumCashList.Enabled = false;
         }

@@ -988,11 +988,10 @@ namespace TalmeNo.OPForm
 			param.PrintDate = "";
 			param.OrderItem = "";
 			param.PrintDate += DateTime.Now.ToString();
-			if (!string.IsNullOrEmpty(_cardno))
+			if (!string.IsNullOrEmpty(_cardno) && _cardno.Length >= 10)
 			{
 				PrinterParam printerParam = param;
-				// The card number is masked as its first six and last four characters. These
-				// Substring calls need a number of at least ten characters.
+				// The card number is masked as its first six and last four characters.
 				printerParam.PrintDate = printerParam.PrintDate + "\r\n储值卡号：" + _cardno.Substring(0, 6) + "******" + _cardno.Substring(_cardno.Length - 4, 4) + "\r\n";
 			}
 			int sumCount = 0;

@@ -186,7 +186,7 @@ namespace TalmeNo.OPForm
                     #region 执行计次 
                     PrinterParam _printerParam = new PrinterParam();
                     _printerParam.PrintDate = DateTime.Now.ToString();
-                    if (!string.IsNullOrEmpty(cardno))
+                    if (!string.IsNullOrEmpty(cardno) && cardno.Length >= 10)
                     {
                         // The receipt shows only the first six and last four characters of the
                         // card number. For example, 6222001234567890 prints as 622200******7890.

@@ -169,8 +169,9 @@ namespace TalmeNo.OPForm
             param.Operateperson = OPStaticVar.LoginUserInfo.Username;
             param.PrintDate = DateTime.Now.ToString();
             // Keeps the first 6 and last 4 characters of the card number. For example, a
-            // 16-character number prints as 6 digits, "******", then 4 digits.
-            param.ValueCardno = string.IsNullOrEmpty(lblCardNO.Text) ? "" : lblCardNO.Text.Substring(0, 6) + "******" + lblCardNO.Text.Substring(lblCardNO.Text.Length - 4, 4);
+            // 16-character number prints as 6 digits, "******", then 4 digits; a number shorter
+            // than 10 characters prints whole.
+            param.ValueCardno = string.IsNullOrEmpty(lblCardNO.Text) ? "" : lblCardNO.Text.Length < 10 ? lblCardNO.Text : lblCardNO.Text.Substring(0, 6) + "******" + lblCardNO.Text.Substring(lblCardNO.Text.Length - 4, 4);
             param.PaymentItem = payment;
             param.Sum = txtAmt.Text.Trim();
             param.Hangaoorderid = txtOrderid.Text.Trim();

@@ -126,10 +126,9 @@ namespace TalmeNo.OPForm
             param.Originalorderid = sorderid;
             param.Operateperson = OPStaticVar.LoginUserInfo.Username;
             param.PrintDate = DateTime.Now.ToString();
-            if (!string.IsNullOrEmpty(_cardno))
+            if (!string.IsNullOrEmpty(_cardno) && _cardno.Length >= 10)
             {
-                // Masks all but the first six and last four characters; assumes the card number
-                // has at least ten characters, otherwise Substring throws.
+                // Masks all but the first six and last four characters.
                 param.ValueCardno = _cardno.Substring(0, 6) + "******" + _cardno.Substring(_cardno.Length - 4, 4);
             }
             else

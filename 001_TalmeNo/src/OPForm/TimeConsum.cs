@@ -530,10 +530,9 @@ namespace TalmeNo.OPForm
                     printParams.Operateperson = OPStaticVar.LoginUserInfo.Username;
                     printParams.PrintDate += DateTime.Now.ToString() + "\r\n";
 
-                    if (!string.IsNullOrEmpty(cardno))
+                    if (!string.IsNullOrEmpty(cardno) && cardno.Length >= 10)
                     {
-                        // The card number is masked to its first 6 and last 4 characters. This
-                        // needs a card number of at least 10 characters.
+                        // The card number is masked to its first 6 and last 4 characters.
                         printParams.PrintDate += "储值卡号：" + cardno.Substring(0, 6) + "******" + cardno.Substring(cardno.Length - 4, 4) + "\r\n";
                     }
 
