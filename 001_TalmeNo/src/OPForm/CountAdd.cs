@@ -750,7 +750,14 @@ namespace TalmeNo.OPForm
 						param.Szrrn = merEncriptInfo.Szrrn;
 						param.Szinvoice = merEncriptInfo.Szinvoice;
 						param.Remainvalue = merEncriptInfo.Szbalance;
-						PrintTicket(0);
+						try
+						{
+							PrintTicket(0);
+						}
+						catch (Exception printEx)
+						{
+							MessageBox.Show(printEx.ToString());
+						}
 						setProductFocused();
 						return true;
 					}
