@@ -330,6 +330,7 @@ namespace TalmeNo.OPForm
             //提成
             if (this._sbStr != null && !"".Equals(this._sbStr))
                 saveStaffCommision();   
+            this.DialogResult = DialogResult.OK;
         }
 
         /// <summary>
