@@ -279,9 +279,9 @@ namespace TalmeNo.Tests
             Ui.MessageBoxes(() => Ui.Find<ButtonX>(cc, "btnDeduct").PerformClick(), null, DialogResult.OK);
             SetPermissionCode("");
 
-            // Stock goes down by the counts bought (5); the sale line carries the discount
+            // Stock goes down by the counts used (2); the sale line carries the discount
             // 5 x 30 - 120 = 30 on the list value.
-            Assert.Equal("15", Query("SELECT Currentamount FROM mer_product_info WHERE Proid = 'P01'"));
+            Assert.Equal("18", Query("SELECT Currentamount FROM mer_product_info WHERE Proid = 'P01'"));
             Assert.Equal("P01|18.0|30.0|0.2|W1", Query("SELECT Proid, Unitsprice, Discountmoney, Discountrate, Whcode FROM mer_sale_details"));
             Assert.Equal("M01|120.0|30.0|90.0|admin", Query("SELECT Cuscode, Totalmoney, Totaldiscountmoney, Discountedmoney, Creator FROM mer_sale_outbound"));
             Assert.Equal(Query("SELECT Socode FROM mer_sale_outbound"), Query("SELECT Socode FROM mer_sale_details"));

@@ -17,6 +17,7 @@ namespace TalmeNo.OPForm
         private double sumscore;
         private string cardtk2;
         private Mermemberinfo pubmember;
+        private List<MerCountHistory> deductedList = new List<MerCountHistory>();
         OPCommon opcommon = OPCommon.CreateInstance();
         /// <summary>
         /// The member login dialog opens modally from the constructor, before the form is shown,
@@ -245,6 +246,7 @@ namespace TalmeNo.OPForm
                     // the receipt printed and the outbound record saved only when the whole batch
                     // returns Flag "00".
                     mci.Countitemstr = XmlHelper.GetInstance().TurnEntityToXMLStr<MerCountHistory>(consumList);
+                    this.deductedList = consumList;
                     string respXml = HttpHelper.SendPostHttpRequest<MerCountItems>(countUrl, mci);
                     MerEncriptInfo mend = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(respXml, 1);
                     if (mend != null)
@@ -301,19 +303,23 @@ namespace TalmeNo.OPForm
                 double totalDiscountMoney = 0;
                 double totalAmount = 0;
                 bool executeflag = false;
-                // Every row in the list is examined here, not only the rows that were deducted.
+                // Only rows that were deducted are recorded, matched by count item code.
                 // Row values are read after the list has been refreshed from the server.
                 for (int i = 0; i < this.lvCounConList.Items.Count; i++)
                 {
                     ListViewItem counItem = this.lvCounConList.Items[i];
+                    MerCountHistory deducted = this.deductedList.Find(delegate(MerCountHistory h) { return h.Countitemcode == counItem.SubItems[10].Text; });
+                    if (deducted == null)
+                    {
+                        continue;
+                    }
                     MerProductInfo mpi = new MerProductInfoService().GetMerProductInfoByProid(counItem.SubItems[6].Text);
                     MerSaleDetails msd = new MerSaleDetails();
                     if (mpi.Isserviceproduct != "0")
                     {
                         executeflag = true;
-                        // Stock is reduced by the package's recharge count (column 8), not by the
-                        // uses deducted now, and it is floored at 0.
-                        int currentamount = mpi.Currentamount - int.Parse(counItem.SubItems[8].Text);
+                        // Stock is reduced by the uses deducted now, and it is floored at 0.
+                        int currentamount = mpi.Currentamount - deducted.Count;
                         MerProductInfo setmpi = new MerProductInfo();
                         setmpi.Currentamount = currentamount < 0 ? 0 : currentamount;
                         setmpi.Proid = mpi.Proid;
@@ -325,7 +331,7 @@ namespace TalmeNo.OPForm
                         msd.Units = mpi.Units;
                         msd.Unitsprice = mpi.Unitscost;
                         msd.Whcode = mpi.Whcode;
-                        msd.Quntity = int.Parse(counItem.SubItems[3].Text);
+                        msd.Quntity = deducted.Count;
                         totalNum += msd.Quntity;
                         // The list value is recharge count times retail price. Discount is that
                         // list value minus the cash paid (column 9). For example, 10 × 30 = 300
