@@ -141,6 +141,7 @@ namespace TalmeNo.Tests
         {
             Add("giftsort", "sortcode", "A", "sortname", "日用品");
             Dictionary<string, string> towel = Add("giftinfo", "giftid", "G1", "giftname", "毛巾", "sortcode", "A", "credit", "20", "amount", "1");
+            Dictionary<string, string> cup = Add("giftinfo", "giftid", "G2", "giftname", "水杯", "sortcode", "A", "credit", "10", "amount", "5");
             Dictionary<string, string> poor = Add("member", "username", "M1", "truename", "张三", "sumscore", "30", "status", "0");
             Dictionary<string, string> rich = Add("member", "username", "M2", "truename", "李四", "sumscore", "100", "status", "0");
             OPMain main = Session.LogIn();
@@ -168,6 +169,16 @@ namespace TalmeNo.Tests
             Assert.Equal("30 100 0", poor["sumscore"] + " " + rich["sumscore"] + " " + towel["amount"]);
             Assert.Empty(store.Table("creditinfo"));
             Assert.Equal(0, Convert.ToInt32(new MerCreditService().GetMerCreditListCount()));
+
+            // A gift exchanged before a later one is refused leaves the list, so exchanging again
+            // does not take it twice.
+            towel["amount"] = "5";
+            Enter(gift, "G2");
+            cup["amount"] = "0";
+            Assert.Equal("礼品[水杯]兑换失败，库存不足！", Confirmed(() => Ui.Find<Button>(form, "btnChange").PerformClick()).Last());
+            Assert.Equal("礼品[水杯]兑换失败，库存不足！", Confirmed(() => Ui.Find<Button>(form, "btnChange").PerformClick()).Last());
+            Assert.Equal("80.00 4", rich["sumscore"] + " " + towel["amount"]);
+            Assert.Single(store.Table("creditinfo"));
         }
 
         [Fact]

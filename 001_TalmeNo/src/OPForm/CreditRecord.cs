@@ -360,6 +360,9 @@ namespace TalmeNo.OPForm
 							// Only the Sumscore from the last successful response is shown as the
 							// member's remaining points.
 							text2 = merEncriptInfo.Sumscore;
+							this.lvCgiftList.Items.RemoveAt(k);
+							k--;
+							this.getAmountNumber();
 						}
 						this.lblCredit.Text = text2;
 						this.btnChange.Enabled = false;
@@ -400,12 +403,16 @@ namespace TalmeNo.OPForm
 			for (int i = 0; i < this.lvCgiftList.Items.Count; i++)
 			{
 				// Total quantity sums column 4 across all rows, so two rows of 2 and 3 show "5".
-				int num3 = int.Parse(this.lvCgiftList.Items[i].SubItems[4].Text);
+				int num3;
+				if (!int.TryParse(this.lvCgiftList.Items[i].SubItems[4].Text, out num3))
+				{
+					num3 = 0;
+				}
 				num += num3;
 				// Column 8 holds the unit points per gift and column 5 the line total; for
 				// example, 3 units at 20 points give "60" in column 5, added to a running sum
 				// shown as "0.00". The quantity in column 4 can be edited, so a non-numeric value
-				// there makes int.Parse throw.
+				// there counts as 0.
 				double num4 = num3 * double.Parse(this.lvCgiftList.Items[i].SubItems[8].Text);
 				num2 += num4;
 				this.lvCgiftList.Items[i].SubItems[5].Text = num4.ToString();
@@ -473,7 +480,9 @@ namespace TalmeNo.OPForm
 					if (giftid.Equals(listViewItem.SubItems[1].Text) || giftname.Equals(listViewItem.SubItems[2].Text))
 					{
 						string text = this.lvCgiftList.Items[i].SubItems[4].Text;
-						this.lvCgiftList.Items[i].SubItems[4].Text = (int.Parse(text) + 1).ToString();
+						int count;
+						int.TryParse(text, out count);
+						this.lvCgiftList.Items[i].SubItems[4].Text = (count + 1).ToString();
 						string text2 = this.lvCgiftList.Items[i].SubItems[4].Text;
 						string text3 = this.lvCgiftList.Items[i].SubItems[8].Text;
 						// Here the line total is quantity times unit points as whole numbers, so
