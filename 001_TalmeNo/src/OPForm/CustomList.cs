@@ -69,9 +69,9 @@ namespace TalmeNo.OPForm
             // This is the offset of the first row on the shown page. With 20 per page, page 3
             // gives 20 * (3 - 1) = 40. InitCusList only checks whether it is zero.
             int skipNum = OPStaticVar.RecordsNumPerPage * (Convert.ToInt32(this.pageBar1.Controls[4].Text) - 1);
-            // After a search, paging reuses the stored query in mcr so the filter is kept.
-            // Otherwise the query is rebuilt with no filter.
-            if (searchFlag)
+            // After a search or with a category selected, paging reuses the stored query in mcr
+            // so the filter is kept. Otherwise the query is rebuilt with no filter.
+            if (searchFlag || !string.IsNullOrEmpty(mcr.Cussortcode))
             {
                 InitCusList(mcr, skipNum);
             }
@@ -96,7 +96,7 @@ namespace TalmeNo.OPForm
 
                 int skipNum = OPStaticVar.RecordsNumPerPage * (Convert.ToInt32(this.pageBar1.Controls[4].Text) - 1);
 
-                if (searchFlag)
+                if (searchFlag || !string.IsNullOrEmpty(mcr.Cussortcode))
                 {
                     InitCusList(mcr, skipNum);
                 }
@@ -117,7 +117,7 @@ namespace TalmeNo.OPForm
             this.pageBar1.Controls[4].Text = "1";
 
             int skipNum = 0;
-            if (searchFlag)
+            if (searchFlag || !string.IsNullOrEmpty(mcr.Cussortcode))
             {
                 InitCusList(mcr, skipNum);
             }
@@ -137,7 +137,7 @@ namespace TalmeNo.OPForm
             // With 45 records, 20 per page and pageTotal 3, skip is (3 - 1) * 20 = 40.
             int skipNum = (pageTotal - 1) * OPStaticVar.RecordsNumPerPage;
             this.pageBar1.Controls[4].Text = pageTotal.ToString();
-            if (searchFlag)
+            if (searchFlag || !string.IsNullOrEmpty(mcr.Cussortcode))
             {
                 InitCusList(mcr, skipNum);
             }
@@ -418,15 +418,14 @@ namespace TalmeNo.OPForm
                 {
                     //表格选中数据的行索引
                     ListView.SelectedIndexCollection SelectLine = this.lvSupList.SelectedIndices;
-                    // This replaces the shared query object, so later paging works from this
-                    // single-code query.
-                    mcr = new MerCustomer();
-                    mcr.Merid = OPStaticVar.MerID;
-                    mcr.Cuscode = this.lvSupList.Items[SelectLine[0]].SubItems[1].Text;
+                    // A separate query object is used, so the shared paging query stays intact.
+                    MerCustomer editQuery = new MerCustomer();
+                    editQuery.Merid = OPStaticVar.MerID;
+                    editQuery.Cuscode = this.lvSupList.Items[SelectLine[0]].SubItems[1].Text;
 
                     string url = OPStaticVar.ServiceOnlineUrl + "online/getMerCustomerByCuscode.do";
 
-                    string xmlString = HttpHelper.SendPostHttpRequest<MerCustomer>(url, mcr);
+                    string xmlString = HttpHelper.SendPostHttpRequest<MerCustomer>(url, editQuery);
 
                     MerCustomer mer = null;
 
