@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
@@ -265,8 +266,8 @@ namespace TalmeNo.OPForm
 			else
 			{
 				// The red marks are set only by the Validated handlers, so these flags reflect the
-				// last time focus left each box; int.Parse below relies on them and can still
-				// throw on a digits-only value beyond int range, e.g. "99999999999".
+				// last time focus left each box, so both values are parsed again below before
+				// they are used.
 				if (this.lbErro1.Visible || this.lbErro2.Visible)
 				{
 					MessageBox.Show("数值类型格式不正确！", OPStaticVar.TipTitle);
@@ -290,8 +291,15 @@ namespace TalmeNo.OPForm
 						mergiftInfo.Giftname = this.txtGiftName.Text.Trim();
 						// Credit and Amount are both required and digits-only here, so zero is
 						// accepted as a points cost or stock count.
-						mergiftInfo.Credit = int.Parse(this.txtCredit.Text.Trim());
-						mergiftInfo.Amount = int.Parse(this.txtAmount.Text.Trim());
+						int credit;
+						int amount;
+						if (!int.TryParse(this.txtCredit.Text.Trim(), NumberStyles.None, CultureInfo.InvariantCulture, out credit) || !int.TryParse(this.txtAmount.Text.Trim(), NumberStyles.None, CultureInfo.InvariantCulture, out amount))
+						{
+							MessageBox.Show("数值类型格式不正确！", OPStaticVar.TipTitle);
+							return;
+						}
+						mergiftInfo.Credit = credit;
+						mergiftInfo.Amount = amount;
 						mergiftInfo.Status = "0";
 						mergiftInfo.Storecode = OPStaticVar.LoginUserInfo.Storecode;
 						// With the box unchecked Level stays unset, so an edit that unticks it
