@@ -271,10 +271,14 @@ namespace TalmeNo.OPForm
                 {
                     MessageBox.Show("保存成功！", OPStaticVar.TipTitle);
                 }
+                else
+                {
+                    MessageBox.Show("保存失败！", OPStaticVar.TipTitle);
+                }
             }
             catch (Exception)
             {
-
+                MessageBox.Show("保存失败！", OPStaticVar.TipTitle);
             } 
         }        
     }
