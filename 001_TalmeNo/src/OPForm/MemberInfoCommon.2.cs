@@ -508,7 +508,12 @@ namespace TalmeNo.OPForm
             mb.Address = this.txtAddressI.Text.Trim();//地址
             mb.Postcode = this.txtPostCodeI.Text.Trim();//邮编
             mb.Email = this.txtEmail.Text.Trim();//邮箱
-            // This assumes a level is selected. With an empty level list, SelectedValue is null.
+            // A level must be selected. With an empty level list, SelectedValue is null.
+            if (this.cbbMLevel.SelectedValue == null)
+            {
+                MessageBox.Show("请选择会员等级！", OPStaticVar.TipTitle);
+                return;
+            }
             mb.Levelcode = this.cbbMLevel.SelectedValue.ToString();//会员等级
             // An empty picker leaves Birthday unset, so the service gets no birthday value.
             if (!String.IsNullOrEmpty(dtpBirthday.Text.Trim()))//选择的生日
