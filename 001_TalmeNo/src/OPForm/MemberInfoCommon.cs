@@ -320,6 +320,7 @@ namespace TalmeNo.OPForm
             InitializeComponent();
             removeTab();
             InitExtendInfo();
+            InitControll();
             editMember(mb);
         }
 
