@@ -234,6 +234,7 @@ namespace TalmeNo.OPForm
 
                         _mic.editMember(mmbif);
                         this.Close();
+                        return;
                     }
                 }
                 // Edit profile (_type 8) hands the member over before the expiry check, so expired
@@ -333,6 +334,11 @@ namespace TalmeNo.OPForm
                     if (flag == 0)
                     {
                         saveTimeHistory(mmbif);
+                        if (string.IsNullOrEmpty(hcode))
+                        {
+                            this.txtUserNameL.Focus();
+                            return;
+                        }
 
                         _tc.setlvMemberList(mmbif, hcode, _proid, _proName);
                         this.Close();
@@ -478,10 +484,11 @@ namespace TalmeNo.OPForm
             string returnValue = HttpHelper.SendPostHttpRequest<MerTimeHistory>(url, mth);
             MerEncriptInfo mei = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(returnValue, 1);
 
-            // A failed save is only shown in a message box. The caller still adds the member to
-            // the list and closes.
+            // A failed save is shown in a message box and clears hcode, so the caller does not
+            // add the member to the list.
             if (mei == null || mei.Flag != "00")
             {
+                hcode = null;
                 MessageBox.Show("会员进场失败！", OPStaticVar.TipTitle);
             }
 
