@@ -327,7 +327,7 @@ namespace TalmeNo.OPForm
             param.Remainvalue = afterBalance;
             Printer.PrintSmallNote(param,4);
             //局部变量计算充值后金额。
-            this.breforeBalance = (Convert.ToDouble(this.txtRechargeAmt.Text) + Convert.ToDouble(this.breforeBalance)).ToString("0.00");
+            this.breforeBalance = afterBalance;
         }
 
         /// <summary>
