@@ -537,9 +537,9 @@ namespace TalmeNo.OPForm
                     }
                 }
             }
-            mb.Province = this.cbbProvice.SelectedValue.ToString();//省code
-            mb.City = cbbCity.SelectedValue.ToString();//市code
-            mb.District = cbbDistict.SelectedValue.ToString();//区code
+            mb.Province = this.cbbProvice.SelectedValue != null ? this.cbbProvice.SelectedValue.ToString() : "";//省code
+            mb.City = cbbCity.SelectedValue != null ? cbbCity.SelectedValue.ToString() : "";//市code
+            mb.District = cbbDistict.SelectedValue != null ? cbbDistict.SelectedValue.ToString() : "";//区code
             mb.Note = this.txtNoteI.Text.Trim();//备注
             mb.Username = this.txtUserNameI.Text.Trim();//编辑的会员
             mb.Merid = OPStaticVar.MerID;

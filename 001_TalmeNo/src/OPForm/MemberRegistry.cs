@@ -566,9 +566,9 @@ namespace TalmeNo.OPForm
                 memberInfo.Qqnumber = this.txtQQ.Text.Trim();
             }
 
-            memberInfo.Province = this.cbbProvice.SelectedValue.ToString();
-            memberInfo.City = this.cbbCity.SelectedValue.ToString();
-            memberInfo.District = this.cbbDistict.SelectedValue.ToString();
+            memberInfo.Province = this.cbbProvice.SelectedValue != null ? this.cbbProvice.SelectedValue.ToString() : "";
+            memberInfo.City = this.cbbCity.SelectedValue != null ? this.cbbCity.SelectedValue.ToString() : "";
+            memberInfo.District = this.cbbDistict.SelectedValue != null ? this.cbbDistict.SelectedValue.ToString() : "";
             memberInfo.Businessarea = this.cbbArea.Text.Trim();
             memberInfo.Address = this.txtAddress.Text.Trim();
 
@@ -702,6 +702,7 @@ namespace TalmeNo.OPForm
             string url = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/membershipCardRead.do";
 
             string buffer = HttpHelper.SendPostHttpRequest<TalmeNo.Models.Mermemberinfo>(url, info);
+            refer_member = null;
             if (buffer != null)
             {
                 refer_member
@@ -723,6 +724,11 @@ namespace TalmeNo.OPForm
                     return;
                 }
 
+            }
+            else
+            {
+                this.txtReferName.Text = "";
+                this.lblReferTips.Visible = true;
             }
         }
 

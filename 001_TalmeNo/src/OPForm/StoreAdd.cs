@@ -260,9 +260,9 @@ namespace TalmeNo.OPForm
                     ms.Postcode = txtZip.Text.Trim();
                     // SelectedValue.ToString throws when a region list has no selection. The outer
                     // catch turns that into the generic failure message.
-                    ms.Province = cbProvince.SelectedValue.ToString();
-                    ms.City = cbCity.SelectedValue.ToString();
-                    ms.Bairro = cbDistict.SelectedValue.ToString();
+                    ms.Province = cbProvince.SelectedValue != null ? cbProvince.SelectedValue.ToString() : "";
+                    ms.City = cbCity.SelectedValue != null ? cbCity.SelectedValue.ToString() : "";
+                    ms.Bairro = cbDistict.SelectedValue != null ? cbDistict.SelectedValue.ToString() : "";
                     ms.Proishidden = "1";
                     ms.Address = txtAddress.Text.Trim();
                     // These flags are saved as the selected index, so "是" is stored as "0" and "否"
