@@ -27,6 +27,7 @@ namespace TalmeNo.OPForm
             cbbSLevel.DataSource = new MerLevelService().GetMerMeberLevelRecords();
             cbbSLevel.DisplayMember = "levelname";
             cbbSLevel.ValueMember = "levelcode";
+            cbbSLevel.SelectedIndex = -1;
         }
         public MemberSerch(ReportMemberRechargeRecords rmrr)
         {
@@ -51,6 +52,7 @@ namespace TalmeNo.OPForm
             cbbSLevel.DataSource = new MerLevelService().GetMerMeberLevelRecords();
             cbbSLevel.DisplayMember = "levelname";
             cbbSLevel.ValueMember = "levelcode";
+            cbbSLevel.SelectedIndex = -1;
         }
 
 
