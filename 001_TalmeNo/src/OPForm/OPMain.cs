@@ -27,7 +27,7 @@ namespace TalmeNo.OPForm
     /// <summary>
     /// Main shell window. It builds the side menu from the role's permissions, hosts function
     /// screens as tabs and starts the background pollers. Pollers run on background threads but
-    /// marshal their work to the UI thread with Invoke.
+    /// marshal their UI work to the UI thread with Invoke.
     /// </summary>
     public class OPMain : Office2007Form
     {
@@ -435,6 +435,7 @@ namespace TalmeNo.OPForm
             Rectangle frm = Screen.GetBounds(this);
             //关闭按钮
             pc.Location = new Point(frm.Width - 80, 6);
+            pc.Click -= new EventHandler(CloseAll);
             pc.Click += new EventHandler(CloseAll);
             pannaltop.Controls.Add(pc);
             this.lbexit.Location = new Point(frm.Width - 50, 10);
@@ -443,13 +444,17 @@ namespace TalmeNo.OPForm
             this.lbexit.ForeColor = Color.White;
             this.lbexit.BackColor = Color.FromArgb(32, 101, 162);
             this.lbexit.Text = "退出";
+            this.lbexit.MouseMove -= new MouseEventHandler(picLogo1_MouseMove);
             this.lbexit.MouseMove += new MouseEventHandler(picLogo1_MouseMove);
+            this.lbexit.MouseLeave -= new EventHandler(picLogo_MouseLeave1);
             this.lbexit.MouseLeave += new EventHandler(picLogo_MouseLeave1);
+            this.lbexit.Click -= new EventHandler(CloseAll);
             this.lbexit.Click += new EventHandler(CloseAll);
             //用户名、退出
             this.pc1.Width = 23;
             this.pc1.Height = 23;
             this.pc1.Location= new Point(frm.Width-220,3);
+            this.pc1.Click-=new EventHandler(CloseAll);
             this.pc1.Click+=new EventHandler(CloseAll);
             pannaltop.Controls.Add(pc);
             this.lbName.Location = new Point(frm.Width - 190, 10);
@@ -1061,7 +1066,7 @@ namespace TalmeNo.OPForm
                     }
 
                 });
-                Invoke(unPreier);
+                unPreier();
                 Thread.Sleep(500000);
             }
         }
@@ -1070,8 +1075,8 @@ namespace TalmeNo.OPForm
         /// </summary>
         private void ShowAdvertismentForm()
         {
-            // Invoke from the UI thread runs the delegate at once, so calling this from inside
-            // another Invoke is allowed.
+            // The poller calls this from its own thread; Invoke shows the notice on the UI
+            // thread.
             Invoke(new MethodInvoker(() =>
             {
                 Application.DoEvents();
@@ -1082,6 +1087,7 @@ namespace TalmeNo.OPForm
                 frmAdvertisment.Location = p;
                 frmAdvertisment.lblContent.Text = "有新的预约啦，快去审核吧！";
                 frmAdvertisment.lblTitle.Text = "云卡宝提醒您";
+                frmAdvertisment.lblContent.Click -= new EventHandler(lblContent_Click);
                 frmAdvertisment.lblContent.Click += new EventHandler(lblContent_Click);
                 frmAdvertisment.Show();
                 // Moves one pixel per step with 5 ms pauses; a 200 px window takes about 1 second
@@ -1148,7 +1154,7 @@ namespace TalmeNo.OPForm
                         }
 
                     });
-                Invoke(method);
+                method();
                 Thread.Sleep(100000);
             }
         }
@@ -1164,6 +1170,7 @@ namespace TalmeNo.OPForm
                 frmAdvertisment.Location = p;
                 frmAdvertisment.lblContent.Text = "有新的订单啦，快去确认吧！";
                 frmAdvertisment.lblTitle.Text = "云卡宝提醒您";
+                frmAdvertisment.lblContent.Click -= new EventHandler(lblContent_Click1);
                 frmAdvertisment.lblContent.Click += new EventHandler(lblContent_Click1);
                 frmAdvertisment.Show();
                 for (int i = 0; i <= frmAdvertisment.Height; i++)
@@ -1459,7 +1466,7 @@ namespace TalmeNo.OPForm
                         cErrLog.WriteLog("-----主界面从服务器获取预约信息失败：" + ex.Message.ToString());
                     }
                 });
-                this.Invoke(t_send);
+                t_send();
                 Thread.Sleep(1000 * 60 * 1);//1分钟              
             }
         }
@@ -1491,6 +1498,8 @@ namespace TalmeNo.OPForm
                     AlipayNotify.buttonX2.Text = "打印全部";
                     AlipayNotify.buttonX3.Text = "关闭";
                 }
+                AlipayNotify.buttonX1.Click -= new EventHandler(btnLook_Click);
+                AlipayNotify.buttonX2.Click -= new EventHandler(btnPrint_Click);
                 AlipayNotify.buttonX1.Click += new EventHandler(btnLook_Click);
                 AlipayNotify.buttonX2.Click += new EventHandler(btnPrint_Click);
                 AlipayNotify.Show();
@@ -1826,7 +1835,7 @@ namespace TalmeNo.OPForm
                             cErrLog.WriteLog("-----获取微信支付订单失败：" + ex.Message.ToString());
                         }
                     });
-                this.Invoke(tenorder);
+                tenorder();
                 Thread.Sleep(6000);
             }
         }
