@@ -116,6 +116,7 @@ namespace TalmeNo.OPForm
             txtAmt.Enabled = false;
             btnBill.Enabled = false;
 
+            bool made = false;
             try
             {
                 mo.Creator = OPStaticVar.LoginUserInfo.Username;
@@ -137,11 +138,20 @@ namespace TalmeNo.OPForm
 
                 mo.Orderamount = Convert.ToDouble(txtAmt.Text);
                 string url = OPStaticVar.ServiceOnlineUrl + "online/makeOrderForCash.do";
-                HttpHelper.SendPostHttpRequest<MerOrder>(url, mo);
+                MerEncriptInfo info = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(HttpHelper.SendPostHttpRequest<MerOrder>(url, mo), 1);
+                made = info != null && info.Flag == "00";
 
             }
             catch
             {
+            }
+            if (!made)
+            {
+                MessageBox.Show("生成订单失败，请重试！", OPStaticVar.TipTitle);
+                txtOrderid.Enabled = true;
+                txtAmt.Enabled = true;
+                btnBill.Enabled = true;
+                return;
             }
 
             Cashier fore = new Cashier(this, _mbb, txtAmt.Text.Trim(), mo.Orderid);
