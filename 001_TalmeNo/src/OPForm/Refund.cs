@@ -184,6 +184,7 @@ namespace TalmeNo.OPForm
             double totalmoney = 0;   //消费流水合计
             IList<MerSaleReturnDetails> mersalereturndetailslist = new List<MerSaleReturnDetails>();  //商品退货详单集合
             double reallymoneytotal = 0;   //有效总额
+            int returnquntitytotal = 0;   //退货商品总数量
             // Each row looks up its product by name on the server. Rows whose product has
             // Isserviceproduct "0" are skipped entirely. Rows with no match are still added, but
             // with only Srcode set.
@@ -242,6 +243,7 @@ namespace TalmeNo.OPForm
                     itemmersalereturndetails.Salemoney = (double.Parse(lvi.SubItems[3].Text)) * itemmersalereturndetails.Quntity;
                     itemmersalereturndetails.Status = "0";  //退货状态
                     reallymoneytotal += itemmersalereturndetails.Salemoney;
+                    returnquntitytotal += itemmersalereturndetails.Quntity;
                 }
                 mersalereturndetailslist.Add(itemmersalereturndetails);
 
@@ -261,9 +263,8 @@ namespace TalmeNo.OPForm
             {
                 return;
             }
-            // The total quantity is read from the label, which refreshCurOrderInfo fills with the
-            // order's bought quantity.
-            mersalereturn.Totalquntity = int.Parse(lNumber.Text.Trim());   //退货商品总数量
+            // The total quantity is the sum of the returned quantities in the details.
+            mersalereturn.Totalquntity = returnquntitytotal;   //退货商品总数量
             mersalereturn.Totaldiscountmoney = 0;//总折扣金额
             mersalereturn.Totalmoney = reallymoneytotal;   //消费流水合计
             double actualmoney = 0;double.TryParse(lblRefundTotal.Text, out actualmoney);
@@ -1078,7 +1079,7 @@ namespace TalmeNo.OPForm
                 foreach (MerOrder item in orderList)
                 {
                     // Orders with Hangaoorderid "1" are hidden. Because of that, grid indices can
-                    // drift from orderList indices, and loadOrderDetail uses the grid index.
+                    // drift from orderList indices, so the double-click handler finds the order by its id.
                     if (item.Hangaoorderid!="1" )
                     {
                         itm = new ListViewItem(
@@ -1235,7 +1236,7 @@ namespace TalmeNo.OPForm
                 {
                     pnlLeft.Enabled = true;
                     lvProductList.Enabled = true;
-                    btnRefund.Enabled = true;
+                    btnRefund.Enabled = !(curOrder.Alipayamount > 0);
                 }
 
                 //微信与支付宝支付的订单不允许退款
@@ -1353,6 +1354,16 @@ namespace TalmeNo.OPForm
                 return;
             }
             int index = ((ListView)sender).SelectedIndices[0];
+            string selOrderId = lvOrderList.Items[index].SubItems[1].Text;
+            index = -1;
+            for (int i = 0; orderList != null && i < orderList.Count; i++)
+            {
+                if (orderList[i].Orderid == selOrderId)
+                {
+                    index = i;
+                    break;
+                }
+            }
             loadOrderDetail(index);
         }
 
