@@ -352,8 +352,8 @@ namespace TalmeNo.OPForm
                     // and Scoreperyuan 10, the change is 50 − (100 − 5) = −45. An Orderamount of
                     // zero gives an infinite or NaN result.
                     member.Sumscore = member.Sumscore + (order.Scoreamount * (money / order.Orderamount)
-                        - (order.Orderamount - order.Scoreamount / member.Scoreperyuan) * (money / order.Orderamount));
-                    _retScore = order.Scoreamount * (money / order.Orderamount) - (order.Orderamount - order.Scoreamount / member.Scoreperyuan) * (money / order.Orderamount);
+                        - (order.Orderamount - (member.Scoreperyuan != 0 ? order.Scoreamount / member.Scoreperyuan : 0)) * (money / order.Orderamount));
+                    _retScore = order.Scoreamount * (money / order.Orderamount) - (order.Orderamount - (member.Scoreperyuan != 0 ? order.Scoreamount / member.Scoreperyuan : 0)) * (money / order.Orderamount);
                     // The refunded-points figure shown to staff is floored at zero, but Sumscore
                     // above takes the unfloored value.
                     _retScore = _retScore > 0 ? _retScore : 0;
@@ -362,16 +362,15 @@ namespace TalmeNo.OPForm
                     _cardtk2 = member.Cardtrk2;
                     _cardno = member.Cardno;
                     Bscore = member.Scoreperyuan;
-                }
-                // Runs even when member lookup returned null, so a missing member throws here
-                // instead of skipping the update.
-                member.Username = _merid;
-                //减去刷卡未消费的那部分金额 
-                member.Totalscore = member.Totalscore - (order.Orderamount - order.Scoreamount / member.Scoreperyuan) * (money / order.Orderamount);
-                memberService.UpdateMemberTotalscore(member);       //更新会员总积分
-                memberService.UpdateMenberSumscore(member);         //更新会员账户积分
+                    // Runs only when the member lookup returned a member.
+                    member.Username = _merid;
+                    //减去刷卡未消费的那部分金额 
+                    member.Totalscore = member.Totalscore - (order.Orderamount - (member.Scoreperyuan != 0 ? order.Scoreamount / member.Scoreperyuan : 0)) * (money / order.Orderamount);
+                    memberService.UpdateMemberTotalscore(member);       //更新会员总积分
+                    memberService.UpdateMenberSumscore(member);         //更新会员账户积分
 
-                neworder.Membercode = member.Username;
+                    neworder.Membercode = member.Username;
+                }
             }
             merService.UpdateMerOrder(order);//把记账表中选中的退款商品状态改为订单已退款更新
             neworder.Creator = OPStaticVar.LoginUserInfo.Username;
@@ -382,9 +381,9 @@ namespace TalmeNo.OPForm
             MerCreditRecordService memService = new MerCreditRecordService();
             MerCreditRecord merCd = new MerCreditRecord();
             merCd.Membercode = this._merid;
-            // Bscore stays 0 when there is no member id or no member, so this division gives
-            // infinity or NaN.
-            merCd.Score = order.Refundablecredit - order.Scoreamount / Bscore;
+            // Bscore stays 0 when there is no member id or no member, so the points term is
+            // left out.
+            merCd.Score = order.Refundablecredit - (Bscore != 0 ? order.Scoreamount / Bscore : 0);
             merCd.Source = "退货";
             merCd.Storecode = OPStaticVar.StoreCodeOfCurrentUser;
             merCd.Operateman = OPStaticVar.LoginUserInfo.Username;
@@ -464,8 +463,8 @@ namespace TalmeNo.OPForm
             if (member != null)
             {
                 //计算出本次增加的积分
-                member.Sumscore = member.Sumscore + (order.Scoreamount * (fav / order.Orderamount) - (order.Orderamount - order.Scoreamount / member.Scoreperyuan) * (fav / order.Orderamount));//退货后新的累计总积分                
-                _retScore = order.Scoreamount * (fav / order.Orderamount) - (order.Orderamount - order.Scoreamount / member.Scoreperyuan) * (fav / order.Orderamount);
+                member.Sumscore = member.Sumscore + (order.Scoreamount * (fav / order.Orderamount) - (order.Orderamount - (member.Scoreperyuan != 0 ? order.Scoreamount / member.Scoreperyuan : 0)) * (fav / order.Orderamount));//退货后新的累计总积分                
+                _retScore = order.Scoreamount * (fav / order.Orderamount) - (order.Orderamount - (member.Scoreperyuan != 0 ? order.Scoreamount / member.Scoreperyuan : 0)) * (fav / order.Orderamount);
                 _retScore = _retScore > 0 ? _retScore : 0;
                 newOrder.Membercode = member.Username;
                 _thisScore = _retScore;
@@ -483,9 +482,9 @@ namespace TalmeNo.OPForm
                 MerCreditRecordService memService = new MerCreditRecordService();
                 MerCreditRecord merCd = new MerCreditRecord();
                 merCd.Membercode = this._merid;
-                // Divides by Scoreperyuan; zero on a blank or default member gives infinity or
-                // NaN.
-                merCd.Score = order.Refundablecredit - order.Scoreamount / member.Scoreperyuan;
+                // Divides by Scoreperyuan; when it is zero on a blank or default member the
+                // points term is left out.
+                merCd.Score = order.Refundablecredit - (member.Scoreperyuan != 0 ? order.Scoreamount / member.Scoreperyuan : 0);
                 merCd.Source = "退货";
                 merCd.Storecode = OPStaticVar.StoreCodeOfCurrentUser;
                 merCd.Operateman = OPStaticVar.LoginUserInfo.Username;
@@ -494,7 +493,7 @@ namespace TalmeNo.OPForm
                 memService.AddCreditRecord(merCd);
 
                 //开始增加退款成功的积分记录
-                merCd.Score = OPCommon.Convert2Double(order.Scoreamount - fav / member.Scoreperyuan);
+                merCd.Score = OPCommon.Convert2Double(order.Scoreamount - (member.Scoreperyuan != 0 ? fav / member.Scoreperyuan : 0));
                 merCd.Operatetype = "增加";
                 memService.AddCreditRecord(merCd);
             }
@@ -512,7 +511,7 @@ namespace TalmeNo.OPForm
             newOrder.Orderamount = money;//订单总金额
             newOrder.Refundableamount = double.Parse("0");//订单剩余可退金额          
             newOrder.Status = "3";//本次记账状态为退款。
-            newOrder.Membercode = member.Username;
+            newOrder.Membercode = member != null ? member.Username : null;
             newOrder.Creator = OPStaticVar.LoginUserInfo.Username;
             newOrder.Storecode = OPStaticVar.LoginUserInfo.Storecode;
 
