@@ -212,7 +212,7 @@ namespace TalmeNo.Tests
             });
             Put("recharge", "rechargecode", "R1", "membercode", "M100", "rechargeamount", "100", "givingamount", "20", "cashpay", "60", "bankpay", "40",
                 "username", "admin", "storecode", "S1", "status", "1", "adddate", Day(2));
-            Put("transaction", "orderid", "K1", "membercode", "M200", "consumetype", "开卡", "money", "50.00", "cashamount", "50", "operateman", "admin", "storecode", "S1", "adddate", Day(3));
+            Put("transaction", "orderid", "K1", "membercode", "M200", "consumetype", "开卡", "money", "50.00", "cashamount", "40", "operateman", "admin", "storecode", "S1", "adddate", Day(3));
             Put("transaction", "orderid", "X1", "membercode", "M100", "consumetype", "积分兑换", "credit", "-20", "adddate", Day(1));
             Put("order", "orderid", "U1", "orderamount", "30", "status", "0", "storecode", "S1", "adddate", Day(1));
 
@@ -220,7 +220,8 @@ namespace TalmeNo.Tests
             List<string[]> rows = Rows(report);
             Assert.Equal(new[] { "", "总店", "散客", "消费收银", "现金支付", "58.60", "58.60", "admin" }, rows[0].Take(8));
             Assert.Equal(new[] { "", "总店", "张三", "会员充值", "现金支付+银行卡支付", "100.00", "100.00", "admin", Day(2), "" }, rows[1]);
-            Assert.Equal(new[] { "", "总店", "李雷", "开卡", "现金支付", "50.00", "50.00", "admin", Day(3), "" }, rows[2]);
+            // Receivable and received: a card sold for 50.00 with 40.00 paid.
+            Assert.Equal(new[] { "", "总店", "李雷", "开卡", "现金支付", "50.00", "40.00", "admin", Day(3), "" }, rows[2]);
             Assert.Equal(3, rows.Count);
             Assert.Equal("共3条记录，每页30条,共1页", Pager(report));
 

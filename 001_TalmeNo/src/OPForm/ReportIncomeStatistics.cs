@@ -238,7 +238,7 @@ namespace TalmeNo.OPForm
                                                 string.IsNullOrEmpty(info.Truename)?"散客":info.Truename,
                                                 info.Sources,
                                                 string.IsNullOrEmpty(info.Paytype)?"其他方式支付":info.Paytype,
-                                                info.Actualamount.ToString("0.00"),
+                                                info.Orderamount.ToString("0.00"),
                                                 info.Actualamount.ToString("0.00"),
                                                 info.Username,
                                                 Convert.ToDateTime(info.Adddate).ToString("yyyy-MM-dd HH:mm:ss"),
