@@ -275,12 +275,17 @@ namespace TalmeNo.Tests
         public void ARoleInUseIsNotDeletedAndAnUnusedOneIs()
         {
             store.Table("role").Add(Row("merid", merid, "rolecode", "temp", "rolename", "临时工", "storecode", "S1"));
+            store.Table("role").Add(Row("merid", merid, "rolecode", "temp2", "rolename", "小时工", "storecode", "S1"));
             RoleList form = Session.Open<RoleList>(Session.LogIn());
             ListView rows = Ui.Find<ListView>(form, "lvRoleList");
             Select(rows, 0);
             List<string> messages = Ui.MessageBoxes(() => Tool(form, "deleteButton").PerformClick(), answer: DialogResult.OK);
             Assert.Equal(new[] { "确认删除[cashier]吗？", "删除角色失败，角色不能删除有用户在使用！" }, messages);
-            Select(rows, 1);
+            // The two unused roles, selected together, are both deleted.
+            foreach (ListViewItem item in rows.Items)
+            {
+                item.Selected = item.Index > 0;
+            }
             Ui.MessageBoxes(() => Tool(form, "deleteButton").PerformClick(), answer: DialogResult.OK);
             Assert.Equal(new[] { "cashier" }, store.Table("role").Select(r => r["rolecode"]));
             Assert.Equal(new[] { "收银员" }, Column(rows, 2));

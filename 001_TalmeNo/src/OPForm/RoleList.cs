@@ -154,19 +154,21 @@ namespace TalmeNo.OPForm
                     MessageBoxDefaultButton.Button1);
                     if (dr == DialogResult.OK)
                     {
+                        ListViewItem[] selectedItems = new ListViewItem[this.lvRoleList.SelectedItems.Count];
+                        this.lvRoleList.SelectedItems.CopyTo(selectedItems, 0);
                         // Each role gets its own request, and the loop returns at the first
                         // failure, so roles before it stay deleted and later ones are not tried.
-                        for (int i = 0; i < indexCollect.Count; i++)
+                        for (int i = 0; i < selectedItems.Length; i++)
                         {
                             TalmeNo.Models.MerRole rc = new MerRole();
                             // Column 0 is hidden (width 0) but still holds the role code, and
                             // deletion reads the code from there.
-                            rc.Rolecode = lvRoleList.Items[indexCollect[i]].SubItems[0].Text;
+                            rc.Rolecode = selectedItems[i].SubItems[0].Text;
                             rc.Merid = OPStaticVar.MerID;
                             // Store code comes from the hidden zero-width last column of each row,
                             // not from the login user, so each role is deleted under the store it
                             // was listed with.
-                            rc.Storecode = lvRoleList.Items[indexCollect[i]].SubItems[5].Text;
+                            rc.Storecode = selectedItems[i].SubItems[5].Text;
                             string url = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/deleteRole.do";
                             string responseStr = HttpHelper.SendPostHttpRequest<MerRole>(url, rc);
                             MerEncriptInfo encriptInfo = (MerEncriptInfo)(XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(responseStr, 1));
