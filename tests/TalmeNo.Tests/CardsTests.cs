@@ -262,7 +262,7 @@ namespace TalmeNo.Tests
         {
             AddMember("M0009", "13800000009", "6225880000000001");
             AddCard("6225880000000001", "00");
-            Dictionary<string, string> member = AddMember("M0001", "13800000001");
+            Dictionary<string, string> member = AddMember("M0001", "13800000001", "", "sellcash", "20");
             MemberInfoCommon mic = OpenMember("13800000001");
 
             Assert.Equal(new[] { "请先刷一张待售卡！" }, Click(mic.tsbSalecard, w => Answer<SaleCard>(w, "btnOK", sc => Type(sc, "txtCardNo", "6225880000000001"))));
@@ -276,6 +276,19 @@ namespace TalmeNo.Tests
             Assert.Equal("该卡已经被绑定！", error);
             Assert.Equal("", member.Get("cardno"));
             Assert.Equal("10.00", member["szbalance"]);
+
+            // Less cash than the card's price is refused before anything is sold.
+            AddCard("6225880000000002", "07");
+            Assert.Equal(new[] { "现金支付金额不足！" }, Click(mic.tsbSalecard, w =>
+            {
+                Answer<SaleCard>(w, "btnOK", sc =>
+                {
+                    Swipe(sc, "txtCardNo", "6225880000000002");
+                    Type(sc, "txtInCash", "10");
+                });
+                Answer<SaleCardSucceedly>(w, "btnOK");
+            }));
+            Assert.Equal("", member.Get("cardno"));
         }
 
         [Fact]

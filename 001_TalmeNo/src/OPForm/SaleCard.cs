@@ -257,6 +257,18 @@ namespace TalmeNo.OPForm
         #region 事件
         private void btnOK_Click(object sender, EventArgs e)
         {
+            double cashIn = 0;
+            if (!double.TryParse(this.txtInCash.Text, out cashIn))
+            {
+                MessageBox.Show("请输入现金支付金额！", OPStaticVar.TipTitle);
+                return;
+            }
+            decimal changeDue = 0;
+            if (decimal.TryParse(lbChange.Text, out changeDue) && changeDue < 0)
+            {
+                MessageBox.Show("现金支付金额不足！", OPStaticVar.TipTitle);
+                return;
+            }
             // The virtual path skips bank card checks and the card type check and sends no card
             // track.
             if (rbVirtual.Checked)//虚拟卡开卡
