@@ -535,13 +535,12 @@ namespace TalmeNo.OPForm
         private bool changetxtDiscountRateFlag;
 
         /// <summary>
-        /// The first TextChanged is skipped, and only a flag is set, so the change raised while the
-        /// form is being set up does not trigger a recalculation. Every later edit recalculates all
-        /// the totals.
+        /// A TextChanged raised while the form is filled in code only sets a flag, so it does not
+        /// trigger a recalculation. Every other edit recalculates all the totals.
         /// </summary>
         private void txtDiscountRate_TextChanged(object sender, EventArgs e)
         {
-            if (this.changetxtDiscountRateFlag == false)
+            if (!this.changeFlag)
             {
                 changetxtDiscountRateFlag = true;
                 return;
@@ -551,7 +550,7 @@ namespace TalmeNo.OPForm
         private bool changetxtThisMoneyFlag;
 
         /// <summary>
-        /// Like the discount-rate handler, the first change is ignored. After that, the owed amount
+        /// The first change is ignored. After that, the owed amount
         /// is recomputed only from the discounted total and the payment, without touching the rows.
         /// </summary>
         private void txtThisMoney_TextChanged(object sender, EventArgs e)

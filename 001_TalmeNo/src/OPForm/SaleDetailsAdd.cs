@@ -768,9 +768,9 @@ namespace TalmeNo.OPForm
 
 		private void txtDiscountRate_TextChanged(object sender, System.EventArgs e)
 		{
-			// The first TextChanged after construction only arms the flag and skips recalculation.
-			// Every later change reruns GetAmount.
-			if (!this.changetxtDiscountRateFlag)//otherwise it will be changed twice,for adjust the thismoney is relative to the discountmoney that means the discountmoney is 40,but the thismoney is calurated 80,the result is 40
+			// A TextChanged raised while the form is filled in code only arms the flag and skips
+			// recalculation. Every other change reruns GetAmount.
+			if (!this.changeFlag)//otherwise it will be changed twice,for adjust the thismoney is relative to the discountmoney that means the discountmoney is 40,but the thismoney is calurated 80,the result is 40
 			{
 				this.changetxtDiscountRateFlag = true;
 				return;
