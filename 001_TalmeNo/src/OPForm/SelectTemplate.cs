@@ -79,10 +79,6 @@ namespace TalmeNo.OPForm
             {
                 wstl.Uploaddate = Convert.ToDateTime(templateInfo[14]);
             }
-            if (!string.IsNullOrEmpty(templateInfo[14]) && templateInfo[14].ToLower().Equals("null"))
-            {
-                wstl.Uploaddate = Convert.ToDateTime(templateInfo[14]);
-            }
 
             // This is an upsert keyed on Code: a template already stored locally is overwritten
             // with the server's values, not duplicated.
