@@ -223,14 +223,22 @@ namespace TalmeNo.OPForm
                     // This takes the startup path up to the "bin" folder, so the file is copied to
                     // Resources\store next to it. For example, C:\app\bin\Debug gives
                     // C:\app\Resources\store\name.png.
-                    string fileNamePattern = @"\S+(?=bin)";//匹配exe文件路径
+                    string fileNamePattern = @".+(?=bin)";//匹配exe文件路径
                     System.Text.RegularExpressions.Regex reg = new System.Text.RegularExpressions.Regex(fileNamePattern);
                     System.Text.RegularExpressions.Match match = reg.Match(Application.StartupPath);
-                    string destFileName = match.Groups[0].ToString() + "Resources\\store\\" + ofd.SafeFileName;
-                    // CopyTo without overwrite throws if a file with the same name already exists,
-                    // and this handler has no catch.
-                    fi.CopyTo(destFileName);
-                    MessageBox.Show("上传成功！！");
+                    string destFileName = (match.Success ? match.Groups[0].ToString() : Application.StartupPath + "\\") + "Resources\\store\\" + ofd.SafeFileName;
+                    // CopyTo without overwrite throws if a file with the same name already exists;
+                    // the error is shown and the existing file is kept.
+                    try
+                    {
+                        System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(destFileName));
+                        fi.CopyTo(destFileName);
+                        MessageBox.Show("上传成功！！");
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show("上传失败：" + ex.Message, OPStaticVar.TipTitle);
+                    }
                 }
             }
         }
