@@ -244,9 +244,9 @@ namespace TalmeNo.OPForm
 
                 var cardresponse = HttpHelper.SendPostHttpRequest<Mermemberinfo>(cardurl, usmodel3);
                 usmodel3 = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(cardresponse);
-                cardno = usmodel3.Cardno;
-                cardtk2 = usmodel3.Cardtrk2;
-                _mobile = usmodel3.Mobile;
+                cardno = usmodel3 == null ? null : usmodel3.Cardno;
+                cardtk2 = usmodel3 == null ? null : usmodel3.Cardtrk2;
+                _mobile = usmodel3 == null ? null : usmodel3.Mobile;
                 // A member discount of 0 is read as "no discount" (factor 1), so the charge is
                 // never zeroed by a missing discount.
                 _discountPercent = usmodel3 == null || usmodel3.Dicount == 0 ? 1 : usmodel3.Dicount;
@@ -301,6 +301,11 @@ namespace TalmeNo.OPForm
                             case "小时": overtime = 60; break;
                             case "两小时": overtime = 120; break;
                             case "天": overtime = 1440; break;
+                        }
+                        if (overtime == 0)
+                        {
+                            MessageBox.Show("出场失败！", OPStaticVar.TipTitle);
+                            return;
                         }
                         // Minutes in the venue divided by the cycle length gives the number of
                         // cycles used. For example, with a 小时 cycle (60) and a stay of 150
