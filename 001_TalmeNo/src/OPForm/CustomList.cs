@@ -329,7 +329,11 @@ namespace TalmeNo.OPForm
 
             if (returnTable != null)
             {
-                msl = ((IList<MerCustomerSort>)XmlHelper.GetInstance().TurnXmlToList<MerCustomerSort>(xmlString)["list"])[0];
+                IList<MerCustomerSort> found = (IList<MerCustomerSort>)XmlHelper.GetInstance().TurnXmlToList<MerCustomerSort>(xmlString)["list"];
+                if (found != null && found.Count > 0)
+                {
+                    msl = found[0];
+                }
             }
             if (msl != null)
             {
@@ -434,7 +438,11 @@ namespace TalmeNo.OPForm
                         if (XmlHelper.GetInstance().TurnXmlToList<MerSupplier>(xmlString) != null)
                         {
                             // The first matching row is taken as the customer for the dialog.
-                            mer = ((IList<MerCustomer>)XmlHelper.GetInstance().TurnXmlToList<MerCustomer>(xmlString)["list"])[0];
+                            IList<MerCustomer> found = (IList<MerCustomer>)XmlHelper.GetInstance().TurnXmlToList<MerCustomer>(xmlString)["list"];
+                            if (found != null && found.Count > 0)
+                            {
+                                mer = found[0];
+                            }
                         }
                     }
                     if (mer != null)

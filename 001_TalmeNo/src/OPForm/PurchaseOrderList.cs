@@ -126,7 +126,7 @@ namespace TalmeNo.OPForm
             string url = OPStaticVar.ServiceOnlineUrl + "supplychain/getMerPurchaseOrderDetailsByCode.do";
             string resp = HttpHelper.SendPostHttpRequest<MerPurchaseOrder>(url, merPurInfo);
             XmlListResult result = XmlHelper.GetInstance().TurnXmlToList<MerPurchaseOrder>(resp);
-            if (result != null)
+            if (result != null && ((IList<MerPurchaseOrder>)result["list"]).Count > 0)
             {
                 PurchaseOrderAdd purAdd = new PurchaseOrderAdd(this, ((IList<MerPurchaseOrder>)result["list"])[0]);
                 purAdd.ShowDialog();

@@ -170,7 +170,11 @@ namespace TalmeNo.OPForm
                 if(XmlHelper.GetInstance().TurnXmlToList<MerPurchaseReturn>(resp)!=null)
                 {
                     // Only the first returned record is used to open the editor.
-                    merPurchase = ((IList<MerPurchaseReturn>)XmlHelper.GetInstance().TurnXmlToList<MerPurchaseReturn>(resp)["list"])[0];
+                    IList<MerPurchaseReturn> found = (IList<MerPurchaseReturn>)XmlHelper.GetInstance().TurnXmlToList<MerPurchaseReturn>(resp)["list"];
+                    if (found != null && found.Count > 0)
+                    {
+                        merPurchase = found[0];
+                    }
                 }
                 }
                 // If nothing comes back, the method ends silently with no message.

@@ -216,7 +216,11 @@ namespace TalmeNo.OPForm
                 MerWarehouse w = null;
                 if (returnStr != null && XmlHelper.GetInstance().TurnXmlToList<MerSupplier>(returnStr) != null)
                 {
-                    w = ((IList<MerWarehouse>)XmlHelper.GetInstance().TurnXmlToList<MerWarehouse>(returnStr)["list"])[0];
+                    IList<MerWarehouse> found = (IList<MerWarehouse>)XmlHelper.GetInstance().TurnXmlToList<MerWarehouse>(returnStr)["list"];
+                    if (found != null && found.Count > 0)
+                    {
+                        w = found[0];
+                    }
                 }
                 if (w != null)
                 {
