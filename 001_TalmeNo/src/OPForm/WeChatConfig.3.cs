@@ -125,7 +125,7 @@ namespace TalmeNo.OPForm
             this.addedFlag = "words2";
             this.plAutoReply.Visible = false;
             this.txtWrods2.Visible = true;
-            this.panelPicWords.Controls.Clear();
+            this.plAutoReply.Controls.Clear();
             this.refreshCommonAutoReplyBtns(this.btnWords2);
         }
 
@@ -231,7 +231,7 @@ namespace TalmeNo.OPForm
                     mwcmService.UpdateWxsetCustomMenu(mwcm);
                     // The server is told after the local update succeeds. An exception from either
                     // call is shown as an edit failure.
-                    string flags = mon.MER_WXSET_CUSTOMMENU(mwcm.ID == 0 ? "0" : mwcm.ID.ToString(), mwcm.Code, OPStaticVar.MerID, this._prcode, mwcm.Parentcode, mwcm.Order.ToString(), mwcm.Title, mwcm.Functiontype, menu.Menukey, mwcm.Functioncode, mwcm.Adddate.ToString("yyyy-MM-dd hh:mm:ss"), "", "", OPStaticVar.UniqueKey, mwcm.Extent1, mwcm.Extent2, mwcm.Extent3, mwcm.Status);
+                    string flags = mon.MER_WXSET_CUSTOMMENU(mwcm.ID == 0 ? "0" : mwcm.ID.ToString(), mwcm.Code, OPStaticVar.MerID, this._prcode, mwcm.Parentcode, mwcm.Order.ToString(), mwcm.Title, mwcm.Functiontype, menu.Menukey, mwcm.Functioncode, mwcm.Adddate.ToString("yyyy-MM-dd HH:mm:ss"), "", "", OPStaticVar.UniqueKey, mwcm.Extent1, mwcm.Extent2, mwcm.Extent3, mwcm.Status);
                     this.resetCustomMenuTree();
                 }
                 catch (Exception ex)
@@ -272,7 +272,7 @@ namespace TalmeNo.OPForm
                 mwcmService.DeleteWxsetCustomMenu(mwcm);
                 // The deletion is reported with status "1" in place of the record's own status,
                 // which the edit handler sends.
-                string flags = mon.MER_WXSET_CUSTOMMENU(mwcm.ID == 0 ? "0" : mwcm.ID.ToString(), mwcm.Code, OPStaticVar.MerID, this._prcode, mwcm.Parentcode, mwcm.Order.ToString(), mwcm.Title, mwcm.Functiontype, menu.Menukey, mwcm.Functioncode, mwcm.Adddate.ToString("yyyy-MM-dd hh:mm:ss"), "", "", OPStaticVar.UniqueKey, mwcm.Extent1, mwcm.Extent2, mwcm.Extent3, "1");
+                string flags = mon.MER_WXSET_CUSTOMMENU(mwcm.ID == 0 ? "0" : mwcm.ID.ToString(), mwcm.Code, OPStaticVar.MerID, this._prcode, mwcm.Parentcode, mwcm.Order.ToString(), mwcm.Title, mwcm.Functiontype, menu.Menukey, mwcm.Functioncode, mwcm.Adddate.ToString("yyyy-MM-dd HH:mm:ss"), "", "", OPStaticVar.UniqueKey, mwcm.Extent1, mwcm.Extent2, mwcm.Extent3, "1");
                 this.resetCustomMenuTree();
             }
             catch (Exception ex)
@@ -455,8 +455,8 @@ namespace TalmeNo.OPForm
                 }
                 //tb_mer_wxset_public_road
            
-                code = mon.MER_WXSET_PUBLICROAD(this._id.ToString(), this._prcode, OPStaticVar.MerID, OPStaticVar.LoginUserInfo.Storecode, this.mwpr.Prtype, this.mwpr.Prwxorgid, this.mwpr.Prwxcode, this.mwpr.Appid, this.mwpr.Appsecret, "", this.mwpr.Url, this.mwpr.Token, this.mwpr.Iswxverified, this.mwpr.Canwxpay, this.mwpr.Adddate.ToString("yyyy-MM-dd hh:mm:ss")
-                  , DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss"), "", OPStaticVar.UniqueKey, "", "", "", "0");
+                code = mon.MER_WXSET_PUBLICROAD(this._id.ToString(), this._prcode, OPStaticVar.MerID, OPStaticVar.LoginUserInfo.Storecode, this.mwpr.Prtype, this.mwpr.Prwxorgid, this.mwpr.Prwxcode, this.mwpr.Appid, this.mwpr.Appsecret, "", this.mwpr.Url, this.mwpr.Token, this.mwpr.Iswxverified, this.mwpr.Canwxpay, this.mwpr.Adddate.ToString("yyyy-MM-dd HH:mm:ss")
+                  , DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), "", OPStaticVar.UniqueKey, "", "", "", "0");
                 // Only "00" counts as success. Any other reply is turned into a message by
                 // OPCommon.GetRetMessage, and the submit button stays enabled.
                 if (code == "00")
@@ -534,7 +534,7 @@ namespace TalmeNo.OPForm
                     this.mearService.InsertWxsetAutoReply(this.addedAR);
                     MerWxsetAutoReply self = this.mearService.GetWxsetComplexMsgAutoReply("0");
                     Monitor monitor = this.mon;
-                    string str2 = (this.addedAR == null) ? "0" : this.addedAR.ID.ToString();
+                    string str2 = (self == null) ? "0" : self.ID.ToString();
                     string str3 = this.addedAR.Code;
                     string merID = OPStaticVar.MerID;
                     string prsetcode = this._prcode;
@@ -543,7 +543,7 @@ namespace TalmeNo.OPForm
                     string armsgtype = this.addedAR.Armsgtype;
                     string msgcode = this.addedAR.Msgcode;
                     dateTime = this.addedAR.Adddate;
-                    string str5 = monitor.MER_WXSET_AUTOREPLY(str2, str3, merID, prsetcode, artype, rulename, armsgtype, msgcode, dateTime.ToString("yyyy-MM-dd hh:mm:ss"), "", "", OPStaticVar.UniqueKey, "", "", "", "0");
+                    string str5 = monitor.MER_WXSET_AUTOREPLY(str2, str3, merID, prsetcode, artype, rulename, armsgtype, msgcode, dateTime.ToString("yyyy-MM-dd HH:mm:ss"), "", "", OPStaticVar.UniqueKey, "", "", "", "0");
                     MessageBox.Show(OPCommon.GetRetMessage(str5), OPStaticVar.TipTitle);
                 }
                 else if (addedFlag == "many")
@@ -566,7 +566,7 @@ namespace TalmeNo.OPForm
                     string str12 = this.addedAR.Armsgtype;
                     string str13 = this.addedAR.Msgcode;
                     dateTime = this.addedAR.Adddate;
-                    string str14 = monitor2.MER_WXSET_AUTOREPLY(str6, str7, str8, str9, str10, str11, str12, str13, dateTime.ToString("yyyy-MM-dd hh:mm:ss"), "", "", OPStaticVar.UniqueKey, "", "", "", "0");
+                    string str14 = monitor2.MER_WXSET_AUTOREPLY(str6, str7, str8, str9, str10, str11, str12, str13, dateTime.ToString("yyyy-MM-dd HH:mm:ss"), "", "", OPStaticVar.UniqueKey, "", "", "", "0");
                     MessageBox.Show(OPCommon.GetRetMessage(str14), OPStaticVar.TipTitle);
                 }
                 else
@@ -581,7 +581,7 @@ namespace TalmeNo.OPForm
                     this.mearService.InsertWxsetMessage(this.mwm);
                     MerWxsetMessage wxsetMessageList = this.mearService.GetWxsetMessageByCode(this.mwm.Code);
 
-                    this.mon.MER_WXSET_MESSAGE((wxsetMessageList == null) ? "0" : wxsetMessageList.ID.ToString(), this.mwm.Code, OPStaticVar.MerID, this._prcode, this.mwm.Typecode, this.mwm.Msgtype, this.mwm.Content, this.mwm.Mediaid, this.mwm.Thumbmediaid, this.mwm.Mediaurl, this.mwm.Hqmediaurl, this.mwm.Title, this.mwm.Description, this.mwm.Adddate.ToString("yyyy-MM-dd hh:mm:ss"), "", "", OPStaticVar.UniqueKey, "", "", "", "0");
+                    this.mon.MER_WXSET_MESSAGE((wxsetMessageList == null) ? "0" : wxsetMessageList.ID.ToString(), this.mwm.Code, OPStaticVar.MerID, this._prcode, this.mwm.Typecode, this.mwm.Msgtype, this.mwm.Content, this.mwm.Mediaid, this.mwm.Thumbmediaid, this.mwm.Mediaurl, this.mwm.Hqmediaurl, this.mwm.Title, this.mwm.Description, this.mwm.Adddate.ToString("yyyy-MM-dd HH:mm:ss"), "", "", OPStaticVar.UniqueKey, "", "", "", "0");
                     this.addedAR.Artype = "0";
                     this.addedAR.Prsetcode = this._prcode;
                     this.addedAR.Armsgtype = "0";
@@ -592,7 +592,7 @@ namespace TalmeNo.OPForm
                     this.mearService.UpdateWxsetAutoReplyByArtype("0");
                     this.mearService.InsertWxsetAutoReply(this.addedAR);
                     MerWxsetAutoReply self7 = this.mearService.GetWxsetComplexMsgAutoReply("0");
-                    string str23 = this.mon.MER_WXSET_AUTOREPLY((self7 == null) ? "0" : self7.ID.ToString(), this.addedAR.Code, OPStaticVar.MerID, this._prcode, this.addedAR.Artype, this.addedAR.Rulename, this.addedAR.Armsgtype, this.addedAR.Msgcode, this.addedAR.Adddate.ToString("yyyy-MM-dd hh:mm:ss"), "", "", OPStaticVar.UniqueKey, "", "", "", "0");
+                    string str23 = this.mon.MER_WXSET_AUTOREPLY((self7 == null) ? "0" : self7.ID.ToString(), this.addedAR.Code, OPStaticVar.MerID, this._prcode, this.addedAR.Artype, this.addedAR.Rulename, this.addedAR.Armsgtype, this.addedAR.Msgcode, this.addedAR.Adddate.ToString("yyyy-MM-dd HH:mm:ss"), "", "", OPStaticVar.UniqueKey, "", "", "", "0");
 
                     MessageBox.Show(OPCommon.GetRetMessage(str23), OPStaticVar.TipTitle);
                 }
@@ -658,7 +658,7 @@ namespace TalmeNo.OPForm
                     string armsgtype = this.commonAR.Armsgtype;
                     string msgcode = this.commonAR.Msgcode;
                     DateTime adddate = this.commonAR.Adddate;
-                    string str5 = monitor.MER_WXSET_AUTOREPLY(str2, str3, merID, prsetcode, artype, rulename, armsgtype, msgcode, adddate.ToString("yyyy-MM-dd hh:mm:ss"), "", "", OPStaticVar.UniqueKey, "", "", "", "0");
+                    string str5 = monitor.MER_WXSET_AUTOREPLY(str2, str3, merID, prsetcode, artype, rulename, armsgtype, msgcode, adddate.ToString("yyyy-MM-dd HH:mm:ss"), "", "", OPStaticVar.UniqueKey, "", "", "", "0");
                     MessageBox.Show(OPCommon.GetRetMessage(str5), OPStaticVar.TipTitle);
                 }
                 else if (addedFlag == "many2")
@@ -682,7 +682,7 @@ namespace TalmeNo.OPForm
                     string str12 = this.commonAR.Armsgtype;
                     string str13 = this.commonAR.Msgcode;
                     DateTime adddate = this.commonAR.Adddate;
-                    string str14 = monitor2.MER_WXSET_AUTOREPLY(str6, str7, str8, str9, str10, str11, str12, str13, adddate.ToString("yyyy-MM-dd hh:mm:ss"), "", "", OPStaticVar.UniqueKey, "", "", "", "0");
+                    string str14 = monitor2.MER_WXSET_AUTOREPLY(str6, str7, str8, str9, str10, str11, str12, str13, adddate.ToString("yyyy-MM-dd HH:mm:ss"), "", "", OPStaticVar.UniqueKey, "", "", "", "0");
                     MessageBox.Show(OPCommon.GetRetMessage(str14), OPStaticVar.TipTitle);
                 }
                 else
@@ -696,7 +696,7 @@ namespace TalmeNo.OPForm
                     this.mearService.InsertWxsetMessage(this.mwm);
                     MerWxsetMessage wxsetMessageList = this.mearService.GetWxsetMessageByCode(this.mwm.Code);
 
-                    this.mon.MER_WXSET_MESSAGE((wxsetMessageList == null) ? "0" : wxsetMessageList.ID.ToString(), this.mwm.Code, OPStaticVar.MerID, this._prcode, this.mwm.Typecode, this.mwm.Msgtype, this.mwm.Content, this.mwm.Mediaid, this.mwm.Thumbmediaid, this.mwm.Mediaurl, this.mwm.Hqmediaurl, this.mwm.Title, this.mwm.Description, this.mwm.Adddate.ToString("yyyy-MM-dd hh:mm:ss"), "", "", OPStaticVar.UniqueKey, "", "", "", "0");
+                    this.mon.MER_WXSET_MESSAGE((wxsetMessageList == null) ? "0" : wxsetMessageList.ID.ToString(), this.mwm.Code, OPStaticVar.MerID, this._prcode, this.mwm.Typecode, this.mwm.Msgtype, this.mwm.Content, this.mwm.Mediaid, this.mwm.Thumbmediaid, this.mwm.Mediaurl, this.mwm.Hqmediaurl, this.mwm.Title, this.mwm.Description, this.mwm.Adddate.ToString("yyyy-MM-dd HH:mm:ss"), "", "", OPStaticVar.UniqueKey, "", "", "", "0");
                     this.commonAR.Artype = "1";
                     this.commonAR.Prsetcode = this._prcode;
                     this.commonAR.Armsgtype = "0";
@@ -705,7 +705,7 @@ namespace TalmeNo.OPForm
                     this.mearService.UpdateWxsetAutoReplyByArtype("1");
                     this.mearService.InsertWxsetAutoReply(this.commonAR);
                     MerWxsetAutoReply self7 = this.mearService.GetWxsetComplexMsgAutoReply("1");
-                    string str24 = this.mon.MER_WXSET_AUTOREPLY((self7 == null) ? "0" : self7.ID.ToString(), this.commonAR.Code, OPStaticVar.MerID, this._prcode, this.commonAR.Artype, this.commonAR.Rulename, this.commonAR.Armsgtype, this.commonAR.Msgcode, this.commonAR.Adddate.ToString("yyyy-MM-dd hh:mm:ss"), "", "", OPStaticVar.UniqueKey, "", "", "", "0");
+                    string str24 = this.mon.MER_WXSET_AUTOREPLY((self7 == null) ? "0" : self7.ID.ToString(), this.commonAR.Code, OPStaticVar.MerID, this._prcode, this.commonAR.Artype, this.commonAR.Rulename, this.commonAR.Armsgtype, this.commonAR.Msgcode, this.commonAR.Adddate.ToString("yyyy-MM-dd HH:mm:ss"), "", "", OPStaticVar.UniqueKey, "", "", "", "0");
 
                     MessageBox.Show(OPCommon.GetRetMessage(str24), OPStaticVar.TipTitle);
                 }

@@ -106,7 +106,7 @@ namespace TalmeNo.OPForm
                 // as deleted.
                 this.mearService.UpdateWxsetAutoReplyBycode("2", code);
                 var autoReply = mearService.GetAutoreplyByStatusAndCode(code);
-                this.mon.MER_WXSET_AUTOREPLY(autoReply.ID.ToString(), autoReply.Code, autoReply.Merid, autoReply.Prsetcode, autoReply.Artype, autoReply.Rulename, autoReply.Armsgtype, autoReply.Msgcode, autoReply.Adddate.ToString("yyyy-MM-dd hh:mm:ss"), autoReply.Modifydate.ToString("yyyy-MM-dd hh:mm:ss"), autoReply.Uploaddate.ToString("yyyy-MM-dd hh:mm:ss"), autoReply.Clientuniquekey, autoReply.Extent1, autoReply.Extent2, autoReply.Extent3, autoReply.Status);
+                this.mon.MER_WXSET_AUTOREPLY(autoReply.ID.ToString(), autoReply.Code, autoReply.Merid, autoReply.Prsetcode, autoReply.Artype, autoReply.Rulename, autoReply.Armsgtype, autoReply.Msgcode, autoReply.Adddate.ToString("yyyy-MM-dd HH:mm:ss"), autoReply.Modifydate.ToString("yyyy-MM-dd HH:mm:ss"), autoReply.Uploaddate.ToString("yyyy-MM-dd HH:mm:ss"), autoReply.Clientuniquekey, autoReply.Extent1, autoReply.Extent2, autoReply.Extent3, autoReply.Status);
                 this.mon.MER_WXSET_KEYREPLYKEYDELETE(OPStaticVar.MerID, this._prcode, autoReply.Code, OPStaticVar.UniqueKey);
                 // The tree is rebuilt before the editor is cleared, so the deleted rule is no
                 // longer selectable.
@@ -163,7 +163,7 @@ namespace TalmeNo.OPForm
                 MerWxsetKeyReplyKey keyword = this.mwkrkService.GetWxsetKeyReplyKeyByStatusAndCode(code);
                 if (keyword != null)
                 {
-                    this.mon.MER_WXSET_KEYREPLYKEY(keyword == null ? "0" : keyword.ID.ToString(), keyword.Code, keyword.Merid, keyword.Prsetcode, keyword.Arcode, keyword.Keycode, keyword.Exactmatch, keyword.Adddate.ToString("yyyy-MM-dd hh:mm:ss"), DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss"), "", keyword.Clientuniquekey, "", "", "", "1");
+                    this.mon.MER_WXSET_KEYREPLYKEY(keyword == null ? "0" : keyword.ID.ToString(), keyword.Code, keyword.Merid, keyword.Prsetcode, keyword.Arcode, keyword.Keycode, keyword.Exactmatch, keyword.Adddate.ToString("yyyy-MM-dd HH:mm:ss"), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), "", keyword.Clientuniquekey, "", "", "", "1");
                 }
                 // Removing an item also drops it from SelectedIndices. The loop therefore always
                 // removes the first remaining selection and stops when none are left.
@@ -299,7 +299,7 @@ namespace TalmeNo.OPForm
                                 // for the monitoring report. If the read finds nothing, "0" is
                                 // sent as the ID.
                                 var rule = mearService.GetAutoreplyByCode(this.mwar.Code);
-                                retMsg = mon.MER_WXSET_AUTOREPLY(rule == null ? "0" : rule.ID.ToString(), mwar.Code, OPStaticVar.MerID, this._prcode, this.mwar.Artype, this.mwar.Rulename, this.mwar.Armsgtype, this.mwar.Msgcode, this.mwar.Adddate.ToString("yyyy-MM-dd hh:mm:ss"), "", "", OPStaticVar.UniqueKey, "", "", "", "0");
+                                retMsg = mon.MER_WXSET_AUTOREPLY(rule == null ? "0" : rule.ID.ToString(), mwar.Code, OPStaticVar.MerID, this._prcode, this.mwar.Artype, this.mwar.Rulename, this.mwar.Armsgtype, this.mwar.Msgcode, this.mwar.Adddate.ToString("yyyy-MM-dd HH:mm:ss"), "", "", OPStaticVar.UniqueKey, "", "", "", "0");
                             }
                             else
                             {
@@ -309,7 +309,7 @@ namespace TalmeNo.OPForm
                                 // deleted and then re-inserted from the list below, so the stored
                                 // set ends up matching the list exactly.
                                 this.mwkrkService.DeleteWxsetKeyReplyKey(this.mwar.Code);
-                                retMsg = mon.MER_WXSET_AUTOREPLY(selectedRule.ID.ToString(), mwar.Code, OPStaticVar.MerID, this._prcode, this.mwar.Artype, this.mwar.Rulename, this.mwar.Armsgtype, this.mwar.Msgcode, this.mwar.Adddate.ToString("yyyy-MM-dd hh:mm:ss"), DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss"), "", OPStaticVar.UniqueKey, "", "", "", "0");
+                                retMsg = mon.MER_WXSET_AUTOREPLY(selectedRule.ID.ToString(), mwar.Code, OPStaticVar.MerID, this._prcode, this.mwar.Artype, this.mwar.Rulename, this.mwar.Armsgtype, this.mwar.Msgcode, this.mwar.Adddate.ToString("yyyy-MM-dd HH:mm:ss"), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), "", OPStaticVar.UniqueKey, "", "", "", "0");
                             }
                             // The single mwkrk instance is reused for every keyword. Each field it
                             // sends is set again on every pass before the insert.
@@ -325,7 +325,7 @@ namespace TalmeNo.OPForm
                                 this.mwkrk.Code = string.Format("{0:yyyyMMddHHmmss}", DateTime.Now) + DateTime.Now.Millisecond;
                                 this.mwkrkService.InsertWxsetKeyReplyKey(this.mwkrk);
                                 var keyword = this.mwkrkService.GetWxsetKeyReplyKeyByCode(this.mwkrk.Code);
-                                this.mon.MER_WXSET_KEYREPLYKEY(keyword == null ? "0" : keyword.ID.ToString(), mwkrk.Code, mwkrk.Merid, mwkrk.Prsetcode, mwkrk.Arcode, mwkrk.Keycode, mwkrk.Exactmatch, mwkrk.Adddate.ToString("yyyy-MM-dd hh:mm:ss"), "", "", mwkrk.Clientuniquekey, "", "", "", "0");
+                                this.mon.MER_WXSET_KEYREPLYKEY(keyword == null ? "0" : keyword.ID.ToString(), mwkrk.Code, mwkrk.Merid, mwkrk.Prsetcode, mwkrk.Arcode, mwkrk.Keycode, mwkrk.Exactmatch, mwkrk.Adddate.ToString("yyyy-MM-dd HH:mm:ss"), "", "", mwkrk.Clientuniquekey, "", "", "", "0");
                             }
                             MessageBox.Show(OPCommon.GetRetMessage(retMsg), OPStaticVar.TipTitle);
                             break;
@@ -341,14 +341,14 @@ namespace TalmeNo.OPForm
                                 this.mwar.Code = string.Format("{0:yyyyMMddHHmmss}", DateTime.Now) + DateTime.Now.Millisecond;
                                 this.mearService.InsertWxsetAutoReply(this.mwar);
                                 var mer = this.mearService.GetAutoreplyByCode(this.mwar.Code);
-                                retMsg2 = this.mon.MER_WXSET_AUTOREPLY(mer == null ? "0" : mer.ID.ToString(), this.mwar.Code, OPStaticVar.MerID, this._prcode, this.mwar.Artype, this.mwar.Rulename, this.mwar.Armsgtype, this.mwar.Msgcode, this.mwar.Adddate.ToString("yyyy-MM-dd hh:mm:ss"), "", "", OPStaticVar.UniqueKey, "", "", "", "0");
+                                retMsg2 = this.mon.MER_WXSET_AUTOREPLY(mer == null ? "0" : mer.ID.ToString(), this.mwar.Code, OPStaticVar.MerID, this._prcode, this.mwar.Artype, this.mwar.Rulename, this.mwar.Armsgtype, this.mwar.Msgcode, this.mwar.Adddate.ToString("yyyy-MM-dd HH:mm:ss"), "", "", OPStaticVar.UniqueKey, "", "", "", "0");
                             }
                             else
                             {
                                 this.mwar.Code = selectedRule.Code;
                                 this.mearService.UpdateWxsetAutoReply(this.mwar);
                                 this.mwkrkService.DeleteWxsetKeyReplyKey(this.mwar.Code);
-                                retMsg2 = this.mon.MER_WXSET_AUTOREPLY(selectedRule.ID.ToString(), mwar.Code, OPStaticVar.MerID, this._prcode, this.mwar.Artype, this.mwar.Rulename, this.mwar.Armsgtype, this.mwar.Msgcode, this.mwar.Adddate.ToString("yyyy-MM-dd hh:mm:ss"), DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss"), "", OPStaticVar.UniqueKey, "", "", "", "0");
+                                retMsg2 = this.mon.MER_WXSET_AUTOREPLY(selectedRule.ID.ToString(), mwar.Code, OPStaticVar.MerID, this._prcode, this.mwar.Artype, this.mwar.Rulename, this.mwar.Armsgtype, this.mwar.Msgcode, this.mwar.Adddate.ToString("yyyy-MM-dd HH:mm:ss"), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), "", OPStaticVar.UniqueKey, "", "", "", "0");
                             }
                             for (int i = 0; i < this.lvKeywords.Items.Count; i++)
                             {
@@ -359,7 +359,7 @@ namespace TalmeNo.OPForm
                                 this.mwkrk.Code = string.Format("{0:yyyyMMddHHmmss}", DateTime.Now) + DateTime.Now.Millisecond;
                                 this.mwkrkService.InsertWxsetKeyReplyKey(this.mwkrk);
                                 var keyword = this.mwkrkService.GetWxsetKeyReplyKeyByCode(this.mwkrk.Code);
-                                this.mon.MER_WXSET_KEYREPLYKEY(keyword == null ? "0" : keyword.ID.ToString(), mwkrk.Code, mwkrk.Merid, mwkrk.Prsetcode, mwkrk.Arcode, mwkrk.Keycode, mwkrk.Exactmatch, mwkrk.Adddate.ToString("yyyy-MM-dd hh:mm:ss"), "", "", mwkrk.Clientuniquekey, "", "", "", "0");
+                                this.mon.MER_WXSET_KEYREPLYKEY(keyword == null ? "0" : keyword.ID.ToString(), mwkrk.Code, mwkrk.Merid, mwkrk.Prsetcode, mwkrk.Arcode, mwkrk.Keycode, mwkrk.Exactmatch, mwkrk.Adddate.ToString("yyyy-MM-dd HH:mm:ss"), "", "", mwkrk.Clientuniquekey, "", "", "", "0");
                             }
                             MessageBox.Show(OPCommon.GetRetMessage(retMsg2), OPStaticVar.TipTitle);
                             break;
@@ -375,14 +375,14 @@ namespace TalmeNo.OPForm
                                 this.mwar.Code = string.Format("{0:yyyyMMddHHmmss}", DateTime.Now) + DateTime.Now.Millisecond;
                                 this.mearService.InsertWxsetAutoReply(this.mwar);
                                 var ruleF = this.mearService.GetAutoreplyByCode(this.mwar.Code);
-                                retMsgF = this.mon.MER_WXSET_AUTOREPLY(ruleF == null ? "0" : ruleF.ID.ToString(), this.mwar.Code, OPStaticVar.MerID, this._prcode, this.mwar.Artype, this.mwar.Rulename, this.mwar.Armsgtype, this.mwar.Msgcode, this.mwar.Adddate.ToString("yyyy-MM-dd hh:mm:ss"), "", "", OPStaticVar.UniqueKey, "", "", "", "0");
+                                retMsgF = this.mon.MER_WXSET_AUTOREPLY(ruleF == null ? "0" : ruleF.ID.ToString(), this.mwar.Code, OPStaticVar.MerID, this._prcode, this.mwar.Artype, this.mwar.Rulename, this.mwar.Armsgtype, this.mwar.Msgcode, this.mwar.Adddate.ToString("yyyy-MM-dd HH:mm:ss"), "", "", OPStaticVar.UniqueKey, "", "", "", "0");
                             }
                             else
                             {
                                 this.mwar.Code = selectedRule.Code;
                                 this.mearService.UpdateWxsetAutoReply(this.mwar);
                                 this.mwkrkService.DeleteWxsetKeyReplyKey(this.mwar.Code);
-                                retMsgF = this.mon.MER_WXSET_AUTOREPLY(selectedRule.ID.ToString(), mwar.Code, OPStaticVar.MerID, this._prcode, this.mwar.Artype, this.mwar.Rulename, this.mwar.Armsgtype, this.mwar.Msgcode, this.mwar.Adddate.ToString("yyyy-MM-dd hh:mm:ss"), DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss"), "", OPStaticVar.UniqueKey, "", "", "", "0");
+                                retMsgF = this.mon.MER_WXSET_AUTOREPLY(selectedRule.ID.ToString(), mwar.Code, OPStaticVar.MerID, this._prcode, this.mwar.Artype, this.mwar.Rulename, this.mwar.Armsgtype, this.mwar.Msgcode, this.mwar.Adddate.ToString("yyyy-MM-dd HH:mm:ss"), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), "", OPStaticVar.UniqueKey, "", "", "", "0");
                             }
                             for (int i = 0; i < this.lvKeywords.Items.Count; i++)
                             {
@@ -393,7 +393,7 @@ namespace TalmeNo.OPForm
                                 this.mwkrk.Code = string.Format("{0:yyyyMMddHHmmss}", DateTime.Now) + DateTime.Now.Millisecond;
                                 this.mwkrkService.InsertWxsetKeyReplyKey(this.mwkrk);
                                 var keyword = this.mwkrkService.GetWxsetKeyReplyKeyByCode(this.mwkrk.Code);
-                                this.mon.MER_WXSET_KEYREPLYKEY(keyword == null ? "0" : keyword.ID.ToString(), mwkrk.Code, mwkrk.Merid, mwkrk.Prsetcode, mwkrk.Arcode, mwkrk.Keycode, mwkrk.Exactmatch, mwkrk.Adddate.ToString("yyyy-MM-dd hh:mm:ss"), "", "", mwkrk.Clientuniquekey, "", "", "", "0");
+                                this.mon.MER_WXSET_KEYREPLYKEY(keyword == null ? "0" : keyword.ID.ToString(), mwkrk.Code, mwkrk.Merid, mwkrk.Prsetcode, mwkrk.Arcode, mwkrk.Keycode, mwkrk.Exactmatch, mwkrk.Adddate.ToString("yyyy-MM-dd HH:mm:ss"), "", "", mwkrk.Clientuniquekey, "", "", "", "0");
                             }
                             MessageBox.Show(OPCommon.GetRetMessage(retMsgF), OPStaticVar.TipTitle);
                             break;
@@ -407,7 +407,7 @@ namespace TalmeNo.OPForm
                             this.mwm.Code = string.Format("{0:yyyyMMddHHmmss}", DateTime.Now) + DateTime.Now.Millisecond;
                             this.mearService.InsertWxsetMessage(this.mwm);
                             var wxsetMessage = this.mearService.GetWxsetMessageByCode(this.mwm.Code);
-                            this.mon.MER_WXSET_MESSAGE(wxsetMessage == null ? "0" : wxsetMessage.ID.ToString(), mwm.Code, OPStaticVar.MerID, this._prcode, mwm.Typecode, mwm.Msgtype, mwm.Content, mwm.Mediaid, mwm.Thumbmediaid, mwm.Mediaurl, mwm.Hqmediaurl, mwm.Title, mwm.Description, mwm.Adddate.ToString("yyyy-MM-dd hh:mm:ss"), "", "", OPStaticVar.UniqueKey, "", "", "", "0");
+                            this.mon.MER_WXSET_MESSAGE(wxsetMessage == null ? "0" : wxsetMessage.ID.ToString(), mwm.Code, OPStaticVar.MerID, this._prcode, mwm.Typecode, mwm.Msgtype, mwm.Content, mwm.Mediaid, mwm.Thumbmediaid, mwm.Mediaurl, mwm.Hqmediaurl, mwm.Title, mwm.Description, mwm.Adddate.ToString("yyyy-MM-dd HH:mm:ss"), "", "", OPStaticVar.UniqueKey, "", "", "", "0");
                             this.mwar.Artype = "2";
                             this.mwar.Rulename = this.txtRulename.Text;
                             this.mwar.Prsetcode = this._prcode;
@@ -419,14 +419,14 @@ namespace TalmeNo.OPForm
                                 this.mwar.Code = string.Format("{0:yyyyMMddHHmmss}", DateTime.Now) + DateTime.Now.Millisecond;
                                 this.mearService.InsertWxsetAutoReply(this.mwar);
                                 var mer = this.mearService.GetAutoreplyByCode(this.mwar.Code);
-                                ret = mon.MER_WXSET_AUTOREPLY(mer == null ? "0" : mer.ID.ToString(), mwar.Code, OPStaticVar.MerID, this._prcode, this.mwar.Artype, this.mwar.Rulename, this.mwar.Armsgtype, this.mwar.Msgcode, this.mwar.Adddate.ToString("yyyy-MM-dd hh:mm:ss"), "", "", OPStaticVar.UniqueKey, "", "", "", "0");
+                                ret = mon.MER_WXSET_AUTOREPLY(mer == null ? "0" : mer.ID.ToString(), mwar.Code, OPStaticVar.MerID, this._prcode, this.mwar.Artype, this.mwar.Rulename, this.mwar.Armsgtype, this.mwar.Msgcode, this.mwar.Adddate.ToString("yyyy-MM-dd HH:mm:ss"), "", "", OPStaticVar.UniqueKey, "", "", "", "0");
                             }
                             else
                             {
                                 this.mwar.Code = selectedRule.Code;
                                 this.mearService.UpdateWxsetAutoReply(this.mwar);
                                 this.mwkrkService.DeleteWxsetKeyReplyKey(this.mwar.Code);
-                                ret = mon.MER_WXSET_AUTOREPLY(selectedRule.ID.ToString(), mwar.Code, OPStaticVar.MerID, this._prcode, this.mwar.Artype, this.mwar.Rulename, this.mwar.Armsgtype, this.mwar.Msgcode, this.mwar.Adddate.ToString("yyyy-MM-dd hh:mm:ss"), DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss"), "", OPStaticVar.UniqueKey, "", "", "", "0");
+                                ret = mon.MER_WXSET_AUTOREPLY(selectedRule.ID.ToString(), mwar.Code, OPStaticVar.MerID, this._prcode, this.mwar.Artype, this.mwar.Rulename, this.mwar.Armsgtype, this.mwar.Msgcode, this.mwar.Adddate.ToString("yyyy-MM-dd HH:mm:ss"), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), "", OPStaticVar.UniqueKey, "", "", "", "0");
                             }
                             this.mon.MER_WXSET_KEYREPLYKEYDELETE(OPStaticVar.MerID, this._prcode, this.mwar.Code, OPStaticVar.UniqueKey);
                             for (int i = 0; i < this.lvKeywords.Items.Count; i++)
@@ -438,7 +438,7 @@ namespace TalmeNo.OPForm
                                 this.mwkrk.Code = string.Format("{0:yyyyMMddHHmmss}", DateTime.Now) + DateTime.Now.Millisecond;
                                 this.mwkrkService.InsertWxsetKeyReplyKey(this.mwkrk);
                                 var keyword = this.mwkrkService.GetWxsetKeyReplyKeyByCode(this.mwkrk.Code);
-                                this.mon.MER_WXSET_KEYREPLYKEY(keyword == null ? "0" : keyword.ID.ToString(), mwkrk.Code, mwkrk.Merid, mwkrk.Prsetcode, mwkrk.Arcode, mwkrk.Keycode, mwkrk.Exactmatch, mwkrk.Adddate.ToString("yyyy-MM-dd hh:mm:ss"), "", "", mwkrk.Clientuniquekey, "", "", "", "0");
+                                this.mon.MER_WXSET_KEYREPLYKEY(keyword == null ? "0" : keyword.ID.ToString(), mwkrk.Code, mwkrk.Merid, mwkrk.Prsetcode, mwkrk.Arcode, mwkrk.Keycode, mwkrk.Exactmatch, mwkrk.Adddate.ToString("yyyy-MM-dd HH:mm:ss"), "", "", mwkrk.Clientuniquekey, "", "", "", "0");
                             }
                             MessageBox.Show(OPCommon.GetRetMessage(ret), OPStaticVar.TipTitle);
                             break;
