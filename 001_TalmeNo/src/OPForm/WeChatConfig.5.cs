@@ -182,11 +182,12 @@ namespace TalmeNo.OPForm
                     {
                         //当此菜单为普通文本回复或者是链接回复时需要添加消息
                         case "0":
-                        // Text ("0") and link ("5") menus point at a message row. That message is
-                        // sent before its menu. Types "11", "12" and "21" send only the menu row.
+                        // Text ("0") and link ("5") menus point at a message row. That message, when
+                        // found, is sent before its menu. Types "11", "12" and "21" send only the menu row.
                         case "5":
                             MerWxsetMessage o = new MerWxsetAutoReplyService().GetWxsetMessageByCode(m.Functioncode);
-                            mon.MER_WXSET_MESSAGE((o.ID==0)?"0":o.ID.ToString(), o.Code, OPStaticVar.MerID, o.Prsetcode, o.Typecode, o.Msgtype, o.Content, o.Mediaid, o.Thumbmediaid, o.Mediaurl, o.Hqmediaurl, o.Title, o.Description, o.Adddate.ToString("yyyy-MM-dd HH:mm:ss"), "", "", OPStaticVar.UniqueKey, "", "", "", "0");
+                            if (o != null)
+                                mon.MER_WXSET_MESSAGE((o.ID==0)?"0":o.ID.ToString(), o.Code, OPStaticVar.MerID, o.Prsetcode, o.Typecode, o.Msgtype, o.Content, o.Mediaid, o.Thumbmediaid, o.Mediaurl, o.Hqmediaurl, o.Title, o.Description, o.Adddate.ToString("yyyy-MM-dd HH:mm:ss"), "", "", OPStaticVar.UniqueKey, "", "", "", "0");
                             break;
                     }
                     mon.MER_WXSET_CUSTOMMENU((m.ID==0)?"0":m.ID.ToString(), m.Code, OPStaticVar.MerID, m.Prsetcode, m.Parentcode, m.Order.ToString(), m.Title, m.Functiontype, m.Menukey, m.Functioncode, m.Adddate.ToString("yyyy-MM-dd HH:mm:ss"), "", "", OPStaticVar.UniqueKey, m.Extent1, m.Extent2, m.Extent3, m.Status);
