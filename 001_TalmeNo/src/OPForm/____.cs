@@ -122,6 +122,7 @@ namespace TalmeNo.OPForm
                 merconr.Merid = OPStaticVar.MerID;
                 merconr.Orderid = _mbi.getOrder();
                 string responseVal = HttpHelper.SendPostHttpRequest(url, merconr);
+                msRecord = null;
 
                 // The response is parsed twice, once for the null check and again to read "list".
                 if (XmlHelper.GetInstance().TurnXmlToList<MerConsumingRecord>(responseVal) != null)
@@ -208,6 +209,7 @@ namespace TalmeNo.OPForm
                     merconr.Merid = OPStaticVar.MerID;
                     merconr.Orderid = _csl.getOrder();
                     string responseVal = HttpHelper.SendPostHttpRequest(url, merconr);
+                    msRecord = null;
                     if (XmlHelper.GetInstance().TurnXmlToList<MerConsumingRecord>(responseVal) != null)
                     {
                         msRecord = (IList<MerConsumingRecord>)XmlHelper.GetInstance().TurnXmlToList<MerConsumingRecord>(responseVal)["list"];
