@@ -47,7 +47,7 @@ namespace TalmeNo.OPForm
             mm.Cardtrk2 = _cardtk2;
             string url = OPStaticVar.ServiceOnlineUrl + (IsBind() ? "dataSynchronization/bindCard.do" : "dataSynchronization/removeBindCard.do");
             string json = HttpHelper.SendPostHttpRequest(url, mm);
-            MerEncriptInfo mer = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(json, 1);
+            MerEncriptInfo mer = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(json, com.etnetera.EncodeType.HASH);
             if (mer == null)
             {
                 MessageBox.Show("网络异常，请检查你的网络设备！", OPStaticVar.TipTitle);

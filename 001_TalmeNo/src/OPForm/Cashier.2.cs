@@ -81,7 +81,7 @@ namespace TalmeNo.OPForm
             //提交请求并取得结果
             string xmlStr = HttpHelper.SendPostHttpRequest<PayRequest>(getResetPayMyRequest_url, paybycode);
             //将XML转换成查询模型
-            TenPayResponse tenPayResponse = XmlHelper.GetInstance().TurnXmlToClass<TenPayResponse>(xmlStr, 2);
+            TenPayResponse tenPayResponse = XmlHelper.GetInstance().TurnXmlToClass<TenPayResponse>(xmlStr, com.etnetera.EncodeType.ENCRYPT);
             if (tenPayResponse != null)
             {
                 returnflag = tenPayResponse.Flag;
@@ -125,7 +125,7 @@ namespace TalmeNo.OPForm
             }
             string xmlStr = HttpHelper.SendPostHttpRequest<MerOrder>(url, merOrder);
             //将XML转换成商户模型
-            MerEncriptInfo merEncriptInfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(xmlStr, 1);
+            MerEncriptInfo merEncriptInfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(xmlStr, com.etnetera.EncodeType.HASH);
             if (merEncriptInfo != null)
             {
                 // Both "00" and "022" count as success. Every other flag, and an unreadable reply,
@@ -377,7 +377,7 @@ namespace TalmeNo.OPForm
                 if (xmlStr != null)
                 {
                     //将XML转换成商户模型
-                    MerEncriptInfo merEncriptInfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(xmlStr, 1);
+                    MerEncriptInfo merEncriptInfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(xmlStr, com.etnetera.EncodeType.HASH);
                     if (merEncriptInfo != null)
                     {
                         if (merEncriptInfo.Flag != "00")
@@ -563,7 +563,7 @@ namespace TalmeNo.OPForm
                     TenPayResponse tenPayResponse = null;
                     if (xmlStr != null)
                     {
-                        tenPayResponse = XmlHelper.GetInstance().TurnXmlToClass<TenPayResponse>(xmlStr, 2);
+                        tenPayResponse = XmlHelper.GetInstance().TurnXmlToClass<TenPayResponse>(xmlStr, com.etnetera.EncodeType.ENCRYPT);
                     }
                     if (tenPayResponse != null && tenPayResponse.Flag.Equals("00"))
                     {

@@ -32,7 +32,7 @@ namespace TalmeNo.OPForm
 
             // The Flag field decides what PrePay returns: "00" gives the code URL, anything else
             // gives the flag itself, so callers must tell a URL from an error flag.
-            TenPayResponse code = XmlHelper.GetInstance().TurnXmlToClass<TenPayResponse>(retStr, 2);
+            TenPayResponse code = XmlHelper.GetInstance().TurnXmlToClass<TenPayResponse>(retStr, com.etnetera.EncodeType.ENCRYPT);
             if (code != null)
             {
                 if (!string.IsNullOrEmpty(code.Flag) && code.Flag.Equals("00"))
@@ -170,7 +170,7 @@ namespace TalmeNo.OPForm
                 payRequest.Funname = "micropay";
                 payRequest.Body = "订单号：" + _orderid;
                 string retStrFlow = HttpHelper.SendPostHttpRequest<PayRequest>(OPStaticVar.ServiceOnlineUrl + "online/payEntry.do", payRequest);
-                TenPayResponse responseFlow = XmlHelper.GetInstance().TurnXmlToClass<TenPayResponse>(retStrFlow, 2);
+                TenPayResponse responseFlow = XmlHelper.GetInstance().TurnXmlToClass<TenPayResponse>(retStrFlow, com.etnetera.EncodeType.ENCRYPT);
 
                 if (responseFlow != null)
                 {
@@ -296,7 +296,7 @@ namespace TalmeNo.OPForm
             payRequest.Paymethod = "wx";
             payRequest.Orderid = _orderid;
             string retStr = HttpHelper.SendPostHttpRequest<PayRequest>(OPStaticVar.ServiceOnlineUrl + "online/payEntry.do", payRequest);
-            TenPayResponse response = XmlHelper.GetInstance().TurnXmlToClass<TenPayResponse>(retStr, 2);
+            TenPayResponse response = XmlHelper.GetInstance().TurnXmlToClass<TenPayResponse>(retStr, com.etnetera.EncodeType.ENCRYPT);
             // On "00" the trade state is returned; any other non-empty flag is returned as it is,
             // so callers compare against TRADE_SUCCESS and treat the rest as failure codes.
             if (response != null && !string.IsNullOrEmpty(response.Flag))

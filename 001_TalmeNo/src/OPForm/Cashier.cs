@@ -828,7 +828,7 @@ namespace TalmeNo.OPForm
             order.Totalfee = OPCommon.Convert2String(string.IsNullOrEmpty(txtCustomerFee.Text.Trim()) ? lblTotalAmount.Text.Trim() : txtCustomerFee.Text.Trim());
             string url = OPStaticVar.ServiceOnlineUrl + "online/payEntry.do";
             string ret = HttpHelper.SendPostHttpRequest<PayRequest>(url, order);
-            TenPayResponse response = XmlHelper.GetInstance().TurnXmlToClass<TenPayResponse>(ret,2); ; //加解密
+            TenPayResponse response = XmlHelper.GetInstance().TurnXmlToClass<TenPayResponse>(ret, com.etnetera.EncodeType.ENCRYPT); ; //加解密
             if (response != null)
             {
                 if (response.Flag.Equals("00"))

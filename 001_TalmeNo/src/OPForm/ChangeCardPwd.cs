@@ -43,7 +43,7 @@ namespace TalmeNo.OPForm
             mcp.Sznewpwd = txtNewPwd.Text.Trim();
             string url = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/changeCardPwd.do";
             string json = HttpHelper.SendPostHttpRequest(url, mcp);
-            MerEncriptInfo mer = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(json, 1);
+            MerEncriptInfo mer = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(json, com.etnetera.EncodeType.HASH);
             if (mer == null)
             {
                 MessageBox.Show("网络异常，请检查你的网络设备！", OPStaticVar.TipTitle);

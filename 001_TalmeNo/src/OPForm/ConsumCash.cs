@@ -346,7 +346,7 @@ namespace TalmeNo.OPForm
             try
             {
                 string resp = HttpHelper.SendPostHttpRequest<GetLockOrderCountRequest>(url, req);
-                GetLockOrderCountResponse GetLockOrderCountResp = XmlHelper.GetInstance().TurnXmlToClass<GetLockOrderCountResponse>(resp, 1);
+                GetLockOrderCountResponse GetLockOrderCountResp = XmlHelper.GetInstance().TurnXmlToClass<GetLockOrderCountResponse>(resp, com.etnetera.EncodeType.HASH);
                 if (GetLockOrderCountResp != null)
                 {
                     if (GetLockOrderCountResp.num > 0)
@@ -542,7 +542,7 @@ namespace TalmeNo.OPForm
 
             string url = OPStaticVar.ServiceOnlineUrl + "online/getPackageByPAName.do";
             string result = HttpHelper.SendPostHttpRequest<MerPa>(url, packageInfo);
-            MerPa packageResult = XmlHelper.GetInstance().TurnXmlToClass<MerPa>(result, 1);
+            MerPa packageResult = XmlHelper.GetInstance().TurnXmlToClass<MerPa>(result, com.etnetera.EncodeType.HASH);
             if (packageResult == null)
             {
                 return -1;
@@ -1085,7 +1085,7 @@ namespace TalmeNo.OPForm
             {
                 string url = OPStaticVar.ServiceOnlineUrl + "online/payOrderForCash.do";
                 string result1 = HttpHelper.SendPostHttpRequest<MerOrder>(url, mer);
-                MerEncriptInfo merapiresult = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(result1, 1);
+                MerEncriptInfo merapiresult = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(result1, com.etnetera.EncodeType.HASH);
                 if (merapiresult != null)
                 {
                     if (merapiresult.Flag == "00")
@@ -1283,7 +1283,7 @@ namespace TalmeNo.OPForm
 
             string url2 = OPStaticVar.ServiceOnlineUrl + "supplychain/newMerSaleOutbound.do";
             string result1 = HttpHelper.SendPostHttpRequest<MerSaleOutbound>(url2,outBound);
-            MerEncriptInfo merapiresult = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(result1, 1);
+            MerEncriptInfo merapiresult = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(result1, com.etnetera.EncodeType.HASH);
             if (merapiresult.Flag == "072")
             {
                 MessageBox.Show("库存不足", OPStaticVar.TipTitle);
@@ -1386,7 +1386,7 @@ namespace TalmeNo.OPForm
 
                 string url = OPStaticVar.ServiceOnlineUrl + "online/savaLockOrder.do";
                 string result = HttpHelper.SendPostHttpRequest<MerOrder>(url, mer);
-                MerEncriptInfo merapiresult = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(result, 1);
+                MerEncriptInfo merapiresult = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(result, com.etnetera.EncodeType.HASH);
                 if (merapiresult != null)
                 {
                     if (merapiresult.Flag == "00")
@@ -1436,9 +1436,9 @@ namespace TalmeNo.OPForm
                         string result = HttpHelper.SendPostHttpRequest<Mermemberinfo>(url, _mb);
                         if (result != null)
                         {
-                            if (XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(result, 1) != null)
+                            if (XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(result, com.etnetera.EncodeType.HASH) != null)
                             {
-                                _mb = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(result, 1);
+                                _mb = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(result, com.etnetera.EncodeType.HASH);
 
                                 setMer(_mb);
                             }
@@ -1524,7 +1524,7 @@ namespace TalmeNo.OPForm
 					        _mb.Merid = OPStaticVar.MerID;
 					        string url1 = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/membershipCardRead.do";
 					        string result1 = HttpHelper.SendPostHttpRequest<Mermemberinfo>(url1, _mb);
-					        _mber = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(result1, 1);
+					        _mber = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(result1, com.etnetera.EncodeType.HASH);
 					        // The null checks in the two branches below are always false here,
 					        // because _mber is known to be non-null.
 					        if (_mber != null)
@@ -1604,7 +1604,7 @@ namespace TalmeNo.OPForm
                     mers.Merid = OPStaticVar.MerID;
                     string url = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/membershipCardRead.do";
                     string result = HttpHelper.SendPostHttpRequest<Mermemberinfo>(url, mers);
-                    mers = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(result, 1);
+                    mers = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(result, com.etnetera.EncodeType.HASH);
                     param.Totalcredit = mers.Totalscore.ToString("0.00");
                     if (mers.Szbalance != null)
                     {
@@ -1828,7 +1828,7 @@ namespace TalmeNo.OPForm
                 mer.Orderdetailstr = XmlHelper.GetInstance().TurnEntityToXMLStr<MerConsumingRecord>(_mcrList);
                 string url1 = OPStaticVar.ServiceOnlineUrl + "online/makeOrderForCash.do";
                 string result1 = HttpHelper.SendPostHttpRequest<MerOrder>(url1, mer);
-                MerEncriptInfo merapiresult = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(result1, 1);
+                MerEncriptInfo merapiresult = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(result1, com.etnetera.EncodeType.HASH);
                 if (merapiresult != null)
                 {
                     if (merapiresult.Flag == "00")

@@ -333,7 +333,7 @@ namespace TalmeNo.OPForm
 
 			string url = OPStaticVar.ServiceOnlineUrl + "online/getPackageByPAName.do";
 			string result = HttpHelper.SendPostHttpRequest<MerPa>(url, model);
-			MerPa pcPromotionInfo = XmlHelper.GetInstance().TurnXmlToClass<MerPa>(result, 1);
+			MerPa pcPromotionInfo = XmlHelper.GetInstance().TurnXmlToClass<MerPa>(result, com.etnetera.EncodeType.HASH);
 			if (pcPromotionInfo == null)
 			{
 				return -1;
@@ -734,7 +734,7 @@ namespace TalmeNo.OPForm
 				model.Countitemstr = XmlHelper.GetInstance().TurnEntityToXMLStr<MerCountItems>(countItemList);
 				string url = OPStaticVar.ServiceOnlineUrl + "online/countAdd.do";
 				string result = HttpHelper.SendPostHttpRequest<MerStaffCount>(url, model);
-				MerEncriptInfo merEncriptInfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(result, 1);
+				MerEncriptInfo merEncriptInfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(result, com.etnetera.EncodeType.HASH);
 
 				if (merEncriptInfo != null)
 				{

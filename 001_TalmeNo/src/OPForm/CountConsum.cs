@@ -248,7 +248,7 @@ namespace TalmeNo.OPForm
                     mci.Countitemstr = XmlHelper.GetInstance().TurnEntityToXMLStr<MerCountHistory>(consumList);
                     this.deductedList = consumList;
                     string respXml = HttpHelper.SendPostHttpRequest<MerCountItems>(countUrl, mci);
-                    MerEncriptInfo mend = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(respXml, 1);
+                    MerEncriptInfo mend = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(respXml, com.etnetera.EncodeType.HASH);
                     if (mend != null)
                     {
                         if (mend.Flag == "00")

@@ -44,7 +44,7 @@ namespace TalmeNo.OPForm
             _sendcoupon.Membercode = this.txtMembercode.Text.Trim();
             _sendcoupon.Randomcode = this.tetRandomCode.Text.Trim();
             string _resXMLstr = HttpHelper.SendPostHttpRequest<VouchersInfoDetail>(_url, _sendcoupon);
-            VouchersInfoDetail _sendmodel = XmlHelper.GetInstance().TurnXmlToClass<VouchersInfoDetail>(_resXMLstr, 1);
+            VouchersInfoDetail _sendmodel = XmlHelper.GetInstance().TurnXmlToClass<VouchersInfoDetail>(_resXMLstr, com.etnetera.EncodeType.HASH);
             if (_sendmodel == null)
             {
                 labname.Text = "网络异常，请检查网络连接是否正常！";
@@ -79,7 +79,7 @@ namespace TalmeNo.OPForm
 
             string url = OPStaticVar.ServiceOnlineUrl + "yuefucrm/editUserCoupon.do";
             string xmlStr = HttpHelper.SendPostHttpRequest<VouchersInfo>(url, vouchersInfo);
-            MerEncriptInfo merEncriptInfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(xmlStr, 1);
+            MerEncriptInfo merEncriptInfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(xmlStr, com.etnetera.EncodeType.HASH);
             if (merEncriptInfo == null)
             {
                 MessageBox.Show("网络异常，请检查你的网络设备！", OPStaticVar.TipTitle);

@@ -338,7 +338,7 @@ namespace TalmeNo.OPForm
 							merCreditInfo.StoreCode = OPStaticVar.StoreCodeOfCurrentUser;
 							string url = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/giftExchange.do";
 							string httpXml = HttpHelper.SendPostHttpRequest<MerCreditInfo>(url, merCreditInfo);
-							MerEncriptInfo merEncriptInfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(httpXml, 1);
+							MerEncriptInfo merEncriptInfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(httpXml, com.etnetera.EncodeType.HASH);
 							if (merEncriptInfo != null)
 							{
 								if (merEncriptInfo.Flag == "00")
@@ -519,7 +519,7 @@ namespace TalmeNo.OPForm
 				mergiftInfo.Storecode = OPStaticVar.LoginUserInfo.Storecode;
 				string url = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/queryGiftidinfo.do";
 				string httpXml = HttpHelper.SendPostHttpRequest<MergiftInfo>(url, mergiftInfo);
-				MergiftInfo mergiftInfo2 = XmlHelper.GetInstance().TurnXmlToClass<MergiftInfo>(httpXml, 1);
+				MergiftInfo mergiftInfo2 = XmlHelper.GetInstance().TurnXmlToClass<MergiftInfo>(httpXml, com.etnetera.EncodeType.HASH);
 				if (mergiftInfo2 != null && mergiftInfo2.Flag == "00")
 				{
 					// Column order here defines the indexes used throughout: 1 id, 2 name, 3

@@ -378,7 +378,7 @@ namespace TalmeNo.OPForm
 
                 string xmlString = HttpHelper.SendPostHttpRequest<MerCustomerSort>(url, mslo);
 
-                MerEncriptInfo mer = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(xmlString, 1);
+                MerEncriptInfo mer = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(xmlString, com.etnetera.EncodeType.HASH);
 
                 if (mer != null)
                 {
@@ -491,7 +491,7 @@ namespace TalmeNo.OPForm
 
                         string xmlString = HttpHelper.SendPostHttpRequest<MerCustomer>(url, mcr);
 
-                        MerEncriptInfo mer = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(xmlString, 1);
+                        MerEncriptInfo mer = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(xmlString, com.etnetera.EncodeType.HASH);
 
                         if (mer != null)
                         {

@@ -93,7 +93,7 @@ namespace TalmeNo.OPForm
                 mc.Address = txtAddress.Text.Trim();
                 mc.Status = "0";
                 string url = OPStaticVar.ServiceOnlineUrl + (_mc == null ? "online/newMerCustomer.do" : "online/editMerCustomer.do");
-                MerEncriptInfo mei = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(HttpHelper.SendPostHttpRequest<MerCustomer>(url, mc), 1);
+                MerEncriptInfo mei = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(HttpHelper.SendPostHttpRequest<MerCustomer>(url, mc), com.etnetera.EncodeType.HASH);
                 if (mei.Flag == "00")
                 {
                     if (_cl != null)

@@ -58,7 +58,7 @@ namespace TalmeNo.OPForm
                 mcs.Cussortname = txtCussortname.Text.Trim();
                 mcs.Status = "0";
                 string url = OPStaticVar.ServiceOnlineUrl + (_mcs == null ? "online/newMerCustomerSort.do" : "online/editMerCustomerSort.do");
-                MerEncriptInfo mei = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(HttpHelper.SendPostHttpRequest<MerCustomerSort>(url, mcs), 1);
+                MerEncriptInfo mei = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(HttpHelper.SendPostHttpRequest<MerCustomerSort>(url, mcs), com.etnetera.EncodeType.HASH);
                 if (mei.Flag == "00")
                 {
                     _cl.InitCusSortTree();

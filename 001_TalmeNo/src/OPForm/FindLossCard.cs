@@ -47,7 +47,7 @@ namespace TalmeNo.OPForm
             mcp.Szpasswd = txtPassword.Text.Trim();
             string url = OPStaticVar.ServiceOnlineUrl + (IsFindLoss() ? "dataSynchronization/relieveTheLossof.do" : "dataSynchronization/logoffCard.do");
             string json = HttpHelper.SendPostHttpRequest(url, mcp);
-            MerEncriptInfo mer = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(json, 1);
+            MerEncriptInfo mer = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(json, com.etnetera.EncodeType.HASH);
             if (mer == null)
             {
                 MessageBox.Show("网络异常，请检查你的网络设备！", OPStaticVar.TipTitle);

@@ -339,7 +339,7 @@ namespace TalmeNo.OPForm
 							{
 								string url = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/saveMerGiftInfo.do";
 								string xml = HttpHelper.SendPostHttpRequest<MergiftInfo>(url, mergiftInfo);
-								MerEncriptInfo merEncriptInfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(xml, 1);
+								MerEncriptInfo merEncriptInfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(xml, com.etnetera.EncodeType.HASH);
 								if (merEncriptInfo != null)
 								{
 									// "00" is treated as success and "048" as a duplicate gift
@@ -370,7 +370,7 @@ namespace TalmeNo.OPForm
 							{
 								string url2 = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/updateMerGiftInfo.do";
 								string xml2 = HttpHelper.SendPostHttpRequest<MergiftInfo>(url2, mergiftInfo);
-								MerEncriptInfo merEncriptInfo2 = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(xml2, 1);
+								MerEncriptInfo merEncriptInfo2 = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(xml2, com.etnetera.EncodeType.HASH);
 								if (merEncriptInfo2 != null)
 								{
 									if (merEncriptInfo2.Flag == "00")

@@ -153,7 +153,7 @@ namespace TalmeNo.OPForm
             }
             else
             {
-                MerEncriptInfo result = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(strxml, 1);
+                MerEncriptInfo result = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(strxml, com.etnetera.EncodeType.HASH);
                 if (result != null && result.Flag == "022")
                 {
                     MessageBox.Show("没有符合条件的数据！", OPStaticVar.TipTitle);
@@ -266,7 +266,7 @@ namespace TalmeNo.OPForm
 
             try
             {
-                MerEncriptInfo result = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(strxml, 1);
+                MerEncriptInfo result = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(strxml, com.etnetera.EncodeType.HASH);
                 if (result.Flag == "00")
                 {
                     MessageBox.Show("保存成功！", OPStaticVar.TipTitle);

@@ -377,7 +377,7 @@ namespace TalmeNo.OPForm
                 member.Merid = OPStaticVar.MerID;
                 String url = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/membershipCardRead.do";                
                 String xml = HttpHelper.SendPostHttpRequest(url, member);
-                member = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(xml, 1);
+                member = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(xml, com.etnetera.EncodeType.HASH);
                 // Flag "00" means success. Any other reply, or one that cannot be read, does
                 // nothing and shows no message.
                 if (member != null && "00".Equals(member.Flag))
@@ -451,7 +451,7 @@ namespace TalmeNo.OPForm
                     member.Username = username;
                     member.Status = statusCode;
                     String xml = HttpHelper.SendPostHttpRequest(url, member);
-                    member = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(xml, 1);
+                    member = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(xml, com.etnetera.EncodeType.HASH);
                     if (member != null && "00".Equals(member.Flag))
                     {
                         // On success the list is reloaded with the current level filter.
@@ -529,7 +529,7 @@ namespace TalmeNo.OPForm
                 // same value the list shows as 正常.
                 member.Status = "0";
                 String xml = HttpHelper.SendPostHttpRequest(url, member);
-                member = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(xml, 1);
+                member = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(xml, com.etnetera.EncodeType.HASH);
                 if (member != null && "00".Equals(member.Flag))
                 {
                     getMerMeber(nodeName, 0);
@@ -785,9 +785,9 @@ namespace TalmeNo.OPForm
                         //发送xml到服务端
                         String responesXml = TalmeNo.Common.Util.HttpHelper.SendPostHttpRequest<ImportFromExcel>(url, ife);
                         //对返回的响应进行解析
-                        if (responesXml != null && XmlHelper.GetInstance().TurnXmlToClass<ImportFromExcel>(responesXml, 1) != null)
+                        if (responesXml != null && XmlHelper.GetInstance().TurnXmlToClass<ImportFromExcel>(responesXml, com.etnetera.EncodeType.HASH) != null)
                         {
-                            ImportFromExcel resInfo = (ImportFromExcel)XmlHelper.GetInstance().TurnXmlToClass<ImportFromExcel>(responesXml, 1);
+                            ImportFromExcel resInfo = (ImportFromExcel)XmlHelper.GetInstance().TurnXmlToClass<ImportFromExcel>(responesXml, com.etnetera.EncodeType.HASH);
                             // A Flag other than "00" shows no message.
                             if (resInfo.Flag == "00")
                             {

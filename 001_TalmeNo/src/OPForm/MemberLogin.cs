@@ -370,7 +370,7 @@ namespace TalmeNo.OPForm
             mcpdFour.Szpasswd = "";
             string url = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/consumptionWouldQuery.do";
             string returnValue = HttpHelper.SendPostHttpRequest<MerChangePwd>(url, mcpdFour);
-            mcpdFour = XmlHelper.GetInstance().TurnXmlToClass<MerChangePwd>(returnValue, 1);
+            mcpdFour = XmlHelper.GetInstance().TurnXmlToClass<MerChangePwd>(returnValue, com.etnetera.EncodeType.HASH);
             if ((mcpdFour != null) && (mcpdFour.Flag == "00"))
             {
                 return mcpdFour.Sziteminfo;
@@ -432,7 +432,7 @@ namespace TalmeNo.OPForm
 
                 string url = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/membershipCardRead.do";
                 string returnValue = HttpHelper.SendPostHttpRequest<Mermemberinfo>(url, mmbif);
-                mmbif = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(returnValue, 1);
+                mmbif = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(returnValue, com.etnetera.EncodeType.HASH);
                 // Flag "00" is the only success code. A null parse or any other flag is reported
                 // as a missing member.
                 if ((mmbif != null) && (mmbif.Flag == "00"))
@@ -482,7 +482,7 @@ namespace TalmeNo.OPForm
 
             string url = OPStaticVar.ServiceOnlineUrl + "online/saveTimeHistory.do";
             string returnValue = HttpHelper.SendPostHttpRequest<MerTimeHistory>(url, mth);
-            MerEncriptInfo mei = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(returnValue, 1);
+            MerEncriptInfo mei = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(returnValue, com.etnetera.EncodeType.HASH);
 
             // A failed save is shown in a message box and clears hcode, so the caller does not
             // add the member to the list.

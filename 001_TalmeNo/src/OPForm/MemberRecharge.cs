@@ -206,7 +206,7 @@ namespace TalmeNo.OPForm
             mermr.Note=notes;
             string venterURL = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/jkandCtrading.do";
             string tempstr = HttpHelper.SendPostHttpRequest<MerMemberRecharge>(venterURL, mermr);
-            MerEncriptInfo encryptinfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(tempstr, 1);
+            MerEncriptInfo encryptinfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(tempstr, com.etnetera.EncodeType.HASH);
             if (encryptinfo!=null)
             {
                 if (encryptinfo.Flag == "00")

@@ -450,9 +450,9 @@ namespace TalmeNo.OPForm
             string url = OPStaticVar.ServiceOnlineUrl + "online/updateOrderStatus.do";
             string licenceXml = HttpHelper.SendPostHttpRequest<MerOrder>(url, orderInfo);
             // A null response or one that does not parse is reported as a network failure.
-            if (licenceXml != null && XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(licenceXml, 1) != null)
+            if (licenceXml != null && XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(licenceXml, com.etnetera.EncodeType.HASH) != null)
             {
-                MerEncriptInfo returnInfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(licenceXml, 1);
+                MerEncriptInfo returnInfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(licenceXml, com.etnetera.EncodeType.HASH);
                 if (returnInfo.Flag == "00")
                 {
                     if (status.Equals("6"))
@@ -541,7 +541,7 @@ namespace TalmeNo.OPForm
                         string licenceXml = HttpHelper.SendPostHttpRequest<Mermemberinfo>(url, member);
                         if (licenceXml != null)
                         {
-                            memberinfo = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(licenceXml, 1);
+                            memberinfo = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(licenceXml, com.etnetera.EncodeType.HASH);
                         }
                         string coupRandomCode = lvOrderList.Items[indexs[0]].SubItems[11].Text;
                         Cashier cashierdiv = new Cashier(this, orderId, doc, 0.0, cardNumber, memberinfo,coupRandomCode);

@@ -1052,7 +1052,7 @@ namespace TalmeNo.OPForm
                         entity.Merid = OPStaticVar.MerID; ;
                         entity.Reservationstore = OPStaticVar.LoginUserInfo.Storecode;
                         string resXml = HttpHelper.SendPostHttpRequest<MerPreOrder>(url, entity);
-                        MerEncriptInfo info = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(resXml, 1);
+                        MerEncriptInfo info = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(resXml, com.etnetera.EncodeType.HASH);
                         // A notice appears only for flag "00" and a count other than "0"; null or
                         // failed replies show nothing.
                         if (info != null && info.Flag == "00" && info.Count != "0")
@@ -1142,7 +1142,7 @@ namespace TalmeNo.OPForm
                             entity.Merid = OPStaticVar.MerID;
                             entity.Storecode = OPStaticVar.LoginUserInfo.Storecode;
                             string resXml = HttpHelper.SendPostHttpRequest<MerOrder>(url, entity);
-                            MerEncriptInfo info = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(resXml, 1);
+                            MerEncriptInfo info = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(resXml, com.etnetera.EncodeType.HASH);
                             if (info != null && info.Flag == "00" && info.Count != "0")
                             {
                                 ShowAdvertismentForm11();
@@ -1548,7 +1548,7 @@ namespace TalmeNo.OPForm
             request.Status = Alipaystatus == "TRADE_SUCCESS" ? "1" : "0";
             string url = OPStaticVar.ServiceOnlineUrl + "/online/alipayOrder.do";
             string res = HttpHelper.SendPostHttpRequest<MerOrder>(url, request);
-            AlipayOrderResponse response = XmlHelper.GetInstance().TurnXmlToClass<AlipayOrderResponse>(res, 1);
+            AlipayOrderResponse response = XmlHelper.GetInstance().TurnXmlToClass<AlipayOrderResponse>(res, com.etnetera.EncodeType.HASH);
             // Failures are only logged. A reply without a flag counts as success.
             if (response != null && !string.IsNullOrEmpty(response.flag) && !response.flag.Equals("00"))
             {
@@ -1563,7 +1563,7 @@ namespace TalmeNo.OPForm
             request.orderIds = orderIds;
             string url = OPStaticVar.ServiceOnlineUrl + "alipay/UpdateNotityStatus.do";
             string res = HttpHelper.SendPostHttpRequest<UpdateNotityStatusRequest>(url, request);
-            AlipayOrderResponse response = XmlHelper.GetInstance().TurnXmlToClass<AlipayOrderResponse>(res, 1);
+            AlipayOrderResponse response = XmlHelper.GetInstance().TurnXmlToClass<AlipayOrderResponse>(res, com.etnetera.EncodeType.HASH);
             if (response != null && !string.IsNullOrEmpty(response.flag) && !response.flag.Equals("00"))
             {
                 cErrLog.WriteLog("更新支付宝推送状态失败，订单号为：" + orderIds);
@@ -1846,7 +1846,7 @@ namespace TalmeNo.OPForm
             request.orderIds = orderIds;
             string url = OPStaticVar.ServiceOnlineUrl + "tenpay/updatePayinfoPushState.do";
             string res = HttpHelper.SendPostHttpRequest<UpdateNotityStatusRequest>(url, request);
-            AlipayOrderResponse response = XmlHelper.GetInstance().TurnXmlToClass<AlipayOrderResponse>(res, 1);
+            AlipayOrderResponse response = XmlHelper.GetInstance().TurnXmlToClass<AlipayOrderResponse>(res, com.etnetera.EncodeType.HASH);
             if (response != null && !string.IsNullOrEmpty(response.flag) && !response.flag.Equals("00"))
             {
                 cErrLog.WriteLog("更新微信推送状态失败，订单号为：" + orderIds);

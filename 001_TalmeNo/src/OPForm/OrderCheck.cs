@@ -63,7 +63,7 @@ namespace TalmeNo.OPForm
             member.Merid = OPStaticVar.MerID;
             member.Username = membercode;
             string url = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/membershipCardRead.do";
-            Mermemberinfo memberinfo = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(HttpHelper.SendPostHttpRequest<Mermemberinfo>(url, member), 1);
+            Mermemberinfo memberinfo = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(HttpHelper.SendPostHttpRequest<Mermemberinfo>(url, member), com.etnetera.EncodeType.HASH);
             lblMember.Text = memberinfo == null ? membercode : memberinfo.Truename + "（" + memberinfo.Mobile + "）";
         }
 
@@ -93,7 +93,7 @@ namespace TalmeNo.OPForm
             orderInfo.Orderid = _orderId;
             orderInfo.Status = "6";
             string url = OPStaticVar.ServiceOnlineUrl + "online/updateOrderStatus.do";
-            MerEncriptInfo returnInfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(HttpHelper.SendPostHttpRequest<MerOrder>(url, orderInfo), 1);
+            MerEncriptInfo returnInfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(HttpHelper.SendPostHttpRequest<MerOrder>(url, orderInfo), com.etnetera.EncodeType.HASH);
             if (returnInfo == null)
             {
                 MessageBox.Show("网络异常，请检查你的网络设备！！", OPStaticVar.TipTitle);

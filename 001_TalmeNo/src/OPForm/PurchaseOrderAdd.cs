@@ -424,7 +424,7 @@ namespace TalmeNo.OPForm
                     {
                         string posturl = OPStaticVar.ServiceOnlineUrl + "supplychain/newPurchaseOrder.do";
                         string xml_post = HttpHelper.SendPostHttpRequest<MerPurchaseOrder>(posturl, mpo);
-                        MerEncriptInfo mei = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(xml_post, 1);
+                        MerEncriptInfo mei = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(xml_post, com.etnetera.EncodeType.HASH);
                         // Flag "028" means the order number already exists. The message is shown
                         // but the code carries on, so the list is still refreshed and the form
                         // still closes.
@@ -437,7 +437,7 @@ namespace TalmeNo.OPForm
                     {
                         string posturl = OPStaticVar.ServiceOnlineUrl + "supplychain/editPurchaseOrder.do";
                         string xml_post = HttpHelper.SendPostHttpRequest<MerPurchaseOrder>(posturl, mpo);
-                        MerEncriptInfo mei = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(xml_post, 1);
+                        MerEncriptInfo mei = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(xml_post, com.etnetera.EncodeType.HASH);
                     }
 
 
@@ -497,7 +497,7 @@ namespace TalmeNo.OPForm
                         string posturl = OPStaticVar.ServiceOnlineUrl + "supplychain/newMerPurchaseReturn.do";
                         string xml_post = HttpHelper.SendPostHttpRequest<MerPurchaseReturn>(posturl, mpo);
 
-                        MerEncriptInfo mei = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(xml_post, 1);
+                        MerEncriptInfo mei = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(xml_post, com.etnetera.EncodeType.HASH);
                         // Flag "072" means there is not enough stock. In that case the form stays
                         // open without refreshing the list, so the user can change the quantities.
                         if (mei.Flag == "072")
@@ -511,7 +511,7 @@ namespace TalmeNo.OPForm
 
                         string posturl = OPStaticVar.ServiceOnlineUrl + "supplychain/editMerPurchaseReturn.do";
                         string xml_post = HttpHelper.SendPostHttpRequest<MerPurchaseReturn>(posturl, mpo);
-                        MerEncriptInfo mei = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(xml_post, 1);
+                        MerEncriptInfo mei = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(xml_post, com.etnetera.EncodeType.HASH);
                         if (mei.Flag == "072")
                         {
                             MessageBox.Show("产品当前库存不足!", OPStaticVar.TipTitle);

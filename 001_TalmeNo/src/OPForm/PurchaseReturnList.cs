@@ -241,7 +241,7 @@ namespace TalmeNo.OPForm
                         merPurInfo.Prcode = supcode;
                         string url = OPStaticVar.ServiceOnlineUrl + "supplychain/deleteMerPurchaseReturn.do";
                         string resp = HttpHelper.SendPostHttpRequest<MerPurchaseReturn>(url, merPurInfo);
-                        XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(resp, 1);
+                        XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(resp, com.etnetera.EncodeType.HASH);
                     }
                     // Reloads from page 1 after deleting, whatever page was shown.
                     this.InitOrderList(0);

@@ -35,7 +35,7 @@ namespace TalmeNo.OPForm
             merOrder.Hangaoorderid = txtOrderid.Text.Trim();
             string url = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/isCardpay.do";
             string xml = HttpHelper.SendPostHttpRequest<MerOrder>(url, merOrder);
-            MerEncriptInfo merEncrypt = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(xml, 1);
+            MerEncriptInfo merEncrypt = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(xml, com.etnetera.EncodeType.HASH);
             // Only a "00" reply whose payment is "card" opens the password dialog. A null reply,
             // any other flag or any other payment type takes the non-card refund path below.
             if (merEncrypt != null && merEncrypt.Flag == "00" && merEncrypt.Payment.ToLower() == "card")
@@ -66,7 +66,7 @@ namespace TalmeNo.OPForm
                 merOrder1.Szpasswd = "";
                 string url1 = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/returnofthegoods.do";
                 string xml1 = HttpHelper.SendPostHttpRequest<MerOrder>(url1, merOrder1);
-                MerEncriptInfo merEncrypt1 = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(xml1, 1);
+                MerEncriptInfo merEncrypt1 = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(xml1, com.etnetera.EncodeType.HASH);
                 if (merEncrypt1 != null)
                 {
                     if (merEncrypt1.Flag == "00")

@@ -138,7 +138,7 @@ namespace TalmeNo.OPForm
 
                 mo.Orderamount = Convert.ToDouble(txtAmt.Text);
                 string url = OPStaticVar.ServiceOnlineUrl + "online/makeOrderForCash.do";
-                MerEncriptInfo info = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(HttpHelper.SendPostHttpRequest<MerOrder>(url, mo), 1);
+                MerEncriptInfo info = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(HttpHelper.SendPostHttpRequest<MerOrder>(url, mo), com.etnetera.EncodeType.HASH);
                 made = info != null && info.Flag == "00";
 
             }

@@ -285,7 +285,7 @@ namespace TalmeNo.OPForm
             mersalereturn.Creator = OPStaticVar.LoginUserInfo.Username;//操作人
             string postUrl = OPStaticVar.ServiceOnlineUrl + "supplychain/newMerSaleReturn.do";
             string returnStr = HttpHelper.SendPostHttpRequest<MerSaleReturn>(postUrl, mersalereturn);
-            MerEncriptInfo responseInfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(returnStr, 1);
+            MerEncriptInfo responseInfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(returnStr, com.etnetera.EncodeType.HASH);
             if (responseInfo.Flag == "00")
             {
                 MessageBox.Show("退货成功!", OPStaticVar.TipTitle);
@@ -317,7 +317,7 @@ namespace TalmeNo.OPForm
             order.Orderdetailstr = GetOrderDetailsXML();
             string url = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/returnofthegoods.do";
             string returnString = HttpHelper.SendPostHttpRequest<MerOrder>(url, order);
-            MerEncriptInfo encriptinfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(returnString,1);
+            MerEncriptInfo encriptinfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(returnString, com.etnetera.EncodeType.HASH);
             
             if (encriptinfo != null)
             {
@@ -344,7 +344,7 @@ namespace TalmeNo.OPForm
                         reqMermemberinfo.Mobile = memberInfo.Mobile;
                         string url2 = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/membershipCardRead.do";
                         string strReturnStr = HttpHelper.SendPostHttpRequest<Mermemberinfo>(url2, reqMermemberinfo);
-                        Mermemberinfo respMermemberinfoForMoney = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(strReturnStr, 1);
+                        Mermemberinfo respMermemberinfoForMoney = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(strReturnStr, com.etnetera.EncodeType.HASH);
                         // The balance is overwritten straight away by the next line, so only the
                         // points figure stays on the label.
                         lblCredit.Text = respMermemberinfoForMoney.Szbalance;  //查询扣款
@@ -457,7 +457,7 @@ namespace TalmeNo.OPForm
             string url = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/isCardpay.do";
             string strReturnStr = HttpHelper.SendPostHttpRequest<MerOrder>(url, order);
             
-            MerEncriptInfo encriptinfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(strReturnStr, 1);
+            MerEncriptInfo encriptinfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(strReturnStr, com.etnetera.EncodeType.HASH);
             if (encriptinfo != null && encriptinfo.Flag == "00" && encriptinfo.Payment.ToLower() == "card")
             {
                 TypeCardPassword tcpwd = new TypeCardPassword(this, lblTotal.Text.Trim(), curOrder.Orderid, memberInfo, GetOrderDetailsXML());
@@ -588,7 +588,7 @@ namespace TalmeNo.OPForm
                     mbmemberinfo.Merid = OPStaticVar.MerID;
                     string szbalanceurl = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/membershipCardRead.do";
                     string strReturnStr = HttpHelper.SendPostHttpRequest<Mermemberinfo>(szbalanceurl, mbmemberinfo);
-                    mbmemberinfo = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(strReturnStr, 1);
+                    mbmemberinfo = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(strReturnStr, com.etnetera.EncodeType.HASH);
                     param.Totalcredit = mbmemberinfo.Totalscore.ToString("0.00");//总积分
                     if (!string.IsNullOrEmpty(mbmemberinfo.Szbalance))
                     {
@@ -1150,7 +1150,7 @@ namespace TalmeNo.OPForm
             merRecordReq.Merid = OPStaticVar.MerID;
             merRecordReq.Orderid=curOrder.Orderid;
             string strReturn = HttpHelper.SendPostHttpRequest<MerConsumingRecord>(proOrderDetailUrl,merRecordReq);
-            MerEncriptInfo merProductionList = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(strReturn, 1);
+            MerEncriptInfo merProductionList = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(strReturn, com.etnetera.EncodeType.HASH);
             double originalamount = merProductionList.Originalamount;
             if (originalamount != 0)
             {

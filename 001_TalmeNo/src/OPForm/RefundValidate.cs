@@ -48,7 +48,7 @@ namespace TalmeNo.OPForm
             userInfo.Storecode = OPStaticVar.LoginUserInfo.Storecode;
 
             string json = HttpHelper.SendPostHttpRequest(url, userInfo);
-            MerUserInfo muInfo = XmlHelper.GetInstance().TurnXmlToClass<MerUserInfo>(json, 1);
+            MerUserInfo muInfo = XmlHelper.GetInstance().TurnXmlToClass<MerUserInfo>(json, com.etnetera.EncodeType.HASH);
             if (muInfo == null || muInfo.Licensekey != FormsAuthentication.HashPasswordForStoringInConfigFile(txtLicense1.Text, "MD5"))
             {
                 e.Cancel = true;

@@ -218,7 +218,7 @@ namespace TalmeNo.OPForm
             memberinfo.Username = _membercode;
             string requestUrl = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/memBerInTheCard.do";
             string result = HttpHelper.SendPostHttpRequest(requestUrl, memberinfo);
-            MerEncriptInfo merEncriptInfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(result, 1);
+            MerEncriptInfo merEncriptInfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(result, com.etnetera.EncodeType.HASH);
             if (merEncriptInfo != null)
             {
                 // "00" is success. "023" and "024" report a card state error or a card already

@@ -139,7 +139,7 @@ namespace TalmeNo.OPForm
 
             string url = OPStaticVar.ServiceOnlineUrl + (_role == null ? "dataSynchronization/newRole.do" : "dataSynchronization/updateRole.do");
             string result = HttpHelper.SendPostHttpRequest<MerRole>(url, role);
-            MerEncriptInfo merencriptinfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(result, 1);
+            MerEncriptInfo merencriptinfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(result, com.etnetera.EncodeType.HASH);
             if (merencriptinfo != null)
             {
                 if (merencriptinfo.Flag == "00")

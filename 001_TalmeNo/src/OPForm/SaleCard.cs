@@ -49,7 +49,7 @@ namespace TalmeNo.OPForm
             mm.Merid = OPStaticVar.MerID;
             string url = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/membershipCardRead.do";
             string json = HttpHelper.SendPostHttpRequest(url, mm);
-            mm = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(json, 1);
+            mm = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(json, com.etnetera.EncodeType.HASH);
             if (mm != null)
             {
                 totalscore = mm.Sumscore;
@@ -83,7 +83,7 @@ namespace TalmeNo.OPForm
             mm.Merid = OPStaticVar.MerID;
             string url = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/membershipCardRead.do";
             string json = HttpHelper.SendPostHttpRequest(url, mm);
-            mm = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(json, 1);
+            mm = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(json, com.etnetera.EncodeType.HASH);
             if (mm != null)
             {
                 totalscore = mm.Sumscore;
@@ -227,7 +227,7 @@ namespace TalmeNo.OPForm
             string json = HttpHelper.SendPostHttpRequest(url, mcp);
             // Sziteminfo is read as "a#b$..."; the text between the first '#' and the first '$' is
             // returned, and empty is returned for a failed flag or any other shape.
-            mcp = XmlHelper.GetInstance().TurnXmlToClass<MerChangePwd>(json, 1);
+            mcp = XmlHelper.GetInstance().TurnXmlToClass<MerChangePwd>(json, com.etnetera.EncodeType.HASH);
             if (mcp != null)
             {
                 if (mcp.Flag == "00")
@@ -285,7 +285,7 @@ namespace TalmeNo.OPForm
                 model.Cashamount = Convert.ToDouble((decimal)Convert.ToDouble(this.txtInCash.Text) - (decimal)Convert.ToDouble(lbChange.Text));//现金支付金额
                 model.Rechargeamount = Convert.ToDouble((decimal)Convert.ToDouble(this.txtAmt.Text));//储值金额
                 string json1 = HttpHelper.SendPostHttpRequest(url, model);
-                MerEncriptInfo mer = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(json1, 1);
+                MerEncriptInfo mer = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(json1, com.etnetera.EncodeType.HASH);
                 if (mer != null && mer.Flag == "00")
                 {
                     param.Szrrn = mer.Szrrn;
@@ -426,7 +426,7 @@ namespace TalmeNo.OPForm
                         record.Storecode = OPStaticVar.LoginUserInfo.Storecode;
                         
                         string json = HttpHelper.SendPostHttpRequest(url, record);
-                        MerEncriptInfo mer = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(json, 1);
+                        MerEncriptInfo mer = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(json, com.etnetera.EncodeType.HASH);
                         if (mer != null && mer.Flag == "00")
                         {
                             param.Slocaldate = mer.Slocaldate;
@@ -554,7 +554,7 @@ namespace TalmeNo.OPForm
             model2.Merid = OPStaticVar.MerID;
             model2.Szcardno = szcardno;
             string tt1 = HttpHelper.SendPostHttpRequest(url, model2);
-            MerEncriptInfo model = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(tt1, 1);
+            MerEncriptInfo model = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(tt1, com.etnetera.EncodeType.HASH);
             if (model != null)
             {
                 // The card type is stored even when the flag is not "00", and btnOK_Click checks

@@ -214,7 +214,7 @@ namespace TalmeNo.OPForm
                 string respose = HttpHelper.SendPostHttpRequest(url, msOutbound);
                 // A non-null single-object parse is the gate, but the list entry is what gets
                 // used. Only its first element is passed to the details dialog.
-                if (null != respose && XmlHelper.GetInstance().TurnXmlToClass<MerSaleOutbound>(respose, 1) != null)
+                if (null != respose && XmlHelper.GetInstance().TurnXmlToClass<MerSaleOutbound>(respose, com.etnetera.EncodeType.HASH) != null)
                 {
                     soOrderList = (IList<MerSaleOutbound>)XmlHelper.GetInstance().TurnXmlToList<MerSaleOutbound>(respose)["list"];
                 }
@@ -262,7 +262,7 @@ namespace TalmeNo.OPForm
                         string respose = HttpHelper.SendPostHttpRequest(url, msOutbound);
                         if (null != respose)
                         {
-                            MerEncriptInfo mInfo = (MerEncriptInfo)XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(respose, 1);
+                            MerEncriptInfo mInfo = (MerEncriptInfo)XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(respose, com.etnetera.EncodeType.HASH);
                             if (mInfo != null && mInfo.Flag == "00")
                             {
                                 // After each successful delete, the list reloads at page 1. A

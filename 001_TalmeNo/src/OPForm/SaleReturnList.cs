@@ -279,7 +279,7 @@ namespace TalmeNo.OPForm
 
                     string url = OPStaticVar.ServiceOnlineUrl + "supplychain/deleteMerSaleReturn.do";
                     string sysXml = HttpHelper.SendPostHttpRequest<MerSaleReturn>(url, msr);
-                    MerEncriptInfo mm = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(sysXml, 1);
+                    MerEncriptInfo mm = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(sysXml, com.etnetera.EncodeType.HASH);
                     // Any reply other than Flag "00", including a failed parse, is reported as
                     // insufficient stock.
                     if (mm != null && mm.Flag == "00")

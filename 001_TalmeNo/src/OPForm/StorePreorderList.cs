@@ -242,7 +242,7 @@ namespace TalmeNo.OPForm
                     String serviceUrl = OPStaticVar.ServiceOnlineUrl + "online/getPreorderByCode.do";
                     String result = TalmeNo.Common.Util.HttpHelper.SendPostHttpRequest<MerPreOrder>(serviceUrl, m);
 
-                    MerPreOrder item = XmlHelper.GetInstance().TurnXmlToClass<MerPreOrder>(result, 1);
+                    MerPreOrder item = XmlHelper.GetInstance().TurnXmlToClass<MerPreOrder>(result, com.etnetera.EncodeType.HASH);
                     if (item != null && !"".Equals(item))
                     {
                         // Shown modally. On success the dialog itself calls GetDataFromClient

@@ -225,7 +225,7 @@ namespace TalmeNo.OPForm
 
                     // The full record is fetched again by store code instead of using the row's
                     // columns.
-                    msfObj = XmlHelper.GetInstance().TurnXmlToClass<MerStorefront>(responseStr,1);
+                    msfObj = XmlHelper.GetInstance().TurnXmlToClass<MerStorefront>(responseStr, com.etnetera.EncodeType.HASH);
 
                     // "00" is success; null means no usable reply and is reported as a network
                     // problem; any other flag is turned into a message.
@@ -287,7 +287,7 @@ namespace TalmeNo.OPForm
                         string url = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/deleteStorefront.do";
                         string responseStr = HttpHelper.SendPostHttpRequest<MerStorefront>(url, msfObj);
 
-                        msfObj = XmlHelper.GetInstance().TurnXmlToClass<MerStorefront>(responseStr, 1);
+                        msfObj = XmlHelper.GetInstance().TurnXmlToClass<MerStorefront>(responseStr, com.etnetera.EncodeType.HASH);
 
                         if (msfObj != null && msfObj.Flag == "00")
                         {
@@ -343,7 +343,7 @@ namespace TalmeNo.OPForm
                     string url = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/getStorefrontByStorecode.do";
                     string responseStr = HttpHelper.SendPostHttpRequest<MerStorefront>(url, msfObj);
 
-                    msfObj = XmlHelper.GetInstance().TurnXmlToClass<MerStorefront>(responseStr,1);
+                    msfObj = XmlHelper.GetInstance().TurnXmlToClass<MerStorefront>(responseStr, com.etnetera.EncodeType.HASH);
 
                     // Same result handling as the double-click path: "00" opens the editor, null
                     // is a network message, other flags are looked up.

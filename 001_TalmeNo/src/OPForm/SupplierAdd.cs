@@ -59,7 +59,7 @@ namespace TalmeNo.OPForm
                 }
                 ms.Supname = txtSupname.Text.Trim();
                 string url = OPStaticVar.ServiceOnlineUrl + (_ms == null ? "online/newMerSupplier.do" : "online/editMerSupplier.do");
-                MerEncriptInfo mei = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(HttpHelper.SendPostHttpRequest<MerSupplier>(url, ms), 1);
+                MerEncriptInfo mei = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(HttpHelper.SendPostHttpRequest<MerSupplier>(url, ms), com.etnetera.EncodeType.HASH);
                 if (mei.Flag == "00")
                 {
                     if (_sl != null)

@@ -177,7 +177,7 @@ namespace TalmeNo.OPForm
                     sup.Supcode = item.SubItems[0].Text;
                     string strURL = OPStaticVar.ServiceOnlineUrl + "online/deleteMerSupplier.do";
                     string returnStr = HttpHelper.SendPostHttpRequest<MerSupplier>(strURL, sup);
-                    MerEncriptInfo ency = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(returnStr, 1);
+                    MerEncriptInfo ency = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(returnStr, com.etnetera.EncodeType.HASH);
                     if (ency.Flag == "00")
                     {
                         InitSupplierList(null, 0);

@@ -80,7 +80,7 @@ namespace TalmeNo.OPForm
             order.Orderdetailstr = _details;
             string url = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/returnofthegoods.do";
             string returnString = HttpHelper.SendPostHttpRequest<MerOrder>(url, order);
-            MerEncriptInfo encriptinfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(returnString, 1);
+            MerEncriptInfo encriptinfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(returnString, com.etnetera.EncodeType.HASH);
             if (encriptinfo == null)
             {
                 MessageBox.Show("网络异常，请检查你的网络设备！", OPStaticVar.TipTitle);

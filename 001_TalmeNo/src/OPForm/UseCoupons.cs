@@ -59,9 +59,9 @@ namespace TalmeNo.OPForm
                 string _resXMLstr = HttpHelper.SendPostHttpRequest<VouchersInfoDetail>(_url, _sendcoupon);
                 // A null response, or one that does not parse, leaves _sendmodel null, which is
                 // shown as a network error.
-                if (_resXMLstr != null && XmlHelper.GetInstance().TurnXmlToClass<VouchersInfoDetail>(_resXMLstr,1) !=null)
+                if (_resXMLstr != null && XmlHelper.GetInstance().TurnXmlToClass<VouchersInfoDetail>(_resXMLstr, com.etnetera.EncodeType.HASH) !=null)
                 {
-                    _sendmodel = XmlHelper.GetInstance().TurnXmlToClass<VouchersInfoDetail>(_resXMLstr,1);
+                    _sendmodel = XmlHelper.GetInstance().TurnXmlToClass<VouchersInfoDetail>(_resXMLstr, com.etnetera.EncodeType.HASH);
                 }
                 if (_sendmodel != null)
                 {

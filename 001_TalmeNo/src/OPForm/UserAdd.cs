@@ -208,7 +208,7 @@ namespace TalmeNo.OPForm
                 {
                     string url = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/updateUserinfo.do";//终端同步线上
                     string result = HttpHelper.SendPostHttpRequest(url, us);
-                    MerEncriptInfo merencriptinfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(result, 1);
+                    MerEncriptInfo merencriptinfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(result, com.etnetera.EncodeType.HASH);
                     if (merencriptinfo != null)
                     {
                         if (merencriptinfo.Flag == "00")
@@ -230,7 +230,7 @@ namespace TalmeNo.OPForm
                 {
                     string url = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/newUserinfo.do";//终端同步线上
                     string result = HttpHelper.SendPostHttpRequest(url, us);
-                    MerEncriptInfo merencriptinfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(result, 1);
+                    MerEncriptInfo merencriptinfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(result, com.etnetera.EncodeType.HASH);
                     if (merencriptinfo != null)
                     {
                         if (merencriptinfo.Flag == "00")

@@ -372,7 +372,7 @@ namespace TalmeNo.OPForm
 
                 // Flag "00" marks a successful reply; any other flag or a null parse is reported
                 // as a missing user.
-                MerUserInfo merUserInfo = XmlHelper.GetInstance().TurnXmlToClass<MerUserInfo>(response, 1);
+                MerUserInfo merUserInfo = XmlHelper.GetInstance().TurnXmlToClass<MerUserInfo>(response, com.etnetera.EncodeType.HASH);
 
                 if (merUserInfo != null && merUserInfo.Flag == "00")
                 {
@@ -505,7 +505,7 @@ namespace TalmeNo.OPForm
 
                 // A null parse is treated as a network failure; a non-"00" flag is turned into a
                 // message by GetHttpResponseTips.
-                MerEncriptInfo result = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(response, 1);
+                MerEncriptInfo result = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(response, com.etnetera.EncodeType.HASH);
                 if (result != null)
                 {
                     if (result.Flag == "00")
@@ -557,7 +557,7 @@ namespace TalmeNo.OPForm
                 string url = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/deleteUserinfo.do";
                 string response = HttpHelper.SendPostHttpRequest<MerUserInfo>(url, arg);
 
-                MerEncriptInfo result = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(response, 1);
+                MerEncriptInfo result = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(response, com.etnetera.EncodeType.HASH);
                 if (result != null)
                 {
                     if (result.Flag == "00")

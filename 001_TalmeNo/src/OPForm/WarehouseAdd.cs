@@ -61,7 +61,7 @@ namespace TalmeNo.OPForm
                 mw.Notes = txtNotes.Text.Trim();
                 mw.Status = "0";
                 string url = OPStaticVar.ServiceOnlineUrl + (_mw == null ? "online/newMerWarehouse.do" : "online/editMerWarehouse.do");
-                MerEncriptInfo mei = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(HttpHelper.SendPostHttpRequest<MerWarehouse>(url, mw), 1);
+                MerEncriptInfo mei = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(HttpHelper.SendPostHttpRequest<MerWarehouse>(url, mw), com.etnetera.EncodeType.HASH);
                 if (mei.Flag == "00")
                 {
                     _wl.InitWarehouseList(null, 0);

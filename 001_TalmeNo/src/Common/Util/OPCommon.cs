@@ -384,7 +384,7 @@ namespace TalmeNo.Common.Util
 
             string xmlStr = HttpHelper.SendPostHttpRequest(url, info);  //发送查询的Member对象
 
-            info = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(xmlStr, 1);
+            info = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(xmlStr, com.etnetera.EncodeType.HASH);
 
             return info;
         }

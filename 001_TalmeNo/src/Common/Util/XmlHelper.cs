@@ -506,7 +506,7 @@ namespace TalmeNo.Common.Util
         /// </summary>
         public T TurnXmlToClass<T>(string xmlcontent)
         {
-            return TurnXmlToClass<T>(xmlcontent, 1);
+            return TurnXmlToClass<T>(xmlcontent, com.etnetera.EncodeType.HASH);
         }
 
         /// <summary>
