@@ -448,11 +448,11 @@ namespace TalmeNo.OPForm
             orderInfo.Orderid = (String)this.lvOrderList.Items[indexs[0]].SubItems[0].Text;
             orderInfo.Status = status;    //6，合法（已确认）   7，不合法（未确认）  9，已抢单 1已完成 配送中8
             string url = OPStaticVar.ServiceOnlineUrl + "online/updateOrderStatus.do";
-            string licenceXml = HttpHelper.SendPostHttpRequest<MerOrder>(url, orderInfo);
+            string replyXml = HttpHelper.SendPostHttpRequest<MerOrder>(url, orderInfo);
             // A null response or one that does not parse is reported as a network failure.
-            if (licenceXml != null && XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(licenceXml, com.etnetera.EncodeType.HASH) != null)
+            if (replyXml != null && XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(replyXml, com.etnetera.EncodeType.HASH) != null)
             {
-                MerEncriptInfo returnInfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(licenceXml, com.etnetera.EncodeType.HASH);
+                MerEncriptInfo returnInfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(replyXml, com.etnetera.EncodeType.HASH);
                 if (returnInfo.Flag == "00")
                 {
                     if (status.Equals("6"))
@@ -538,10 +538,10 @@ namespace TalmeNo.OPForm
                         // when the service returns nothing, and Cashier still opens.
                         member.Username = cardNumber;
                         string url = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/membershipCardRead.do";
-                        string licenceXml = HttpHelper.SendPostHttpRequest<Mermemberinfo>(url, member);
-                        if (licenceXml != null)
+                        string replyXml = HttpHelper.SendPostHttpRequest<Mermemberinfo>(url, member);
+                        if (replyXml != null)
                         {
-                            memberinfo = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(licenceXml, com.etnetera.EncodeType.HASH);
+                            memberinfo = XmlHelper.GetInstance().TurnXmlToClass<Mermemberinfo>(replyXml, com.etnetera.EncodeType.HASH);
                         }
                         string coupRandomCode = lvOrderList.Items[indexs[0]].SubItems[11].Text;
                         Cashier cashierdiv = new Cashier(this, orderId, doc, 0.0, cardNumber, memberinfo,coupRandomCode);
