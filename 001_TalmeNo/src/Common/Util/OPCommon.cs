@@ -1307,9 +1307,8 @@ namespace TalmeNo.Common.Util
         /// </summary>
         public string GetUniqueCode2()
         {
-            System.Random r = CodeRandom;
             int a;
-            lock (r) { a = r.Next(1000, 10000); }
+            lock (CodeRandom) { a = CodeRandom.Next(1000, 10000); }
             // Produces 17 timestamp digits, 3 millisecond digits and 4 random digits, 24
             // characters in total.
             return String.Format("{0:yyyyMMddHHmmssfff}", DateTime.Now) + DateTime.Now.Millisecond.ToString().PadLeft(3, '0') + a.ToString();
@@ -1320,9 +1319,8 @@ namespace TalmeNo.Common.Util
         /// </summary>
         public string GetUniqueCode()
         {
-            System.Random r = CodeRandom;
             int a;
-            lock (r) { a = r.Next(1000, 10000); }
+            lock (CodeRandom) { a = CodeRandom.Next(1000, 10000); }
             // Produces 14 timestamp digits, 3 millisecond digits and 4 random digits, 21
             // characters in total.
             return String.Format("{0:yyyyMMddHHmmss}", DateTime.Now) + DateTime.Now.Millisecond.ToString().PadLeft(3, '0') + a.ToString();
