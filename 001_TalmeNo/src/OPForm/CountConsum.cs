@@ -337,10 +337,10 @@ namespace TalmeNo.OPForm
                         // list value minus the cash paid (column 9). For example, 10 × 30 = 300
                         // and cash 240 give a discount of 60 and a rate of 60 / 300 = 0.2. Decimal
                         // subtraction avoids binary rounding noise in the money difference.
-                        double OperatesATotalPrek = int.Parse(counItem.SubItems[8].Text) * mpi.Proretailprice;
-                        msd.Discountmoney = Convert.ToDouble((decimal)OperatesATotalPrek - (decimal)double.Parse(counItem.SubItems[9].Text));
+                        double listValue = int.Parse(counItem.SubItems[8].Text) * mpi.Proretailprice;
+                        msd.Discountmoney = Convert.ToDouble((decimal)listValue - (decimal)double.Parse(counItem.SubItems[9].Text));
                         totalDiscountMoney += msd.Discountmoney;
-                        msd.Discountrate = msd.Discountmoney / OperatesATotalPrek;
+                        msd.Discountrate = msd.Discountmoney / listValue;
                         totalAmount += double.Parse(counItem.SubItems[9].Text);
                         new MerSaleDetailsService().InsertMerSaleDetails(msd);
                     }
