@@ -787,7 +787,7 @@ namespace TalmeNo.OPForm
                         //对返回的响应进行解析
                         if (responesXml != null && XmlHelper.GetInstance().TurnXmlToClass<ImportFromExcel>(responesXml, com.etnetera.EncodeType.HASH) != null)
                         {
-                            ImportFromExcel resInfo = (ImportFromExcel)XmlHelper.GetInstance().TurnXmlToClass<ImportFromExcel>(responesXml, com.etnetera.EncodeType.HASH);
+                            ImportFromExcel resInfo = XmlHelper.GetInstance().TurnXmlToClass<ImportFromExcel>(responesXml, com.etnetera.EncodeType.HASH);
                             // A Flag other than "00" shows no message.
                             if (resInfo.Flag == "00")
                             {

@@ -110,7 +110,7 @@ namespace TalmeNo.OPForm
                     rc.Storecode = OPStaticVar.LoginUserInfo.Storecode;
                     string url = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/getRoleByCode.do";
                     string responseStr = HttpHelper.SendPostHttpRequest<MerRole>(url, rc);
-                    MerRole chakan = (MerRole)(XmlHelper.GetInstance().TurnXmlToClass<MerRole>(responseStr, com.etnetera.EncodeType.HASH));
+                    MerRole chakan = XmlHelper.GetInstance().TurnXmlToClass<MerRole>(responseStr, com.etnetera.EncodeType.HASH);
                     // The editor opens only when the role is found and the flag is "00", otherwise
                     // nothing is shown.
                     if (chakan!=null && chakan.Flag == "00")
@@ -171,7 +171,7 @@ namespace TalmeNo.OPForm
                             rc.Storecode = selectedItems[i].SubItems[5].Text;
                             string url = OPStaticVar.ServiceOnlineUrl + "dataSynchronization/deleteRole.do";
                             string responseStr = HttpHelper.SendPostHttpRequest<MerRole>(url, rc);
-                            MerEncriptInfo encriptInfo = (MerEncriptInfo)(XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(responseStr, com.etnetera.EncodeType.HASH));
+                            MerEncriptInfo encriptInfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(responseStr, com.etnetera.EncodeType.HASH);
                             if (encriptInfo != null)
                             {
                                 if (encriptInfo.Flag == "00")

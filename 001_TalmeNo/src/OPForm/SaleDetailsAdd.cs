@@ -379,7 +379,7 @@ namespace TalmeNo.OPForm
 					{
 						string guessurl = OPStaticVar.ServiceOnlineUrl + "supplychain/newMerSaleOutbound.do";
 						string guessresponse = HttpHelper.SendPostHttpRequest<MerSaleOutbound>(guessurl, mer);
-						TalmeNo.Models.MerEncriptInfo Flag = (MerEncriptInfo)(XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(guessresponse, com.etnetera.EncodeType.HASH));
+						TalmeNo.Models.MerEncriptInfo Flag = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(guessresponse, com.etnetera.EncodeType.HASH);
 						// The service returns flag "072" when stock is insufficient. The form then
 						// stays open and the list is not refreshed.
 						if (Flag.Flag == "072")
@@ -392,7 +392,7 @@ namespace TalmeNo.OPForm
 					{
 						string guessurl = OPStaticVar.ServiceOnlineUrl + "supplychain/editMerSaleOutbound.do";
 						string guessresponse = HttpHelper.SendPostHttpRequest<MerSaleOutbound>(guessurl, mer);
-						TalmeNo.Models.MerEncriptInfo Flag = (MerEncriptInfo)(XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(guessresponse, com.etnetera.EncodeType.HASH));
+						TalmeNo.Models.MerEncriptInfo Flag = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(guessresponse, com.etnetera.EncodeType.HASH);
 						if (Flag.Flag == "072")
 						{
 							MessageBox.Show("产品当前库存不足！", OPStaticVar.TipTitle);
@@ -477,7 +477,7 @@ namespace TalmeNo.OPForm
                     {
                         string guessurl = OPStaticVar.ServiceOnlineUrl + "supplychain/newMerSaleReturn.do";
                         string guessresponse = HttpHelper.SendPostHttpRequest<MerSaleReturn>(guessurl, sr);
-                        TalmeNo.Models.MerEncriptInfo Flag = (MerEncriptInfo)(XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(guessresponse, com.etnetera.EncodeType.HASH));
+                        TalmeNo.Models.MerEncriptInfo Flag = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(guessresponse, com.etnetera.EncodeType.HASH);
                         if (Flag.Flag != "00")
                         {
                             MessageBox.Show("该订单已存在！", OPStaticVar.TipTitle);
@@ -488,7 +488,7 @@ namespace TalmeNo.OPForm
                     {
                         string guessurl = OPStaticVar.ServiceOnlineUrl + "supplychain/editMerSaleReturn.do";
                         string guessresponse = HttpHelper.SendPostHttpRequest<MerSaleReturn>(guessurl, sr);
-                        TalmeNo.Models.MerEncriptInfo Flag = (MerEncriptInfo)(XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(guessresponse, com.etnetera.EncodeType.HASH));
+                        TalmeNo.Models.MerEncriptInfo Flag = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(guessresponse, com.etnetera.EncodeType.HASH);
                         if (Flag.Flag != "00")
                         {
                             MessageBox.Show("该订单已存在！", OPStaticVar.TipTitle);

@@ -262,7 +262,7 @@ namespace TalmeNo.OPForm
                         string respose = HttpHelper.SendPostHttpRequest(url, msOutbound);
                         if (null != respose)
                         {
-                            MerEncriptInfo mInfo = (MerEncriptInfo)XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(respose, com.etnetera.EncodeType.HASH);
+                            MerEncriptInfo mInfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(respose, com.etnetera.EncodeType.HASH);
                             if (mInfo != null && mInfo.Flag == "00")
                             {
                                 // After each successful delete, the list reloads at page 1. A

@@ -304,7 +304,7 @@ namespace TalmeNo.OPForm
                         // Creator, is posted to the online service. The local database is not
                         // written on this path.
                         string retStr = HttpHelper.SendPostHttpRequest<MerStorefront>(baseUrl, ms);
-                        MerEncriptInfo merEncriptRetInfo = (MerEncriptInfo)XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(retStr, com.etnetera.EncodeType.HASH);
+                        MerEncriptInfo merEncriptRetInfo = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(retStr, com.etnetera.EncodeType.HASH);
                         // When the reply cannot be parsed into MerEncriptInfo, no message is shown
                         // and the dialog stays open.
                         if (merEncriptRetInfo != null)

@@ -268,7 +268,7 @@ namespace TalmeNo.OPForm
                         string returnStr = HttpHelper.SendPostHttpRequest<MerWarehouse>(strURL, sup);
                         if (returnStr != null)
                         {
-                            MerEncriptInfo ency = (MerEncriptInfo)XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(returnStr, com.etnetera.EncodeType.HASH);
+                            MerEncriptInfo ency = XmlHelper.GetInstance().TurnXmlToClass<MerEncriptInfo>(returnStr, com.etnetera.EncodeType.HASH);
                             // "00" reloads the first page unfiltered. Any other flag leaves the
                             // list unchanged and shows no message.
                             if (ency.Flag == "00")
