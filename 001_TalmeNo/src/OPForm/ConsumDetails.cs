@@ -25,8 +25,8 @@ namespace TalmeNo.OPForm
 		/// </summary>
 		private static ConSumRecordList _csl;
 		/// <summary>
-		/// Static and not cleared before a fetch: when a response yields no list, the rows from an
-		/// earlier fetch stay here.
+		/// Static, so every open window shares it; the record fetches clear it before they read a
+		/// reply.
 		/// </summary>
 		private  static IList<MerConsumingRecord> msRecord = null;
 		private MemberInfo _mbi;

@@ -266,8 +266,7 @@ namespace TalmeNo.OPForm
                     ms.Contacts = txtPerson.Text.Trim();
                     ms.Phone = txtTel.Text.Trim();
                     ms.Postcode = txtZip.Text.Trim();
-                    // SelectedValue.ToString throws when a region list has no selection. The outer
-                    // catch turns that into the generic failure message.
+                    // A region list with no selection leaves that part of the address empty.
                     ms.Province = cbProvince.SelectedValue != null ? cbProvince.SelectedValue.ToString() : "";
                     ms.City = cbCity.SelectedValue != null ? cbCity.SelectedValue.ToString() : "";
                     ms.Bairro = cbDistict.SelectedValue != null ? cbDistict.SelectedValue.ToString() : "";
