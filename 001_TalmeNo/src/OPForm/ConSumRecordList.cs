@@ -223,52 +223,8 @@ namespace TalmeNo.OPForm
                 {
                     refundablecredit = 0;
                 }
-                string typeName = "";
-                double amount1 = 0;
-                // The first nonzero tender in this fixed order (card, cash, bank, check, points,
-                // Alipay, WeChat, other) names the payment method. A record paid in several ways
-                // shows only the first. A record with all zero shows an empty method and 0.00.
-                if (!morder.Cardamount.Equals(0.0))
-                {
-                    typeName = "储值卡支付";
-                    amount1 = morder.Cardamount;
-                }
-                else if (!morder.Cashamount.Equals(0.0))
-                {
-                    typeName = "现金支付";
-                    amount1 = morder.Cashamount;
-                }
-                else if (!morder.Bankamount.Equals(0.0))
-                {
-                    typeName = "银行卡支付";
-                    amount1 = morder.Bankamount;
-                }
-                else if (!morder.Checkamount.Equals(0.0))
-                {
-                    typeName = "支票支付";
-                    amount1 = morder.Checkamount;
-                }
-                else if (!morder.Scoreamount.Equals(0.0))
-                {
-                    typeName = "积分支付";
-                    amount1 = morder.Scoreamount;
-                }
-                else if (!morder.Alipayamount.Equals(0.0))
-                {
-                    typeName = "支付宝支付";
-                    amount1 = morder.Alipayamount;
-
-                }
-                else if (!morder.Weixinamount.Equals(0.0))
-                {
-                    typeName = "微信支付";
-                    amount1 = morder.Weixinamount;
-                }
-                else if (!morder.Otheramount.Equals(0.0))
-                {
-                    typeName = "其他方式支付";
-                    amount1 = morder.Otheramount;
-                }
+                double amount1;
+                string typeName = getPayType(morder, out amount1);
                 // Column 0 is a hidden, zero-width placeholder. So SubItems[1] is the order id,
                 // [3] the member code and [6] the consume type, which the selection methods below
                 // read.
@@ -523,19 +479,55 @@ namespace TalmeNo.OPForm
             }
         }
 
-        // The first nonzero tender, in the same order as getConsumList, names the payment method.
         private static string getPayType(MerTransactionRecord morder, out double amount1)
         {
+            string typeName = "";
             amount1 = 0;
-            if (!morder.Cardamount.Equals(0.0)) { amount1 = morder.Cardamount; return "储值卡支付"; }
-            if (!morder.Cashamount.Equals(0.0)) { amount1 = morder.Cashamount; return "现金支付"; }
-            if (!morder.Bankamount.Equals(0.0)) { amount1 = morder.Bankamount; return "银行卡支付"; }
-            if (!morder.Checkamount.Equals(0.0)) { amount1 = morder.Checkamount; return "支票支付"; }
-            if (!morder.Scoreamount.Equals(0.0)) { amount1 = morder.Scoreamount; return "积分支付"; }
-            if (!morder.Alipayamount.Equals(0.0)) { amount1 = morder.Alipayamount; return "支付宝支付"; }
-            if (!morder.Weixinamount.Equals(0.0)) { amount1 = morder.Weixinamount; return "微信支付"; }
-            if (!morder.Otheramount.Equals(0.0)) { amount1 = morder.Otheramount; return "其他方式支付"; }
-            return "";
+            // The first nonzero tender in this fixed order (card, cash, bank, check, points,
+            // Alipay, WeChat, other) names the payment method. A record paid in several ways
+            // shows only the first. A record with all zero shows an empty method and 0.00.
+            if (!morder.Cardamount.Equals(0.0))
+            {
+                typeName = "储值卡支付";
+                amount1 = morder.Cardamount;
+            }
+            else if (!morder.Cashamount.Equals(0.0))
+            {
+                typeName = "现金支付";
+                amount1 = morder.Cashamount;
+            }
+            else if (!morder.Bankamount.Equals(0.0))
+            {
+                typeName = "银行卡支付";
+                amount1 = morder.Bankamount;
+            }
+            else if (!morder.Checkamount.Equals(0.0))
+            {
+                typeName = "支票支付";
+                amount1 = morder.Checkamount;
+            }
+            else if (!morder.Scoreamount.Equals(0.0))
+            {
+                typeName = "积分支付";
+                amount1 = morder.Scoreamount;
+            }
+            else if (!morder.Alipayamount.Equals(0.0))
+            {
+                typeName = "支付宝支付";
+                amount1 = morder.Alipayamount;
+
+            }
+            else if (!morder.Weixinamount.Equals(0.0))
+            {
+                typeName = "微信支付";
+                amount1 = morder.Weixinamount;
+            }
+            else if (!morder.Otheramount.Equals(0.0))
+            {
+                typeName = "其他方式支付";
+                amount1 = morder.Otheramount;
+            }
+            return typeName;
         }
 
         protected override void Dispose(bool disposing)
