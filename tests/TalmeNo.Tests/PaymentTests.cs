@@ -197,13 +197,27 @@ namespace TalmeNo.Tests
             Ui.Find<TextBox>(coupons, "tetRandomCode").Text = "123456789012";
             Click(coupons, "btnReadCard");
             Assert.Equal("满50减20", Ui.Find<LabelX>(coupons, "labname").Text);
+            // A code not found leaves nothing to use; a code typed after the lookup is not the one used.
+            Ui.Find<TextBox>(coupons, "tetRandomCode").Text = "999999999999";
+            Click(coupons, "btnReadCard");
+            Assert.Equal("当前会员未绑定该优惠券！", Ui.Find<LabelX>(coupons, "labname").Text);
+            Click(coupons, "btnuse");
+            Assert.Equal("", Ui.Find<TextBoxX>(cashier, "txtCustomerFee").Text);
+            Ui.Find<TextBox>(coupons, "tetRandomCode").Text = "123456789012";
+            Click(coupons, "btnReadCard");
+            Ui.Find<TextBox>(coupons, "tetRandomCode").Text = "999999999999";
             Click(coupons, "btnuse");
             Assert.Equal("60.00", Ui.Find<TextBoxX>(cashier, "txtCustomerFee").Text);
 
-            Click(cashier, "btncashpay");
+            // A payment refused after the coupon is redeemed can be made again.
+            Click(cashier, "btncardpay");
+            TextBoxX pin = Ui.Find<TextBoxX>(cashier, "txtCardpwd");
+            pin.Text = "111111";
+            Assert.Equal(new[] { "密码错误，已经输错1次，还有4次！" }, Click(cashier, "btnSubmit"));
+            pin.Text = "123456";
             Assert.Single(Click(cashier, "btnSubmit"));
             Assert.Equal("1", coupon["couponstate"]);
-            Assert.Equal(new[] { "1", "60", "20", "60" }, new[] { order["status"], order["orderamount"], order["discountamount"], order["cashamount"] });
+            Assert.Equal(new[] { "1", "60", "20", "440.00" }, new[] { order["status"], order["orderamount"], order["discountamount"], store.Table("member").Single()["szbalance"] });
             // A used coupon is no longer offered.
             Order("Q6");
             Assert.False(Ui.Find<ButtonX>(QuickPayCashier(member, "Q6"), "btnVouchers").Visible);

@@ -395,6 +395,8 @@ namespace TalmeNo.OPForm
                                 return;
                             }
                         }
+                        // 已核销：本单付款未成、再次提交时不再核销
+                        _randomcode = string.Empty;
 
                     }
 

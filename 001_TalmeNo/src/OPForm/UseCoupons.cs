@@ -16,6 +16,7 @@ namespace TalmeNo.OPForm
         private string _membercode;
         private string _amount;
         private string _deductioncondition;//使用优惠券的首单抵扣金额条件
+        private string _randomcode;//查到的优惠券随机码
         public UseCoupons()
         {
             this.StartPosition = FormStartPosition.CenterScreen;
@@ -53,6 +54,9 @@ namespace TalmeNo.OPForm
             _sendcoupon.Storecode = OPStaticVar.LoginUserInfo.Storecode;
             _sendcoupon.Membercode = this._membercode;
             _sendcoupon.Randomcode = this.tetRandomCode.Text.Trim();
+            // 每次查询先清掉上一张券，查不到时不能再用它的金额
+            labAmt.Text = "";
+            _deductioncondition = null;
 
             try
             {
@@ -65,14 +69,14 @@ namespace TalmeNo.OPForm
                 }
                 if (_sendmodel != null)
                 {
-                    // Only flag "00" updates the amount and the first-order condition. Other flags
-                    // keep the values of the last successful lookup, and "65" or unknown flags
-                    // change nothing.
+                    // Only flag "00" sets the amount and the first-order condition, cleared above
+                    // for every other flag; "65" or unknown flags leave the name as it was.
                     if (_sendmodel.Flag == "00")
                     {
                         labname.Text = _sendmodel.Couponname;
                         labAmt.Text = _sendmodel.Reductionmoney;
                         _deductioncondition = _sendmodel.Deductioncondition;
+                        _randomcode = _sendcoupon.Randomcode;
                     }
                     else if (_sendmodel.Flag == "022")
                     {
@@ -95,19 +99,17 @@ namespace TalmeNo.OPForm
             }
             catch (Exception)
             {
+                labname.Text = "网络异常，请检查网络连接是否正常！";
             }
         }
 
         private void btnuse_Click(object sender, EventArgs e)
         {
-            // The code is handed to the cashier before any check, so it stays set even when
-            // nothing below is applied.
-            _ca._randomcode = this.tetRandomCode.Text.Trim();
             decimal _decamount;
             decimal _discountamount;
             decimal _deductionmoney;
-            // Without a successful lookup the condition is null, TryParse fails, and the click
-            // does nothing.
+            // Unless the last lookup succeeded the condition is null, TryParse fails, and the
+            // click does nothing.
             if (decimal.TryParse(_amount, out _decamount) && decimal.TryParse(labAmt.Text, out _discountamount) && decimal.TryParse(_deductioncondition,out _deductionmoney))
             {
                 if (_decamount < _deductionmoney)
@@ -115,6 +117,8 @@ namespace TalmeNo.OPForm
                     MessageBox.Show("总金额不满足优惠券最低抵扣条件！", OPStaticVar.TipTitle);
                     return;
                 }
+                // The cashier gets the looked-up code, with its amount, only when it is applied.
+                _ca._randomcode = _randomcode;
                 // The amount due is never negative: 100.00 less 20.00 gives "80.00", and 50.00
                 // less 60.00 gives "0.00".
                 if (_decamount - _discountamount > 0)
