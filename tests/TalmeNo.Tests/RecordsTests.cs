@@ -241,6 +241,27 @@ namespace TalmeNo.Tests
                 Click(d, "btnSubmit");
             }));
             Assert.Equal(new[] { "订单状态不符或已退！" }, texts);
+
+            // A member's part refund: the points follow the money's share of the order.
+            Order("O1003", "M001", "cashamount", 40, "可乐(P01)", 10, 1, "蛋糕(P02)", 30, 1);
+            new MerOrderService().InsertMerOrder(new MerOrder { Merid = OPStaticVar.MerID, Orderid = "O1003", Membercode = "M001", Orderamount = 40, Cashamount = 40, Scoreamount = 80, Refundableamount = 40, Status = "1", Storecode = "S1", Creator = "admin" });
+            lines.InsertMerConRecord(new MerConsumingRecord { Merid = OPStaticVar.MerID, Orderid = "O1003", Proname = "可乐(P01)", Price = 10, Amount = 1, Prefreightamount = 10, Status = "0" });
+            lines.InsertMerConRecord(new MerConsumingRecord { Merid = OPStaticVar.MerID, Orderid = "O1003", Proname = "蛋糕(P02)", Price = 30, Amount = 1, Prefreightamount = 30, Status = "0" });
+            new MemberRegistService().SqlMap.Insert("Mermemberinfo_insert", new Mermemberinfo { Merid = OPStaticVar.MerID, Username = "M001", Truename = "张三", Status = "0" });
+            Ui.Find<ToolStrip>(records, "toolStrip1").Items.Cast<ToolStripItem>().Single(i => i.Text == "刷新").PerformClick();
+            Ui.Find<ListView>(records, "lvConsumList").Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == "O1003").Selected = true;
+            texts = Dialogs(() => refund.PerformClick(),
+                (typeof(RefundValidate), d =>
+                {
+                    Ui.Find<TextBox>(d, "txtLicense1").Text = "8888";
+                    Click(d, "btnSubmit");
+                }),
+                (typeof(RefundList), d =>
+                {
+                    Ui.Find<ListView>(d, "lvRefundList").Items[0].Checked = true;
+                    Click(d, "button1");
+                }));
+            Assert.Equal("退款成功，现金应退：【10】元，积分已退：【10】分！", texts[0]);
         }
 
         [Fact]

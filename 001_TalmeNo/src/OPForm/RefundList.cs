@@ -431,9 +431,9 @@ namespace TalmeNo.OPForm
                     int refundsum = int.Parse(this.lvRefundList.Items[listcollection[i]].SubItems[3].Text);
                     money += price * refundsum;
                     _totalAmt += price * refundsum;
-                    // fav sums column 5, the item's integral, and that sum is used as the refunded
-                    // share in the points formula below, not the money total.
-                    fav += double.Parse(this.lvRefundList.Items[listcollection[i]].SubItems[5].Text);
+                    // fav is the money of the items refunded, their share of the order in the points
+                    // formula below.
+                    fav += price * refundsum;
                     mConR.Status = "1";
                     mcon.Status = "1";
                     mcon.Proname = mConR.Proname;
