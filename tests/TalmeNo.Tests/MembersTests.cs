@@ -109,7 +109,19 @@ namespace TalmeNo.Tests
             int perPage = PerPage(2);
             try
             {
-                MemberList form = Session.Open<MemberList>(Session.LogIn());
+                OPMain main = Session.LogIn();
+                // With the back office out of reach the list still opens, with no levels.
+                string url = OPStaticVar.ServiceOnlineUrl;
+                OPStaticVar.ServiceOnlineUrl = "http://127.0.0.1:1/";
+                try
+                {
+                    Assert.Empty(Ui.Find<TreeView>(new MemberList(), "tvMemberLevel").Nodes[0].Nodes);
+                }
+                finally
+                {
+                    OPStaticVar.ServiceOnlineUrl = url;
+                }
+                MemberList form = Session.Open<MemberList>(main);
                 TreeView levels = Ui.Find<TreeView>(form, "tvMemberLevel");
                 ListView rows = Ui.Find<ListView>(form, "lveMemberList");
                 Control pager = Ui.Find<Control>(form, "pageBar1");

@@ -172,6 +172,23 @@ namespace TalmeNo.Tests
             roles.SelectedNode = roles.Nodes[0];
             Select(rows, 0);
             Assert.Equal(new[] { "管理员不允许编辑！" }, Ui.MessageBoxes(() => Tool(form, "toolStripButton2").PerformClick()));
+
+            // Another role, chosen on a later page, starts at its first page.
+            int perPage = OPStaticVar.RecordsNumPerPage;
+            OPStaticVar.RecordsNumPerPage = 2;
+            try
+            {
+                roles.SelectedNode = roles.Nodes[0].Nodes[0];
+                roles.SelectedNode = roles.Nodes[0];
+                ((Button)Ui.Find<Control>(form, "ucPager1").Controls[0]).PerformClick();
+                Assert.Equal(new[] { "wang" }, Column(rows, 2));
+                roles.SelectedNode = roles.Nodes[0].Nodes[0];
+                Assert.Equal(new[] { "li", "wang" }, Column(rows, 2));
+            }
+            finally
+            {
+                OPStaticVar.RecordsNumPerPage = perPage;
+            }
         }
 
         [Fact]

@@ -149,7 +149,8 @@ namespace TalmeNo.OPForm
             membLevnfo.Merid = OPStaticVar.MerID;
             membLevnfo.Storecode = OPStaticVar.LoginUserInfo.Storecode;
             string xml = HttpHelper.SendPostHttpRequest<MerMemberLevel>(url, membLevnfo);
-            IList<MerMemberLevel> list = (IList<MerMemberLevel>)XmlHelper.GetInstance().TurnXmlToList<MerMemberLevel>(xml)["list"];
+            XmlListResult levels = XmlHelper.GetInstance().TurnXmlToList<MerMemberLevel>(xml);
+            IList<MerMemberLevel> list = levels == null ? null : (IList<MerMemberLevel>)levels["list"];
             if (list == null || list.Count == 0)
             {
                 return;

@@ -465,12 +465,11 @@ namespace TalmeNo.OPForm
 
         private void tvUserList_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            // nodeName is set before loading because loadUserList filters by the field. The page
-            // box is reset after the load, so the request carries the page number that was showing
-            // before.
+            // nodeName and the page box are set before loading because loadUserList sends both,
+            // so the new role starts at its first page.
             this.nodeName = e.Node.Name;
-            loadUserList(e.Node.Name, 0);
             ucPager1.Controls[4].Text = "1";
+            loadUserList(e.Node.Name, 0);
         }
 
         /// <summary>
