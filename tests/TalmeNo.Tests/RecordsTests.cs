@@ -273,12 +273,27 @@ namespace TalmeNo.Tests
             Order("O2002", "M001", "cardamount", 15, "咖啡(P03)", 15, 1);
 
             Refund refund = Session.Open<Refund>(main);
-            Dialogs(() => Click(refund, "btnReadCard"), (typeof(MemberLogin), d =>
-            {
-                Ui.Find<TextBox>(d, "txtUserNameL").Text = Card;
-                Click(d, "btnSureLogin");
-            }));
             ListView orders = Ui.Find<ListView>(refund, "lvOrderList");
+            Control pager = Ui.Find<Control>(refund, "pageBar1");
+            // One order a page: the next page shows the other one.
+            int perPage = OPStaticVar.RecordsNumPerPage;
+            OPStaticVar.RecordsNumPerPage = 1;
+            try
+            {
+                Dialogs(() => Click(refund, "btnReadCard"), (typeof(MemberLogin), d =>
+                {
+                    Ui.Find<TextBox>(d, "txtUserNameL").Text = Card;
+                    Click(d, "btnSureLogin");
+                }));
+                string first = Assert.Single(orders.Items.Cast<ListViewItem>()).SubItems[1].Text;
+                ((Button)pager.Controls[0]).PerformClick();
+                Assert.NotEqual(first, Assert.Single(orders.Items.Cast<ListViewItem>()).SubItems[1].Text);
+            }
+            finally
+            {
+                OPStaticVar.RecordsNumPerPage = perPage;
+            }
+            ((Button)pager.Controls[2]).PerformClick();
             Assert.Equal(new[] { "O2001", "O2002" }, orders.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text).OrderBy(t => t));
 
             // The filter (查询) narrows the list to one order number.

@@ -1043,6 +1043,9 @@ namespace TalmeNo.OPForm
             merOrderReq.Storecode = OPStaticVar.LoginUserInfo.Storecode;
             merOrderReq.Paytype = "1";
             merOrderReq.Orderid = orderId;
+            merOrderReq.Currentpage = (skip / OPStaticVar.RecordsNumPerPage + 1).ToString();
+            merOrderReq.Skipnumber = OPStaticVar.RecordsNumPerPage.ToString();
+            pageBar1.Controls[4].Text = merOrderReq.Currentpage;
             if (orderDate.HasValue)
             {
                 merOrderReq.Adddate = orderDate.Value;
