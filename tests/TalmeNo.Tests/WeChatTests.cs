@@ -218,7 +218,11 @@ namespace TalmeNo.Tests
             Assert.Equal(new[] { "成功！" }, save("营业时间", "几点", "每天9点营业"));
             Assert.Empty(Ui.MessageBoxes(() => Click(form, "btnNewRule")));
             Assert.Equal(new[] { "规则名称不可重复！" }, save("营业时间", "时间", "每天9点营业"));
-            Assert.Empty(Ui.MessageBoxes(() => Click(form, "btnNewRule")));
+            // A rule edited, then not saved as a new rule begins, stays until the user lets it go.
+            Text(form, "txtKeywordsAR", "每天10点营业");
+            Assert.Equal(new[] { "当前规则没有保存，要保存吗？", "规则名称不可重复！" }, Ui.MessageBoxes(() => Click(form, "btnNewRule"), null, DialogResult.OK));
+            Assert.Equal("每天10点营业", Text(form, "txtKeywordsAR"));
+            Assert.Equal(new[] { "当前规则没有保存，要保存吗？" }, Ui.MessageBoxes(() => Click(form, "btnNewRule")));
             Assert.Equal(new[] { "成功！" }, save("地址", "在哪", "人民路1号"));
 
             TreeView rules = Ui.Find<TreeView>(form, "tvRulelist");
@@ -240,6 +244,24 @@ namespace TalmeNo.Tests
             Dictionary<string, string> rule = store.Table("wxsetautoreply").Single(r => r.Get("rulename") == "营业时间");
             Assert.Equal(new[] { "0", "每天8点营业" }, new[] { rule.Get("status"), store.Table("wxsetmessage").Single(m => m.Get("code") == rule.Get("msgcode")).Get("content") });
             Assert.Equal(new[] { "几点" }, store.Table("wxsetkeyreplykey").Select(k => k.Get("keycode")));
+
+            // So does a function rule, with only its keywords as they now stand.
+            store.Table("wxsetwstfunctionlib").Add(Record("id", "5", "code", "F2", "templatecode", "W1", "title", "会员中心", "description", "查看会员卡", "extent2", "0", "status", "0"));
+            Assert.Empty(Ui.MessageBoxes(() => Click(form, "btnNewRule")));
+            Text(form, "txtRulename", "会员");
+            Text(form, "txtKeywords", "会员卡");
+            Click(form, "btnAddKeywords");
+            Dialog<SelectFunctionModel>(() => Click(form, "btnFunc"), w =>
+            {
+                Ui.Find<Panel>(w, "plContainer").Controls.OfType<CheckBox>().Single(c => c.Text == "会员中心").Checked = true;
+                Click(w, "btnok");
+            });
+            Assert.Equal(new[] { "成功！" }, Ui.MessageBoxes(() => Click(form, "btnSaveReply")));
+            rules.SelectedNode = rules.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "会员");
+            Text(form, "txtKeywords", "积分");
+            Click(form, "btnAddKeywords");
+            Assert.Equal(new[] { "成功！" }, Ui.MessageBoxes(() => Click(form, "btnSaveReply")));
+            Assert.Equal(new[] { "会员卡", "积分" }, store.Table("wxsetkeyreplykey").Where(k => k.Get("arcode") == arcode("会员")).Select(k => k.Get("keycode")));
         }
 
         [Fact]

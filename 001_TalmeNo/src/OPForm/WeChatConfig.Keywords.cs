@@ -56,13 +56,13 @@ namespace TalmeNo.OPForm
             try
             {
                 // The save prompt appears only when there are unsaved edits and the user chooses
-                // OK. After that, the form moves on to a fresh rule whatever the save returned.
+                // OK. A save that fails keeps the rule in the editor, still unsaved.
                 if (needSaveKeyAutoReply
                     && MessageBox.Show("当前规则没有保存，要保存吗？", OPStaticVar.TipTitle, MessageBoxButtons.OKCancel, MessageBoxIcon.Question,
                                        MessageBoxDefaultButton.Button1) == DialogResult.OK
                     && !saveKeyAutoReplyRule())
                 {
-                    isOK = true;
+                    return;
                 }
                 needSaveKeyAutoReply = false;
                 isOK = true;
@@ -80,7 +80,10 @@ namespace TalmeNo.OPForm
             }
             finally
             {
-                needSaveKeyAutoReply = false;
+                if (isOK)
+                {
+                    needSaveKeyAutoReply = false;
+                }
             }
         }
 
@@ -310,6 +313,7 @@ namespace TalmeNo.OPForm
                                 // set ends up matching the list exactly.
                                 this.mwkrkService.DeleteWxsetKeyReplyKey(this.mwar.Code);
                                 retMsg = mon.MER_WXSET_AUTOREPLY(selectedRule.ID.ToString(), mwar.Code, OPStaticVar.MerID, this._prcode, this.mwar.Artype, this.mwar.Rulename, this.mwar.Armsgtype, this.mwar.Msgcode, this.mwar.Adddate.ToString("yyyy-MM-dd HH:mm:ss"), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), "", OPStaticVar.UniqueKey, "", "", "", "0");
+                                this.mon.MER_WXSET_KEYREPLYKEYDELETE(OPStaticVar.MerID, this._prcode, this.mwar.Code, OPStaticVar.UniqueKey);
                             }
                             // The single mwkrk instance is reused for every keyword. Each field it
                             // sends is set again on every pass before the insert.
@@ -349,6 +353,7 @@ namespace TalmeNo.OPForm
                                 this.mearService.UpdateWxsetAutoReply(this.mwar);
                                 this.mwkrkService.DeleteWxsetKeyReplyKey(this.mwar.Code);
                                 retMsg2 = this.mon.MER_WXSET_AUTOREPLY(selectedRule.ID.ToString(), mwar.Code, OPStaticVar.MerID, this._prcode, this.mwar.Artype, this.mwar.Rulename, this.mwar.Armsgtype, this.mwar.Msgcode, this.mwar.Adddate.ToString("yyyy-MM-dd HH:mm:ss"), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), "", OPStaticVar.UniqueKey, "", "", "", "0");
+                                this.mon.MER_WXSET_KEYREPLYKEYDELETE(OPStaticVar.MerID, this._prcode, this.mwar.Code, OPStaticVar.UniqueKey);
                             }
                             for (int i = 0; i < this.lvKeywords.Items.Count; i++)
                             {
@@ -383,6 +388,7 @@ namespace TalmeNo.OPForm
                                 this.mearService.UpdateWxsetAutoReply(this.mwar);
                                 this.mwkrkService.DeleteWxsetKeyReplyKey(this.mwar.Code);
                                 retMsgF = this.mon.MER_WXSET_AUTOREPLY(selectedRule.ID.ToString(), mwar.Code, OPStaticVar.MerID, this._prcode, this.mwar.Artype, this.mwar.Rulename, this.mwar.Armsgtype, this.mwar.Msgcode, this.mwar.Adddate.ToString("yyyy-MM-dd HH:mm:ss"), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), "", OPStaticVar.UniqueKey, "", "", "", "0");
+                                this.mon.MER_WXSET_KEYREPLYKEYDELETE(OPStaticVar.MerID, this._prcode, this.mwar.Code, OPStaticVar.UniqueKey);
                             }
                             for (int i = 0; i < this.lvKeywords.Items.Count; i++)
                             {
