@@ -42,8 +42,27 @@ namespace TalmeNo.Tests
         [Fact]
         public void StoreSetListsEditsAddsSearchesAndDeletesStores()
         {
-            StoreSet form = Session.Open<StoreSet>(Session.LogIn());
-            ListView rows = Ui.Find<ListView>(form, "lvStorefrontList");
+            // One store a page: the next page shows the other one.
+            int perPage = OPStaticVar.RecordsNumPerPage;
+            OPStaticVar.RecordsNumPerPage = 1;
+            StoreSet form;
+            ListView rows;
+            Control pager;
+            try
+            {
+                form = Session.Open<StoreSet>(Session.LogIn());
+                rows = Ui.Find<ListView>(form, "lvStorefrontList");
+                pager = Ui.Find<Control>(form, "pageBar1");
+                Assert.Equal(new[] { "总店" }, Column(rows, 1));
+                Assert.StartsWith("共2条记录", pager.Controls[3].Text);
+                ((Button)pager.Controls[0]).PerformClick();
+                Assert.Equal(new[] { "东区店" }, Column(rows, 1));
+            }
+            finally
+            {
+                OPStaticVar.RecordsNumPerPage = perPage;
+            }
+            ((Button)pager.Controls[2]).PerformClick();
             Assert.Equal(new[] { "总店", "东区店" }, Column(rows, 1));
 
             // Edit: the editor shows the back office's record; an empty name is refused.

@@ -82,7 +82,8 @@ namespace TalmeNo.OPForm
         {
             int numh;
             numh = Convert.ToInt32(pageBar1.Controls[4].Text);
-            // pageTotal stays 0 until Data_Load runs, so before that Next does nothing.
+            // pageTotal counts the pages of the rows last loaded, so past the last one Next does
+            // nothing.
             if (numh < pageTotal)
             {
                 pageBar1.Controls[4].Text = (numh + 1).ToString();
@@ -143,6 +144,8 @@ namespace TalmeNo.OPForm
             {
                 // The parsed result is a table whose "list" entry holds the rows.
                 _IListMerUserInfo = (IList<MerStorefront>)(XmlHelper.GetInstance().TurnXmlToList<MerStorefront>(responseStr))["list"];
+                pageTotal = Convert.ToInt32(Math.Ceiling((double)_IListMerUserInfo.Count / OPStaticVar.RecordsNumPerPage));
+                pageBar1.Controls[3].Text = "共" + _IListMerUserInfo.Count + "条记录，每页" + OPStaticVar.RecordsNumPerPage + "条,共" + pageTotal + "页";
             }
             else if (msf == null)
             {
@@ -150,7 +153,9 @@ namespace TalmeNo.OPForm
                 return;
             }
 
-            for (int i = 0; i < _IListMerUserInfo.Count; i++)
+            // Only the page that starts skip rows in is shown.
+            pageBar1.Controls[4].Text = (skip / OPStaticVar.RecordsNumPerPage + 1).ToString();
+            for (int i = Math.Max(skip, 0); i < _IListMerUserInfo.Count && i < skip + OPStaticVar.RecordsNumPerPage; i++)
             {
                 MerStorefront msfInfo = _IListMerUserInfo[i];
 
