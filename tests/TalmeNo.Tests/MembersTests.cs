@@ -106,7 +106,7 @@ namespace TalmeNo.Tests
         public void MemberListFiltersByLevelPagesAndLocksUnlocksAndDeletes()
         {
             AddMembers();
-            int perPage = PerPage(2);
+            int perPage = Session.PerPage(2);
             try
             {
                 OPMain main = Session.LogIn();
@@ -156,7 +156,7 @@ namespace TalmeNo.Tests
             }
             finally
             {
-                PerPage(perPage);
+                Session.PerPage(perPage);
             }
         }
 
@@ -559,14 +559,6 @@ namespace TalmeNo.Tests
         private static string MerId()
         {
             return OPStaticVar.MerID;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private static int PerPage(int count)
-        {
-            int old = OPStaticVar.RecordsNumPerPage;
-            OPStaticVar.RecordsNumPerPage = count;
-            return old;
         }
     }
 }

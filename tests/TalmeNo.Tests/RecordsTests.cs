@@ -276,8 +276,7 @@ namespace TalmeNo.Tests
             ListView orders = Ui.Find<ListView>(refund, "lvOrderList");
             Control pager = Ui.Find<Control>(refund, "pageBar1");
             // One order a page: the next page shows the other one.
-            int perPage = OPStaticVar.RecordsNumPerPage;
-            OPStaticVar.RecordsNumPerPage = 1;
+            int perPage = Session.PerPage(1);
             try
             {
                 Dialogs(() => Click(refund, "btnReadCard"), (typeof(MemberLogin), d =>
@@ -291,7 +290,7 @@ namespace TalmeNo.Tests
             }
             finally
             {
-                OPStaticVar.RecordsNumPerPage = perPage;
+                Session.PerPage(perPage);
             }
             ((Button)pager.Controls[2]).PerformClick();
             Assert.Equal(new[] { "O2001", "O2002" }, orders.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text).OrderBy(t => t));

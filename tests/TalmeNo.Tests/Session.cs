@@ -31,5 +31,14 @@ namespace TalmeNo.Tests
             main.OpenSubWindow(typeof(T).Name);
             return main.stcMain.SelectedTab.AttachedControl.Controls.OfType<T>().Single();
         }
+
+        /// <summary>Sets how many rows the lists show a page; returns the number it replaces.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static int PerPage(int count)
+        {
+            int old = OPStaticVar.RecordsNumPerPage;
+            OPStaticVar.RecordsNumPerPage = count;
+            return old;
+        }
     }
 }

@@ -43,8 +43,7 @@ namespace TalmeNo.Tests
         public void StoreSetListsEditsAddsSearchesAndDeletesStores()
         {
             // One store a page: the next page shows the other one.
-            int perPage = OPStaticVar.RecordsNumPerPage;
-            OPStaticVar.RecordsNumPerPage = 1;
+            int perPage = Session.PerPage(1);
             StoreSet form;
             ListView rows;
             Control pager;
@@ -60,7 +59,7 @@ namespace TalmeNo.Tests
             }
             finally
             {
-                OPStaticVar.RecordsNumPerPage = perPage;
+                Session.PerPage(perPage);
             }
             ((Button)pager.Controls[2]).PerformClick();
             Assert.Equal(new[] { "总店", "东区店" }, Column(rows, 1));
@@ -193,8 +192,7 @@ namespace TalmeNo.Tests
             Assert.Equal(new[] { "管理员不允许编辑！" }, Ui.MessageBoxes(() => Tool(form, "toolStripButton2").PerformClick()));
 
             // Another role, chosen on a later page, starts at its first page.
-            int perPage = OPStaticVar.RecordsNumPerPage;
-            OPStaticVar.RecordsNumPerPage = 2;
+            int perPage = Session.PerPage(2);
             try
             {
                 roles.SelectedNode = roles.Nodes[0].Nodes[0];
@@ -206,7 +204,7 @@ namespace TalmeNo.Tests
             }
             finally
             {
-                OPStaticVar.RecordsNumPerPage = perPage;
+                Session.PerPage(perPage);
             }
         }
 
